@@ -1,0 +1,14 @@
+using ALLARA.Model.KalkU;
+
+namespace ALLARA.Model.KalkPowierzchni
+{
+    /// <summary>
+    /// Adds nothing to FiguraGeometryczna; it is only a level in the type hierarchy.
+    /// </summary>
+    public abstract class FiguraGeometrycznaPelna : FiguraGeometryczna
+    {
+        public FiguraGeometrycznaPelna()
+        {
+        }
+    }
+}

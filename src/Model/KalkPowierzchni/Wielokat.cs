@@ -1,0 +1,12 @@
+namespace ALLARA.Model.KalkPowierzchni
+{
+    /// <summary>
+    /// Adds no members between FiguraGeometrycznaPelna and concrete figures.
+    /// </summary>
+    public abstract class Wielokat : FiguraGeometrycznaPelna
+    {
+        public Wielokat()
+        {
+        }
+    }
+}

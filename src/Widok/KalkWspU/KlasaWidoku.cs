@@ -1,0 +1,16 @@
+using ALLARA.Model.KalkWspU;
+
+namespace ALLARA.Widok.KalkWspU
+{
+    /// <summary>
+    /// Same shape as the other calculators' KlasaWidoku, but typed to this namespace's KlasaModelu.
+    /// </summary>
+    internal interface KlasaWidoku
+    {
+        void ReinicjalizujKomponenty();
+
+        void ZasubskrybujSieNaWlasciwosci(KlasaModelu obiektDanych);
+
+        void OdsubskrybujSieOdWlasciwosci();
+    }
+}
