@@ -796,6 +796,17 @@ namespace ALLARA
             get { return SciezkaDanychUzytkownika + katalogProjektowTypowychHoryzont + katalogProjektowTypowychHoryzontProjekty; }
         }
 
+        // Biblioteki Domy PRIVORIO
+        private static string katalogProjektowTypowychPrivorio = "privorio\\";
+        private static string katalogProjektowTypowychPrivorioProjekty = "certoh\\";
+        /// <summary>
+        /// Zwraca pełną bezwzględną sciezkę do katalogu projektow typowych PRIVORIO
+        /// </summary>
+        public static string SciezkaProjektowTypowychPrivorioProjekty
+        {
+            get { return SciezkaDanychUzytkownika + katalogProjektowTypowychPrivorio + katalogProjektowTypowychPrivorioProjekty; }
+        }
+
         // Biblioteki Domy LIPINSCY
         private static string katalogProjektowTypowychLipinscy = "lipinscy\\";
         /// <summary>

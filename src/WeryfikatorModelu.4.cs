@@ -629,9 +629,9 @@ namespace ALLARA
                                             // ||, so each standard branch needs both its mode and
                                             // a positive value.
                                             if (p.ZyskiZprzyleglejStrefy.ZyskiWewnetrzneTryb ==  TrybZyskow.Obliczeniowy ||
-                                                ((p.ZyskiZprzyleglejStrefy.ZyskiWewnetrzneTryb ==  TrybZyskow.Standardowy && p.ZyskiZprzyleglejStrefy.ZyskiWewnetrzne_NUM > 0) ||
+                                                ((p.ZyskiZprzyleglejStrefy.ZyskiWewnetrzneTryb ==  TrybZyskow.Zryczaltowany && p.ZyskiZprzyleglejStrefy.ZyskiWewnetrzne_NUM > 0) ||
                                                 (p.ZyskiZprzyleglejStrefy.ZyskiSloneczneTryb ==  TrybZyskow.Obliczeniowy ||
-                                                (p.ZyskiZprzyleglejStrefy.ZyskiSloneczneTryb ==  TrybZyskow.Standardowy && p.ZyskiZprzyleglejStrefy.CzySaZyskiSloneczneZryczaltowane()))))
+                                                (p.ZyskiZprzyleglejStrefy.ZyskiSloneczneTryb ==  TrybZyskow.Zryczaltowany && p.ZyskiZprzyleglejStrefy.CzySaZyskiSloneczneZryczaltowane()))))
                                             {
                                                 obliczeniowyZysk = true;
                                             }
@@ -650,8 +650,8 @@ namespace ALLARA
 
                                                     
 
-                                                    if (pomocniczyPomNiezrejonizowany.TrybWewnetrznychZyskow == TrybyDanych.Standardowy &&
-                                                    pomocniczyLokNiezrejonizowany.TrybWewnetrznychZyskow == TrybyDanych.Standardowy &&
+                                                    if (pomocniczyPomNiezrejonizowany.TrybWewnetrznychZyskow == TrybyDanych.Wspolny &&
+                                                    pomocniczyLokNiezrejonizowany.TrybWewnetrznychZyskow == TrybyDanych.Wspolny &&
                                                     certyfikat.budynek.SredniaMocJednostkowaWewnZyskowCiepla_qint_NUM > 0)
                                                     {
                                                         // continue moves on to the next partition. A

@@ -51,7 +51,7 @@ namespace ALLARA
                             // Messages begin with the entry of zakladki for the tab concerned.
                             // This keeps the tab name in the message for the user. The same
                             // pattern is used throughout.
-                            string _s = string.Format("{0} Brak danych klimatycznych dla trybu chłodzenia", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Budynek]);
+                            string _s = string.Format("{0} Brak danych klimatycznych dla trybu chłodzenia", zakladki[(int)Zakladki.Budynek]);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -64,7 +64,7 @@ namespace ALLARA
             {
                 // A unit with no rooms is an error. Every later room loop would otherwise pass
                 // without checking anything.
-                string _s = string.Format("{0} Lokal '{1}' nie zawiera pomieszczeń", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                string _s = string.Format("{0} Lokal '{1}' nie zawiera pomieszczeń", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                 komunikaty.Add(_s);
                 return false;
@@ -76,7 +76,7 @@ namespace ALLARA
                 // A room without partitions is only a warning, and the check continues.
                 if (_pomieszczenie.Przegrody.Count == 0)
                 {
-                    string _s = string.Format("{0} Pomieszczenie '{1}' lokalu '{2}' nie zawiera przegród", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Pomieszczenie '{1}' lokalu '{2}' nie zawiera przegród", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
@@ -100,7 +100,7 @@ namespace ALLARA
                 // The purpose taken from PrzeznaczenieLokaluWT2014przyjete, combined with the
                 // building's purpose, must be either residential or non-residential. The two mixed
                 // residential/service values stop the check.
-                string _s = string.Format("{0} Przeznaczenie lokalu '{1}' musi być albo mieszkalne albo niemieszkalne", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                string _s = string.Format("{0} Przeznaczenie lokalu '{1}' musi być albo mieszkalne albo niemieszkalne", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                 komunikaty.Add(_s);
                 return false;
@@ -130,7 +130,7 @@ namespace ALLARA
                         // and only as a warning. Equal setpoints pass.
                         if (_pomieszczenie.TemperaturaWewnetrzna > _pomieszczenie.TemperaturaWewnetrznaChlodzenie_NUM)
                         {
-                            string _s = string.Format("{0} Temperatura zadana dla trybu grzania w pomieszczeniu '{1}' lokalu '{2}' nie powinna być wyższa od temp. zadanej dla trybu chłodzenia", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Temperatura zadana dla trybu grzania w pomieszczeniu '{1}' lokalu '{2}' nie powinna być wyższa od temp. zadanej dla trybu chłodzenia", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(_s);
                         }
@@ -155,7 +155,7 @@ namespace ALLARA
                 // sources requires this list to be non-empty.
                 if (lokal.ZrodlaCieplaNaCO.Count > 0 && _udzial != 100m)
                 {
-                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na c.o. w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na c.o. w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                     komunikaty.Add(_s);
                     return false;
@@ -167,7 +167,7 @@ namespace ALLARA
                     // enough.
                     if (_zrodlo.SprawnosciObliczeniowe && (_zrodlo.OdcinkiSieci.Count + _zrodlo.ElementyPojemnosciowe.Count == 0))
                     {
-                        string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na c.o. '{1}' w lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na c.o. '{1}' w lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -188,7 +188,7 @@ namespace ALLARA
                         _udzial = Math.Round(_udzial, 2);
                         if (_udzial != 100m)
                         {
-                            string _s = string.Format("{0} Suma udziałów źródeł ciepła na c.o. w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                            string _s = string.Format("{0} Suma udziałów źródeł ciepła na c.o. w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -198,7 +198,7 @@ namespace ALLARA
                         {
                             if (_zrodlo.SprawnosciObliczeniowe && (_zrodlo.OdcinkiSieci.Count + _zrodlo.ElementyPojemnosciowe.Count == 0))
                             {
-                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na c.o. '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _zrodlo.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na c.o. '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _zrodlo.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -211,7 +211,7 @@ namespace ALLARA
                         // list. With no common sources, such a room has nothing to draw on.
                         if (lokal.ZrodlaCieplaNaCO.Count == 0)
                         {
-                            string _s = string.Format("{0} Brak wspólnych źródeł ciepła na c.o. dla pomieszczenia '{1}' lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Brak wspólnych źródeł ciepła na c.o. dla pomieszczenia '{1}' lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -232,7 +232,7 @@ namespace ALLARA
                         _udzial = Math.Round(_udzial, 2);
                         if (_udzial != 100m)
                         {
-                            string _s = string.Format("{0} Suma udziałów źródeł chłodu w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                            string _s = string.Format("{0} Suma udziałów źródeł chłodu w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -255,7 +255,7 @@ namespace ALLARA
                 // share of 0 therefore passes this step.
                 if (_udzial != 0 && _udzial != 100)
                 {
-                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na podgrzanie wody w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na podgrzanie wody w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                     komunikaty.Add(_s);
                     return false;
@@ -280,7 +280,7 @@ namespace ALLARA
                         }
                         if (!_spelnia_spowodowal)
                         {
-                            string _s = string.Format("{0} Odcinek sieci w pomieszczeniu '{1}' lokalu '{2}' jest powiązany z nieistniejącym źródłem ciepła na podgrzanie wody o nazwie '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _odcinek.ZrodloCiepla);
+                            string _s = string.Format("{0} Odcinek sieci w pomieszczeniu '{1}' lokalu '{2}' jest powiązany z nieistniejącym źródłem ciepła na podgrzanie wody o nazwie '{3}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _odcinek.ZrodloCiepla);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -299,7 +299,7 @@ namespace ALLARA
                         }
                         if (!_spelnia_spowodowal)
                         {
-                            string _s = string.Format("{0} Element pojemnościowy w pomieszczeniu '{1}' lokalu '{2}' jest powiązany z nieistniejącym źródłem ciepła na podgrzanie wody o nazwie '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _element.ZrodloCiepla);
+                            string _s = string.Format("{0} Element pojemnościowy w pomieszczeniu '{1}' lokalu '{2}' jest powiązany z nieistniejącym źródłem ciepła na podgrzanie wody o nazwie '{3}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _element.ZrodloCiepla);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -324,7 +324,7 @@ namespace ALLARA
                                 _c++;
                                 if (_c > 1)
                                 {
-                                    string _s = string.Format("{0} W lokalu '{1}' nie może być więcej niż 1 źródło ciepła na podgrzanie wody o nazwie '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu, _zrodlo.Nazwa);
+                                    string _s = string.Format("{0} W lokalu '{1}' nie może być więcej niż 1 źródło ciepła na podgrzanie wody o nazwie '{2}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu, _zrodlo.Nazwa);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -343,7 +343,7 @@ namespace ALLARA
                                 _c++;
                                 if (_c > 1)
                                 {
-                                    string _s = string.Format("{0} W lokalu '{1}' nie może być więcej niż 1 źródło ciepła na podgrzanie wody o nazwie '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu, _zrodlo.Nazwa);
+                                    string _s = string.Format("{0} W lokalu '{1}' nie może być więcej niż 1 źródło ciepła na podgrzanie wody o nazwie '{2}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu, _zrodlo.Nazwa);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -388,7 +388,7 @@ namespace ALLARA
                             }
                             if (!czy_znalazl_zrodlo_z_pomieszczen)
                             {
-                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na podgrzanie wody '{1}' w lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na podgrzanie wody '{1}' w lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -411,7 +411,7 @@ namespace ALLARA
                 // passes here, and a non-individual room then needs it to be non-empty.
                 if (lokal.ZrodlaCieplaNaWent.Count > 0 && _udzial != 100m)
                 {
-                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na wentylację w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                    string _s = string.Format("{0} Suma udziałów źródeł ciepła na wentylację w lokalu '{1}' wynosi {2}% zamiast 100%", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu, _udzial.ToString("0.00"));
                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                     komunikaty.Add(_s);
                     return false;
@@ -420,7 +420,7 @@ namespace ALLARA
                 {
                     if (_zrodlo.SprawnosciObliczeniowe && (_zrodlo.OdcinkiSieci.Count + _zrodlo.ElementyPojemnosciowe.Count == 0))
                     {
-                        string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na wentylację '{1}' w lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na wentylację '{1}' w lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _zrodlo.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -438,7 +438,7 @@ namespace ALLARA
                         _udzial = Math.Round(_udzial, 2);
                         if (_udzial != 100m)
                         {
-                            string _s = string.Format("{0} Suma udziałów źródeł ciepła na wentylację w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
+                            string _s = string.Format("{0} Suma udziałów źródeł ciepła na wentylację w pomieszczeniu '{1}' lokalu '{2}' wynosi {3}% zamiast 100%", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _udzial.ToString("0.00"));
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -448,7 +448,7 @@ namespace ALLARA
                         {
                             if (_zrodlo.SprawnosciObliczeniowe && (_zrodlo.OdcinkiSieci.Count + _zrodlo.ElementyPojemnosciowe.Count == 0))
                             {
-                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na wentylację '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _zrodlo.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odcinków sieci i/lub elementów pojemnościowych dla źródła ciepła na wentylację '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _zrodlo.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -459,7 +459,7 @@ namespace ALLARA
                     {
                         if (lokal.ZrodlaCieplaNaWent.Count == 0)
                         {
-                            string _s = string.Format("{0} Brak wspólnych źródeł ciepła na wentylację dla pomieszczenia '{1}' lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Brak wspólnych źródeł ciepła na wentylację dla pomieszczenia '{1}' lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -493,7 +493,7 @@ namespace ALLARA
                     // unit's other modes.
                     if (_pomieszczenie.TrybWewnetrznychZyskow != TrybyDanych.Obliczeniowy)
                     {
-                        string _s = string.Format("{0} Niepoprawny tryb wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}' - powinien być obliczeniowy", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Niepoprawny tryb wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}' - powinien być obliczeniowy", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -532,7 +532,7 @@ namespace ALLARA
                 }
                 if (lokal.StrumienMieszkancy_NUM > 0 && !czy_zysk_mieszkancy)
                 {
-                    string _s = string.Format("{0} Strumień cieplny od mieszkańców nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Strumień cieplny od mieszkańców nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
@@ -540,25 +540,25 @@ namespace ALLARA
                 // positive is enough to require a room that takes c.w.u. gains.
                 if (lokal.StrumienCWUnaMieszkanca_NUM + lokal.StrumienCWUnaMieszkanie_NUM > 0 && !czy_zysk_cwu)
                 {
-                    string _s = string.Format("{0} Strumień cieplny od c.w.u. nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Strumień cieplny od c.w.u. nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
                 if (lokal.StrumienGotowanieNaMieszkanie_NUM > 0 && !czy_zysk_gotowanie)
                 {
-                    string _s = string.Format("{0} Strumień cieplny od gotowania nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Strumień cieplny od gotowania nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
                 if (lokal.StrumienOswietlenieNaMieszkanie_NUM > 0 && !czy_zysk_oswietlenie)
                 {
-                    string _s = string.Format("{0} Strumień cieplny od oświetlenia nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Strumień cieplny od oświetlenia nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
                 if (lokal.StrumienUrzadzeniaElektrNaMieszkanie_NUM > 0 && !czy_zysk_elektrotechnika)
                 {
-                    string _s = string.Format("{0} Strumień cieplny od urządzeń elektrycznych nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Strumień cieplny od urządzeń elektrycznych nie jest przypisany do żadnego pomieszczenia lokalu '{1}'", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }
@@ -573,7 +573,7 @@ namespace ALLARA
                         // warning.
                         if (_pomieszczenie.ZrodlaZyskowCiepla.Count == 0)
                         {
-                            string _s = string.Format("{0} Brak źródeł wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Brak źródeł wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(_s);
                         }
@@ -586,13 +586,13 @@ namespace ALLARA
             {
                 // The reverse pairing: when a residential unit uses summary or individual gains,
                 // no room may be in computed mode.
-                if (lokal.TrybWewnetrznychZyskow == TrybyDanych.Sumaryczny || lokal.TrybWewnetrznychZyskow == TrybyDanych.Indywidualny)
+                if (lokal.TrybWewnetrznychZyskow == TrybyDanych.Wspolny || lokal.TrybWewnetrznychZyskow == TrybyDanych.Indywidualny)
                 {
                     foreach (Pomieszczenie _pomieszczenie in lokal.Pomieszczenia)
                     {
                         if (_pomieszczenie.TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy)
                         {
-                            string _s = string.Format("{0} Niepoprawny tryb wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}' - powinien być wspólny dla lokalu lub indywidualny dla pomieszczenia", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Niepoprawny tryb wewnętrznych zysków ciepła w pomieszczeniu '{1}' lokalu '{2}' - powinien być wspólny dla lokalu lub indywidualny dla pomieszczenia", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -611,7 +611,7 @@ namespace ALLARA
                     // the warning below can only come from rooms in computed mode.
                     if (!_pomieszczenie.CzyParametryOswietleniaWspolneDlaLokalu && _pomieszczenie.CzyParametryOswietleniaZzyskow && _pomieszczenie.TrybWewnetrznychZyskow != TrybyDanych.Obliczeniowy)
                     {
-                        string _s = string.Format("{0} Nie można przyjąć parametrów oświetlenia do strat z zysków od oświetlenia w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Nie można przyjąć parametrów oświetlenia do strat z zysków od oświetlenia w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -629,7 +629,7 @@ namespace ALLARA
                     // ZZoswietlenie.
                     if (!_pomieszczenie.CzyParametryOswietleniaWspolneDlaLokalu && _pomieszczenie.CzyParametryOswietleniaZzyskow && !czy_znalazl_zyski_oswietlenie)
                     {
-                        string _s = string.Format("{0} Brak zysków od oświetlenia w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Brak zysków od oświetlenia w pomieszczeniu '{1}' lokalu '{2}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                         komunikaty.Add(_s);
                     }
@@ -645,7 +645,7 @@ namespace ALLARA
                     // Any other system stops the check for an unheated unit.
                     if (_urzadzenie.WspomaganySystem != "wentylacja" && _urzadzenie.WspomaganySystem != "oświetlenie")
                     {
-                        string _s = string.Format("{0} W lokalu nieogrzewanym '{1}' mogą być tylko i wyłącznie urządzenia pomocnicze na wentylację lub oświetlenie", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                        string _s = string.Format("{0} W lokalu nieogrzewanym '{1}' mogą być tylko i wyłącznie urządzenia pomocnicze na wentylację lub oświetlenie", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -674,7 +674,7 @@ namespace ALLARA
                         // reported as ignored, and the checks below are skipped for them.
                         if ((_pomieszczenie.ZrodlaChlodu.Count == 0) && !certyfikat.UwzgledniajPrzerwyWogrzewaniu)
                         {
-                            string _s = string.Format("{0} Przerwy w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' nie zostaną uwzględnione w obliczeniach", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Przerwy w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' nie zostaną uwzględnione w obliczeniach", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(_s);
                         }
@@ -692,7 +692,7 @@ namespace ALLARA
                     {
                         if (_pomieszczenie.ZrodlaChlodu.Count == 0)
                         {
-                            string _s = string.Format("{0} Brak źródeł chłodu w pomieszczeniu '{1}' lokalu '{2}' - przerwy w chłodzeniu nie zostaną uwzględnione w obliczeniach", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Brak źródeł chłodu w pomieszczeniu '{1}' lokalu '{2}' - przerwy w chłodzeniu nie zostaną uwzględnione w obliczeniach", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(_s);
                         }
@@ -714,7 +714,7 @@ namespace ALLARA
                                     // be strictly lower.
                                     if (_przerwa.TempWewnetrzna_NUM >= _pomieszczenie.TemperaturaWewnetrzna)
                                     {
-                                        string _s = string.Format("{0} Przerwy w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' muszą mieć temperatury niższe od temperatury pomieszczenia zadanej dla trybu ogrzewania", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                        string _s = string.Format("{0} Przerwy w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' muszą mieć temperatury niższe od temperatury pomieszczenia zadanej dla trybu ogrzewania", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                                         komunikaty.Add(_s);
                                         return false;
@@ -738,7 +738,7 @@ namespace ALLARA
                                 // message says, as breaks longer than the month.
                                 if (_przerwa_ogrzewanie.CzescMiesiacaZprzerwami(Certyfikator.liczbaGodzinWmiesiacu[_m - 1]) > 1)
                                 {
-                                    string _s = string.Format("{0} Długość przerw w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' w miesiącu {3} nie może być większa od długości tego miesiąca", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _m);
+                                    string _s = string.Format("{0} Długość przerw w ogrzewaniu w pomieszczeniu '{1}' lokalu '{2}' w miesiącu {3} nie może być większa od długości tego miesiąca", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _m);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -763,7 +763,7 @@ namespace ALLARA
                                     // and the break must be strictly warmer.
                                     if (_przerwa.TempWewnetrzna_NUM <= _pomieszczenie.TemperaturaWewnetrznaChlodzenie_NUM)
                                     {
-                                        string _s = string.Format("{0} Przerwy w chłodzeniu w pomieszczeniu '{1}' lokalu '{2}' muszą mieć temperatury wyższe od temperatury pomieszczenia zadanej dla trybu chłodzenia", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                        string _s = string.Format("{0} Przerwy w chłodzeniu w pomieszczeniu '{1}' lokalu '{2}' muszą mieć temperatury wyższe od temperatury pomieszczenia zadanej dla trybu chłodzenia", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                                         komunikaty.Add(_s);
                                         return false;
@@ -780,7 +780,7 @@ namespace ALLARA
                             {
                                 if (_przerwa_chlodzenie.CzescMiesiacaZprzerwami(Certyfikator.liczbaGodzinWmiesiacu[_m - 1]) > 1)
                                 {
-                                    string _s = string.Format("{0} Długość przerw w chłodzeniu w pomieszczeniu '{1}' lokalu '{2}' w miesiącu {3} nie może być większa od długości tego miesiąca", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _m);
+                                    string _s = string.Format("{0} Długość przerw w chłodzeniu w pomieszczeniu '{1}' lokalu '{2}' w miesiącu {3} nie może być większa od długości tego miesiąca", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _m);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -829,7 +829,7 @@ namespace ALLARA
             }
             if (blad_wentylacja_zgodnosc_z_typem_lokalu)
             {
-                string _s = string.Format("{0} Brak zgodności między typem lokalu '{1}' a parametrami wentylacji jego pomieszczeń", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                string _s = string.Format("{0} Brak zgodności między typem lokalu '{1}' a parametrami wentylacji jego pomieszczeń", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                 komunikaty.Add(_s);
                 return false;
@@ -842,7 +842,7 @@ namespace ALLARA
                 {
                     if (_przegroda.Powierzchnia_NUM.Equals(0))
                     {
-                        string _s = string.Format("{0} Przegroda '{1}' w pomieszczeniu '{2}' lokalu '{3}' ma zerową powierzchnię", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Przegroda '{1}' w pomieszczeniu '{2}' lokalu '{3}' ma zerową powierzchnię", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -863,7 +863,7 @@ namespace ALLARA
                         {
                             if (_mostek.CzyMostekPodlogowy)
                             {
-                                string _s = string.Format("{0} Mostek liniowy '{1}' przegrody '{2}' w pomieszczeniu '{3}' lokalu '{4}' powinien być przypisany do podłogi na gruncie", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _mostek.NazwaNapis, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Mostek liniowy '{1}' przegrody '{2}' w pomieszczeniu '{3}' lokalu '{4}' powinien być przypisany do podłogi na gruncie", zakladki[(int)Zakladki.Lokale], _mostek.NazwaNapis, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                 komunikaty.Add(_s);
                             }
@@ -887,7 +887,7 @@ namespace ALLARA
                     {
                         if (_przegroda.Otwory.Count != 0)
                         {
-                            string _s = string.Format("{0} Przegroda '{1}' w pomieszczeniu '{2}' lokalu '{3}' nie może mieć przypisanych otworów", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Przegroda '{1}' w pomieszczeniu '{2}' lokalu '{3}' nie może mieć przypisanych otworów", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -905,7 +905,7 @@ namespace ALLARA
                     {
                         if (_otwor.Powierzchnia_NUM.Equals(0))
                         {
-                            string _s = string.Format("{0} Otwór '{1}' w przegrodzie '{2}' w pomieszczeniu '{3}' lokalu '{4}' ma zerową powierzchnię", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Otwór '{1}' w przegrodzie '{2}' w pomieszczeniu '{3}' lokalu '{4}' ma zerową powierzchnię", zakladki[(int)Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -929,7 +929,7 @@ namespace ALLARA
                     }
                     if (_suma_powierzchni > _przegroda.Powierzchnia_NUM)
                     {
-                        string _s = string.Format("{0} Powierzchnia otworów jest większa od powierzchni przegrody '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                        string _s = string.Format("{0} Powierzchnia otworów jest większa od powierzchni przegrody '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                         Loger.Loguj(_s, IstotnosciLogow.Blad);
                         komunikaty.Add(_s);
                         return false;
@@ -949,7 +949,7 @@ namespace ALLARA
                         {
                             if (_otwor.NachylenieDoPoziomu != 0)
                             {
-                                string _s = string.Format("{0} Otwor '{1}' przegrody płaskiej '{2}' w pomieszczeniu '{3}' lokalu '{4}' musi mieć nachylenie 0°", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Otwor '{1}' przegrody płaskiej '{2}' w pomieszczeniu '{3}' lokalu '{4}' musi mieć nachylenie 0°", zakladki[(int)Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -959,7 +959,7 @@ namespace ALLARA
                             // horizontal angle is then rejected.
                             if (!_otwor.CzyZacienienieWspolne && _otwor.CzyZacienienieObliczeniowe && (_otwor.OtoczenieKat != 0 || _otwor.ElementPionowyKat != 0 || _otwor.ElementPoziomyKat != 0))
                             {
-                                string _s = string.Format("{0} Otwor '{1}' przegrody płaskiej '{2}' w pomieszczeniu '{3}' lokalu '{4}' nie może mieć zewnętrznych elementów zacieniających", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Otwor '{1}' przegrody płaskiej '{2}' w pomieszczeniu '{3}' lokalu '{4}' nie może mieć zewnętrznych elementów zacieniających", zakladki[(int)Zakladki.Lokale], _otwor.Nazwa, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -980,7 +980,7 @@ namespace ALLARA
                         // unheated unit.
                         if (_przegroda.RodzajPrzegrody == RodzajePrzegrod.PodlogaNaGruncie || _przegroda.RodzajPrzegrody == RodzajePrzegrod.ScianaWgruncie)
                         {
-                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu nieogrzewanego '{2}' nie może być przegród gruntowych", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu nieogrzewanego '{2}' nie może być przegród gruntowych", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -1007,7 +1007,7 @@ namespace ALLARA
                             // sprawdzanie czy istnieja wskazane pomieszczenia
                             if (_p == null)
                             {
-                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -1043,7 +1043,7 @@ namespace ALLARA
                             }
                             if (!czy_znalazl_przegrode_odpowiednik)
                             {
-                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu ({1} / {2}) przegrody '{3}' z pomieszczenia '{4}' lokalu '{5}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu ({1} / {2}) przegrody '{3}' z pomieszczenia '{4}' lokalu '{5}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                 komunikaty.Add(_s);
                             }
@@ -1056,7 +1056,7 @@ namespace ALLARA
                                 // given" marker here.
                                 if (_pomieszczenie.ZrodlaChlodu.Count > 0 && _p.TemperaturaWewnetrznaChlodzenie_NUM.Equals(-1m))
                                 {
-                                    string _s = string.Format("{0} Brak zadanej temp. chłodzenia sąsiedniego pomieszczenia ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                    string _s = string.Format("{0} Brak zadanej temp. chłodzenia sąsiedniego pomieszczenia ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokalu, _przegroda.NazwaSasiedniegoPomieszczenia, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -1072,7 +1072,7 @@ namespace ALLARA
                             // sprawdzanie czy istnieja wskazane pomieszczenia
                             if (_p == null)
                             {
-                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia ('{1}') przegrody '{2}' w pomieszczeniu '{3}' lokalu '{4}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoPomieszczeniaTegoSamegoLokalu, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia ('{1}') przegrody '{2}' w pomieszczeniu '{3}' lokalu '{4}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoPomieszczeniaTegoSamegoLokalu, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -1098,7 +1098,7 @@ namespace ALLARA
                             }
                             if (!czy_znalazl_przegrode_odpowiednik)
                             {
-                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu ('{1}') przegrody '{2}' z pomieszczenia '{3}' lokalu '{4}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoPomieszczeniaTegoSamegoLokalu, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu ('{1}') przegrody '{2}' z pomieszczenia '{3}' lokalu '{4}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoPomieszczeniaTegoSamegoLokalu, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                 komunikaty.Add(_s);
                             }
@@ -1110,7 +1110,7 @@ namespace ALLARA
                             // missing.
                             if (_pomieszczenie.ZrodlaChlodu.Count > 0 && _przegroda.TempWewnChlodzenie_NUM.Equals(-1m))
                             {
-                                string _s = string.Format("{0} Brak zadanej temp. chłodzenia budynku sąsiadującego z przegrodą '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak zadanej temp. chłodzenia budynku sąsiadującego z przegrodą '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -1125,7 +1125,7 @@ namespace ALLARA
                             // sprawdzanie czy istnieja wskazane pomieszczenia
                             if (_p == null)
                             {
-                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia nieogrzewanego ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokaluBTR, _przegroda.NazwaSasiedniegoPomieszczeniaBTR, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak sąsiedniego pomieszczenia nieogrzewanego ({1} / {2}) przegrody '{3}' w pomieszczeniu '{4}' lokalu '{5}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokaluBTR, _przegroda.NazwaSasiedniegoPomieszczeniaBTR, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -1151,7 +1151,7 @@ namespace ALLARA
                             }
                             if (!czy_znalazl_przegrode_odpowiednik)
                             {
-                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu nieogrzewanym ({1} / {2}) przegrody '{3}' z pomieszczenia '{4}' lokalu '{5}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokaluBTR, _przegroda.NazwaSasiedniegoPomieszczeniaBTR, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Brak odpowiedniej przegrody w sąsiednim pomieszczeniu nieogrzewanym ({1} / {2}) przegrody '{3}' z pomieszczenia '{4}' lokalu '{5}'", zakladki[(int)Zakladki.Lokale], _przegroda.NazwaSasiedniegoLokaluBTR, _przegroda.NazwaSasiedniegoPomieszczeniaBTR, _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                 komunikaty.Add(_s);
                             }
@@ -1179,7 +1179,7 @@ namespace ALLARA
                             // Because the else branch is skipped, a floor without a correlated
                             // wall also skips the wall-type test, the edge-insulation hints and
                             // the zero-length test on SumaDlugosciScianZewnetrznych_NUM.
-                            string _s = string.Format("{0} Brak skorelowanej ściany podłogi '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                            string _s = string.Format("{0} Brak skorelowanej ściany podłogi '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                             Loger.Loguj(_s, IstotnosciLogow.WaznaInformacja);
                             komunikaty.Add(_s);
                         }
@@ -1193,7 +1193,7 @@ namespace ALLARA
                                 // else branch below requires.
                                 if (!(_przegroda.SkorelowanaSciana.RodzajPrzegrody == RodzajePrzegrod.ScianaWgruncie))
                                 {
-                                    string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' musi być skorelowana ze ścianą w gruncie, a jest z przegrodą typu {4}", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu, Program.RodzajPrzegrodyLiteralNaNapis(_przegroda.SkorelowanaSciana.RodzajPrzegrody));
+                                    string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' musi być skorelowana ze ścianą w gruncie, a jest z przegrodą typu {4}", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu, Program.RodzajPrzegrodyLiteralNaNapis(_przegroda.SkorelowanaSciana.RodzajPrzegrody));
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -1203,7 +1203,7 @@ namespace ALLARA
                             {
                                 if (!(_przegroda.SkorelowanaSciana.RodzajPrzegrody == RodzajePrzegrod.ScianaZewnetrzna))
                                 {
-                                    string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' musi być skorelowana ze ścianą zewnętrzną, a jest z przegrodą typu {4}", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu, Program.RodzajPrzegrodyLiteralNaNapis(_przegroda.SkorelowanaSciana.RodzajPrzegrody));
+                                    string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' musi być skorelowana ze ścianą zewnętrzną, a jest z przegrodą typu {4}", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu, Program.RodzajPrzegrodyLiteralNaNapis(_przegroda.SkorelowanaSciana.RodzajPrzegrody));
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -1217,7 +1217,7 @@ namespace ALLARA
                                     // error.
                                     if (_przegroda.WarstwyIzolacjiKrawedziowej.Count == 0)
                                     {
-                                        string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' - zalecamy precyzyjne określenie warstw poziomej izolacji krawędziowej", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                        string _s = string.Format("{0} Podłoga '{1}' w pomieszczeniu '{2}' lokalu '{3}' - zalecamy precyzyjne określenie warstw poziomej izolacji krawędziowej", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                         Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                         komunikaty.Add(_s);
                                     }
@@ -1230,7 +1230,7 @@ namespace ALLARA
                                     // insulation.
                                     if (_przegroda.SkorelowanaSciana.WarstwyIzolacjiKrawedziowej.Count == 0)
                                     {
-                                        string _s = string.Format("{0} Ściana zewnętrzna '{1}' w pomieszczeniu '{2}' lokalu '{3}' - zalecamy precyzyjne określenie warstw pionowej izolacji krawędziowej", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.SkorelowanaSciana.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                        string _s = string.Format("{0} Ściana zewnętrzna '{1}' w pomieszczeniu '{2}' lokalu '{3}' - zalecamy precyzyjne określenie warstw pionowej izolacji krawędziowej", zakladki[(int)Zakladki.Lokale], _przegroda.SkorelowanaSciana.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                         Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                                         komunikaty.Add(_s);
                                     }
@@ -1240,7 +1240,7 @@ namespace ALLARA
                             // dlugosc scian skorelowanych z podloga != 0
                             if (_przegroda.SumaDlugosciScianZewnetrznych_NUM.Equals(0))
                             {
-                                string _s = string.Format("{0} Zerowa długość ścian skorelowanych z podłogą '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
+                                string _s = string.Format("{0} Zerowa długość ścian skorelowanych z podłogą '{1}' w pomieszczeniu '{2}' lokalu '{3}'", zakladki[(int)Zakladki.Lokale], _przegroda.Nazwa, _pomieszczenie.Nazwa, lokal.NazwaLokalu);
                                 Loger.Loguj(_s, IstotnosciLogow.Blad);
                                 komunikaty.Add(_s);
                                 return false;
@@ -1270,7 +1270,7 @@ namespace ALLARA
                         }
                         if (_podlogi.Count == 0)
                         {
-                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' brakuje podłogi na gruncie skorelowanej ze ścianą w gruncie '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa);
+                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' brakuje podłogi na gruncie skorelowanej ze ścianą w gruncie '{3}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -1293,7 +1293,7 @@ namespace ALLARA
                                     (_podlogi[_i].WspU != _podlogi[_i + 1].WspU)
                                    )
                                 {
-                                    string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' istnieją przynajmniej 2 podłogi na gruncie o różnych parametrach, skorelowane ze ścianą w gruncie '{3}'", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa);
+                                    string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' istnieją przynajmniej 2 podłogi na gruncie o różnych parametrach, skorelowane ze ścianą w gruncie '{3}'", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa);
                                     Loger.Loguj(_s, IstotnosciLogow.Blad);
                                     komunikaty.Add(_s);
                                     return false;
@@ -1304,7 +1304,7 @@ namespace ALLARA
                         // zaglebienie skorelowanej podlogi != 0
                         if (_podlogi[0].Zaglebienie_NUM == 0)
                         {
-                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' ściana w gruncie '{3}' jest skorelowana z podłogą '{4}' o zerowym zagłębieniu", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa, _podlogi[0].Nazwa);
+                            string _s = string.Format("{0} W pomieszczeniu '{1}' lokalu '{2}' ściana w gruncie '{3}' jest skorelowana z podłogą '{4}' o zerowym zagłębieniu", zakladki[(int)Zakladki.Lokale], _pomieszczenie.Nazwa, lokal.NazwaLokalu, _przegroda.Nazwa, _podlogi[0].Nazwa);
                             Loger.Loguj(_s, IstotnosciLogow.Blad);
                             komunikaty.Add(_s);
                             return false;
@@ -1350,7 +1350,7 @@ namespace ALLARA
                                     Lokal _lokal_nie = Certyfikator.SasiedniLokalNieogrz(_przegroda.NazwaSasiedniegoLokaluBTR, certyfikat.budynek);
                                     Pomieszczenie _pom_nie = Certyfikator.SasiedniePomieszczenieNieogrzewane(_przegroda.NazwaSasiedniegoLokaluBTR, _przegroda.NazwaSasiedniegoPomieszczeniaBTR, certyfikat.budynek);
                                     // zyski ciepla * 0 (lokal nieogrz + parter dane obliczeniowe + parter zyski hydro + piwnica dane obliczeniowe + piwnica zyski hydro)
-                                    if (!((_pom_nie.TrybWewnetrznychZyskow == TrybyDanych.Sumaryczny && _lokal_nie.TrybWewnetrznychZyskow == TrybyDanych.Sumaryczny && certyfikat.budynek.SredniaMocJednostkowaWewnZyskowCiepla_qint_NUM > 0) ||
+                                    if (!((_pom_nie.TrybWewnetrznychZyskow == TrybyDanych.Wspolny && _lokal_nie.TrybWewnetrznychZyskow == TrybyDanych.Wspolny && certyfikat.budynek.SredniaMocJednostkowaWewnZyskowCiepla_qint_NUM > 0) ||
                                           (_lokal_nie.TrybWewnetrznychZyskow == TrybyDanych.Indywidualny && _lokal_nie.MocWewnetrznychZyskow_NUM > 0) ||
                                           (_pom_nie.TrybWewnetrznychZyskow == TrybyDanych.Indywidualny && _pom_nie.MocWewnetrznychZyskow_NUM > 0) ||
                                           _pom_nie.TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && _pom_nie.ZrodlaZyskowCiepla.Count > 0
@@ -1370,7 +1370,7 @@ namespace ALLARA
                 }
                 if (_czy_zaloguj_brak_zyskow_ciepla)
                 {
-                    string _s = string.Format("{0} Brak źródeł chłodu w lokalu '{1}' - zyski ciepła z przestrzeni o nieregulowanej temperaturze nie zostaną uwzględnione w obliczeniach", zakladki[(int)CertyfikatEnergetyczny.Zakladki.Lokale], lokal.NazwaLokalu);
+                    string _s = string.Format("{0} Brak źródeł chłodu w lokalu '{1}' - zyski ciepła z przestrzeni o nieregulowanej temperaturze nie zostaną uwzględnione w obliczeniach", zakladki[(int)Zakladki.Lokale], lokal.NazwaLokalu);
                     Loger.Loguj(_s, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(_s);
                 }

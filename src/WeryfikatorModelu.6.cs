@@ -19,7 +19,9 @@ namespace ALLARA
         /// </summary>
         internal enum Zakladki { Budynek, Lokale, Opisy, Zmiany, SystemGrzewczy, CieplaWodaUzytkowa, Przegrody, Stolarka, WentylacjaMechaniczna }
         internal static String[] zakladki = { "[Budynek]", "[Lokale]", "[Opisy]", "[Zmiany]", "[System grzewczy]", "[C.W.U.]", "[Przegrody]", "[Stolarka]", "[Wentylacja mechaniczna]" };
+#if ORIGINAL_DUPLICATE // repeat: the built copy stands in WeryfikatorModelu.cs
         internal const String BrakDanych = "Brak danych: ";
+#endif
 
         /// <summary>
         /// Heating is set at three levels, and the most specific one wins: room first, then unit,

@@ -7,36 +7,35 @@ namespace ALLARA
     internal static partial class WeryfikatorModelu
     {
         /// <summary>
-        /// Checks a unit's descriptive and recommendation texts in a fixed order and stops at the
-        /// first empty one, so later fields are not checked and at most one gap is reported per
-        /// call. In draft mode the gap is logged as important rather than critical, but the method
-        /// still returns false.
+        /// Checks a unit's descriptive and recommendation texts in a fixed order. In exact mode it
+        /// stops at the first empty one (an error) and returns false; in standard mode a gap is only
+        /// logged as important information and the check goes on.
         /// </summary>
         private static Boolean SprawdzLokalOpisy(CertyfikatEnergetyczny certyfikat, Lokal lokal, TrybyWeryfikatoraModelu tryb, List<String> komunikaty)
         {
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.WlascicielLokalu, "właściciel lokalu", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.WlascicielLokalu, "właściciel lokalu", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.UsytuowanieLokalu, "usytuowanie lokalu w budynku", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.UsytuowanieLokalu, "usytuowanie lokalu w budynku", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaCO, "instalacja c.o. - opis", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaCO, "instalacja c.o. - opis", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
             // The cooling description is required for every unit, even one where CzyLokalChlodzony
             // finds no cooling source.
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaChlodzenia, "instalacja chłodzenia", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaChlodzenia, "instalacja chłodzenia", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaWentylacji, "instalacja wentylacji - opis", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaWentylacji, "instalacja wentylacji - opis", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaCWU, "instalacja c.w.u. - opis", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaCWU, "instalacja c.w.u. - opis", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
@@ -44,20 +43,20 @@ namespace ALLARA
             // building's 2014 purpose, is a heated non-residential unit. Other unit types skip it.
             if (lokal.TypLokalu2014(certyfikat.budynek.PrzeznaczenieBudynkuWT2014) == TypyLokali.OgrzewanyNiemieszkalny)
             {
-                if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaOswietlenia, "instalacja oświetlenia - opis", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+                if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.InstalacjaOswietlenia, "instalacja oświetlenia - opis", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
                 {
                     return false;
                 }
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyEksploatacja, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową w czasie eksploatacji lokalu", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyEksploatacja, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową w czasie eksploatacji lokalu", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyCWU, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową związane w korzystaniem z c.w.u.", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyCWU, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową związane w korzystaniem z c.w.u.", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyInne, "inne uwagi osoby sporządzającej świadectwo charakterystyki energetycznej", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Lokale, lokal.ZmianyInne, "inne uwagi osoby sporządzającej świadectwo charakterystyki energetycznej", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
@@ -66,28 +65,28 @@ namespace ALLARA
 
         /// <summary>
         /// This is the building-level counterpart of SprawdzLokalOpisy, with the same
-        /// stop-at-first-gap rule and the same draft versus critical severity. The first block
+        /// stop-at-first-gap rule and the same standard versus exact severity. The first block
         /// reports against the Opisy tab and the second against the Zmiany tab.
         /// </summary>
         internal static Boolean SprawdzBudynekOpisy(CertyfikatEnergetyczny certyfikat, TrybyWeryfikatoraModelu tryb, List<String> komunikaty)
         {
-            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.OslonaBudynku, "osłona budynku", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.OslonaBudynku, "osłona budynku", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaCO, "instalacja c.o.", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaCO, "instalacja c.o.", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaWentylacji, "instalacja wentylacji", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaWentylacji, "instalacja wentylacji", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaChlodzenia, "instalacja chłodzenia", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaChlodzenia, "instalacja chłodzenia", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaCWU, "instalacja c.w.u.", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaCWU, "instalacja c.w.u.", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
@@ -96,36 +95,36 @@ namespace ALLARA
             // The same condition guards the lighting recommendation below.
             if (!certyfikat.budynek.CzyBudynekStricteMieszkalny)
             {
-                if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaOswietleniaWbudowanego, "instalacja oświetlenia wbudowanego", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+                if (!SprawdzI_Zaloguj(Zakladki.Opisy, certyfikat.budynek.InstalacjaOswietleniaWbudowanego, "instalacja oświetlenia wbudowanego", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
                 {
                     return false;
                 }
             }
 
-            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyOslona, "możliwe zmiany w zakresie osłony zewnętrznej budynku", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyOslona, "możliwe zmiany w zakresie osłony zewnętrznej budynku", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyTechnikaInstalacyjna, "możliwe zmiany w zakresie techniki instalacyjnej i źródła energii", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyTechnikaInstalacyjna, "możliwe zmiany w zakresie techniki instalacyjnej i źródła energii", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
             if (!certyfikat.budynek.CzyBudynekStricteMieszkalny)
             {
-                if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyOswietlenie, "możliwe zmiany w zakresie oświetlenia wbudowanego", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+                if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyOswietlenie, "możliwe zmiany w zakresie oświetlenia wbudowanego", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
                 {
                     return false;
                 }
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyEksploatacja, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową w czasie eksploatacji budynku", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyEksploatacja, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową w czasie eksploatacji budynku", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyCWU, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową związane w korzystaniem z c.w.u.", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyCWU, "możliwe zmiany ograniczające zapotrzebowanie na energię końcową związane w korzystaniem z c.w.u.", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }
-            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyInne, "inne uwagi osoby sporządzającej świadectwo charakterystyki energetycznej", (tryb == TrybyWeryfikatoraModelu.Szkic ? IstotnosciLogow.Wazne : IstotnosciLogow.Krytyczne), komunikaty))
+            if (!SprawdzI_Zaloguj(Zakladki.Zmiany, certyfikat.budynek.ZmianyInne, "inne uwagi osoby sporządzającej świadectwo charakterystyki energetycznej", (tryb == TrybyWeryfikatoraModelu.Standardowy ? IstotnosciLogow.WaznaInformacja : IstotnosciLogow.Blad), komunikaty))
             {
                 return false;
             }

@@ -83,7 +83,7 @@ namespace ALLARA.Kontroler
                     zrodloCObeton.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
                     if (zrodloCO.Koszty.kalkKC_C != null)
                     {
-                        zrodloCObeton.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
+                        zrodloCObeton.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
                     }
                 }
 
@@ -105,7 +105,7 @@ namespace ALLARA.Kontroler
                     zrodloWentlkj.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
                     if (zrodloWent.Koszty.kalkKC_C != null)
                     {
-                        zrodloWentlkj.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
+                        zrodloWentlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
                     }
                 }
 
@@ -126,7 +126,7 @@ namespace ALLARA.Kontroler
                     zrodloCWUlkj.Koszty = (KosztyCiepla)zrodloCWU.Koszty.Clone();
                     if (zrodloCWU.Koszty.kalkKC_C != null)
                     {
-                        zrodloCWUlkj.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodloCWU.Koszty.kalkKC_C.Clone();
+                        zrodloCWUlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCWU.Koszty.kalkKC_C.Clone();
                     }
                 }
 
@@ -143,12 +143,12 @@ namespace ALLARA.Kontroler
             // this field.
             if (lokalDoSkopiowania.kubaturaOgrzewana_Ve_KK != null)
             {
-                nowyLokal.kubaturaOgrzewana_Ve_KK = (KalkKubatury.KK)lokalDoSkopiowania.kubaturaOgrzewana_Ve_KK.Clone();
+                nowyLokal.kubaturaOgrzewana_Ve_KK = (Model.KalkKubatury.KK)lokalDoSkopiowania.kubaturaOgrzewana_Ve_KK.Clone();
 
                 // Only the list of solids is new. The Bryla objects themselves are the same
                 // instances as in the source, so changing a solid's fields affects both units.
-                nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly = new List<KalkKubatury.Bryla>();
-                foreach (KalkKubatury.Bryla bryla in lokalDoSkopiowania.kubaturaOgrzewana_Ve_KK.Bryly)
+                nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly = new List<Model.KalkKubatury.Bryla>();
+                foreach (Model.KalkKubatury.Bryla bryla in lokalDoSkopiowania.kubaturaOgrzewana_Ve_KK.Bryly)
                     nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly.Add(bryla);
             }
 
@@ -179,7 +179,7 @@ namespace ALLARA.Kontroler
                         zrodloCOsasiada.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
                         if (zrodloCO.Koszty.kalkKC_C != null)
                         {
-                            zrodloCOsasiada.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
+                            zrodloCOsasiada.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
                         }
                     }
                     nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOsasiada);
@@ -212,7 +212,7 @@ namespace ALLARA.Kontroler
                         zrodloWentlkj.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
                         if (zrodloWent.Koszty.kalkKC_C != null)
                         {
-                            zrodloWentlkj.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
+                            zrodloWentlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
                         }
                     }
 
@@ -253,9 +253,9 @@ namespace ALLARA.Kontroler
                     Przegroda przegroda = (Przegroda)poprzedniaPrzegroda.Clone();
                     nowePomieszczenie.Przegrody.Add(przegroda);
 
-                    przegroda.WarstwyIzolacjiKrawedziowej = new List<KalkWspU.WarstwaMaterialowa>();
-                    foreach (KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
-                        przegroda.WarstwyIzolacjiKrawedziowej.Add((KalkWspU.WarstwaMaterialowa)wars.Clone());
+                    przegroda.WarstwyIzolacjiKrawedziowej = new List<Model.KalkWspU.WarstwaMaterialowa>();
+                    foreach (Model.KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
+                        przegroda.WarstwyIzolacjiKrawedziowej.Add((Model.KalkWspU.WarstwaMaterialowa)wars.Clone());
 
                     // Cloned without a null check, so every partition of the source must have
                     // ZyskiZprzyleglejStrefy set. Otherwise this throws NullReferenceException.
@@ -269,16 +269,16 @@ namespace ALLARA.Kontroler
                         Otwor otwor = (Otwor)poprzedniOtwor.Clone();
                         if (poprzedniOtwor.powierzchnia_KP != null)
                         {
-                            otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                            otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
                             // As with solids, only the figure list is new. The FiguraGeometryczna
                             // objects are shared with the source opening.
-                            otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                            foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                            otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                            foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                                 otwor.powierzchnia_KP.Figury.Add(figura);
                         }
                         if (poprzedniOtwor.kalkulatorUw != null)
                         {
-                            otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                            otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                         }
                         przegroda.ZyskiZprzyleglejStrefy.Otwory.Add(otwor);
                     }
@@ -288,17 +288,17 @@ namespace ALLARA.Kontroler
 
                     if (poprzedniaPrzegroda.powierzchnia_KP != null)
                     {
-                        przegroda.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
-                        przegroda.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
+                        przegroda.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
+                        przegroda.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
                             przegroda.powierzchnia_KP.Figury.Add(figura);
                     }
 
                     if (poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP != null)
                     {
-                        przegroda.powierzchniaPlytyPodlogowej_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
-                        przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
+                        przegroda.powierzchniaPlytyPodlogowej_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
+                        przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
                             przegroda.powierzchniaPlytyPodlogowej_KP.Figury.Add(figura);
                     }
 
@@ -314,14 +314,14 @@ namespace ALLARA.Kontroler
 
                         if (poprzedniOtwor.powierzchnia_KP != null)
                         {
-                            otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
-                            otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                            foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                            otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                            otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                            foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                                 otwor.powierzchnia_KP.Figury.Add(figura);
                         }
                         if (poprzedniOtwor.kalkulatorUw != null)
                         {
-                            otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                            otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                         }
                     }
 
@@ -330,29 +330,29 @@ namespace ALLARA.Kontroler
                     {
                         // Once kalkulatorU is present, its MostekLiniowyStolarki, Opory and the
                         // three corrections must all be non-null. Each is cloned without a check.
-                        przegroda.kalkulatorU = (KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
+                        przegroda.kalkulatorU = (Model.KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
                         przegroda.kalkulatorU.MostekLiniowyStolarki = (MostekLiniowy)poprzedniaPrzegroda.kalkulatorU.MostekLiniowyStolarki.Clone();
-                        przegroda.kalkulatorU.Opory = (KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
-                        przegroda.kalkulatorU.PoprawkaNieszczelnosc = (KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
-                        przegroda.kalkulatorU.PoprawkaLaczniki = (KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
-                        przegroda.kalkulatorU.PoprawkaStropodachy = (KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
+                        przegroda.kalkulatorU.Opory = (Model.KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
+                        przegroda.kalkulatorU.PoprawkaNieszczelnosc = (Model.KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
+                        przegroda.kalkulatorU.PoprawkaLaczniki = (Model.KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
+                        przegroda.kalkulatorU.PoprawkaStropodachy = (Model.KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
                         // teraz warstwy
-                        przegroda.kalkulatorU.Warstwy = new List<KalkWspU.Warstwa>();
-                        foreach (KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
+                        przegroda.kalkulatorU.Warstwy = new List<Model.KalkWspU.Warstwa>();
+                        foreach (Model.KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
                         {
-                            KalkWspU.Warstwa nowawarsts = (KalkWspU.Warstwa)warstsz.Clone();
+                            Model.KalkWspU.Warstwa nowawarsts = (Model.KalkWspU.Warstwa)warstsz.Clone();
                             przegroda.kalkulatorU.Warstwy.Add(nowawarsts);
                             // Only WarstwaNiejednorodna carries Wycinki, and other layer types
                             // rely on Clone alone. The as-casts on the clone assume Clone of a
                             // WarstwaNiejednorodna returns a WarstwaNiejednorodna. If it did not,
                             // the assignment would throw NullReferenceException.
-                            if (warstsz is KalkWspU.WarstwaNiejednorodna)
+                            if (warstsz is Model.KalkWspU.WarstwaNiejednorodna)
                             {
-                                (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki = new List<KalkWspU.WarstwaZ_Gruboscia>();
-                                foreach (KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
-                                    in ((KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
-                                    (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
-                                        KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
+                                (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki = new List<Model.KalkWspU.WarstwaZ_Gruboscia>();
+                                foreach (Model.KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
+                                    in ((Model.KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
+                                    (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
+                                        Model.KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
                             }
                         }
                     }
@@ -360,16 +360,16 @@ namespace ALLARA.Kontroler
 
                 if (poprzedniePomieszczenie.powierzchnia_KP != null)
                 {
-                    nowePomieszczenie.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniePomieszczenie.powierzchnia_KP.Clone();
-                    nowePomieszczenie.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniePomieszczenie.powierzchnia_KP.Figury)
+                    nowePomieszczenie.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniePomieszczenie.powierzchnia_KP.Clone();
+                    nowePomieszczenie.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniePomieszczenie.powierzchnia_KP.Figury)
                         nowePomieszczenie.powierzchnia_KP.Figury.Add(figura);
                 }
                 if (poprzedniePomieszczenie.kubatura_KK != null)
                 {
-                    nowePomieszczenie.kubatura_KK = (KalkKubatury.KK)poprzedniePomieszczenie.kubatura_KK.Clone();
-                    nowePomieszczenie.kubatura_KK.Bryly = new List<KalkKubatury.Bryla>();
-                    foreach (KalkKubatury.Bryla bryla in poprzedniePomieszczenie.kubatura_KK.Bryly)
+                    nowePomieszczenie.kubatura_KK = (Model.KalkKubatury.KK)poprzedniePomieszczenie.kubatura_KK.Clone();
+                    nowePomieszczenie.kubatura_KK.Bryly = new List<Model.KalkKubatury.Bryla>();
+                    foreach (Model.KalkKubatury.Bryla bryla in poprzedniePomieszczenie.kubatura_KK.Bryly)
                         nowePomieszczenie.kubatura_KK.Bryly.Add(bryla);
                 }
             }
@@ -520,10 +520,10 @@ namespace ALLARA.Kontroler
 
                 if (certyfikat.budynek.Lokale[indeksLokalu].kubaturaOgrzewana_Ve_KK != null)
                 {
-                    nowyLokal.kubaturaOgrzewana_Ve_KK = (KalkKubatury.KK)certyfikat.budynek.Lokale[indeksLokalu].kubaturaOgrzewana_Ve_KK.Clone();
+                    nowyLokal.kubaturaOgrzewana_Ve_KK = (Model.KalkKubatury.KK)certyfikat.budynek.Lokale[indeksLokalu].kubaturaOgrzewana_Ve_KK.Clone();
 
-                    nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly = new List<KalkKubatury.Bryla>();
-                    foreach (KalkKubatury.Bryla bryla in certyfikat.budynek.Lokale[indeksLokalu].kubaturaOgrzewana_Ve_KK.Bryly)
+                    nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly = new List<Model.KalkKubatury.Bryla>();
+                    foreach (Model.KalkKubatury.Bryla bryla in certyfikat.budynek.Lokale[indeksLokalu].kubaturaOgrzewana_Ve_KK.Bryly)
                         nowyLokal.kubaturaOgrzewana_Ve_KK.Bryly.Add(bryla);
                 }
 
@@ -908,9 +908,9 @@ namespace ALLARA.Kontroler
             {
                 Przegroda przegroda = (Przegroda)poprzedniaPrzegroda.Clone();
                 nowePomieszczenie.Przegrody.Add(przegroda);
-                przegroda.WarstwyIzolacjiKrawedziowej = new List<KalkWspU.WarstwaMaterialowa>();
-                foreach (KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
-                    przegroda.WarstwyIzolacjiKrawedziowej.Add((KalkWspU.WarstwaMaterialowa)wars.Clone());
+                przegroda.WarstwyIzolacjiKrawedziowej = new List<Model.KalkWspU.WarstwaMaterialowa>();
+                foreach (Model.KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
+                    przegroda.WarstwyIzolacjiKrawedziowej.Add((Model.KalkWspU.WarstwaMaterialowa)wars.Clone());
 
                 // No null check, so each partition of the source room must have
                 // ZyskiZprzyleglejStrefy set.
@@ -924,14 +924,14 @@ namespace ALLARA.Kontroler
                     Otwor otwor = (Otwor)poprzedniOtwor.Clone();
                     if (poprzedniOtwor.powierzchnia_KP != null)
                     {
-                        otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
-                        otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                        otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                        otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                             otwor.powierzchnia_KP.Figury.Add(figura);
                     }
                     if (poprzedniOtwor.kalkulatorUw != null)
                     {
-                        otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                        otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                     }
                     przegroda.ZyskiZprzyleglejStrefy.Otwory.Add(otwor);
                 }
@@ -941,17 +941,17 @@ namespace ALLARA.Kontroler
 
                 if (poprzedniaPrzegroda.powierzchnia_KP != null)
                 {
-                    przegroda.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
-                    przegroda.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
+                    przegroda.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
+                    przegroda.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
                         przegroda.powierzchnia_KP.Figury.Add(figura);
                 }
 
                 if (poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP != null)
                 {
-                    przegroda.powierzchniaPlytyPodlogowej_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
-                    przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
+                    przegroda.powierzchniaPlytyPodlogowej_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
+                    przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
                         przegroda.powierzchniaPlytyPodlogowej_KP.Figury.Add(figura);
                 }
 
@@ -967,39 +967,39 @@ namespace ALLARA.Kontroler
 
                     if (poprzedniOtwor.powierzchnia_KP != null)
                     {
-                        otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
-                        otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                        otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                        otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                             otwor.powierzchnia_KP.Figury.Add(figura);
                     }
                     if (poprzedniOtwor.kalkulatorUw != null)
                     {
-                        otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                        otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                     }
                 }
 
                 //teraz Wspolczynnik U KWPC
                 if (poprzedniaPrzegroda.kalkulatorU != null)
                 {
-                    przegroda.kalkulatorU = (KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
+                    przegroda.kalkulatorU = (Model.KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
                     przegroda.kalkulatorU.MostekLiniowyStolarki = (MostekLiniowy)poprzedniaPrzegroda.kalkulatorU.MostekLiniowyStolarki.Clone();
-                    przegroda.kalkulatorU.Opory = (KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
-                    przegroda.kalkulatorU.PoprawkaNieszczelnosc = (KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
-                    przegroda.kalkulatorU.PoprawkaLaczniki = (KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
-                    przegroda.kalkulatorU.PoprawkaStropodachy = (KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
+                    przegroda.kalkulatorU.Opory = (Model.KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
+                    przegroda.kalkulatorU.PoprawkaNieszczelnosc = (Model.KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
+                    przegroda.kalkulatorU.PoprawkaLaczniki = (Model.KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
+                    przegroda.kalkulatorU.PoprawkaStropodachy = (Model.KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
                     // teraz warstwy
-                    przegroda.kalkulatorU.Warstwy = new List<KalkWspU.Warstwa>();
-                    foreach (KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
+                    przegroda.kalkulatorU.Warstwy = new List<Model.KalkWspU.Warstwa>();
+                    foreach (Model.KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
                     {
-                        KalkWspU.Warstwa nowawarsts = (KalkWspU.Warstwa)warstsz.Clone();
+                        Model.KalkWspU.Warstwa nowawarsts = (Model.KalkWspU.Warstwa)warstsz.Clone();
                         przegroda.kalkulatorU.Warstwy.Add(nowawarsts);
-                        if (warstsz is KalkWspU.WarstwaNiejednorodna)
+                        if (warstsz is Model.KalkWspU.WarstwaNiejednorodna)
                         {
-                            (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki = new List<KalkWspU.WarstwaZ_Gruboscia>();
-                            foreach (KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
-                                in ((KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
-                                (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
-                                    KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
+                            (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki = new List<Model.KalkWspU.WarstwaZ_Gruboscia>();
+                            foreach (Model.KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
+                                in ((Model.KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
+                                (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
+                                    Model.KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
                         }
                     }
                 }
@@ -1007,16 +1007,16 @@ namespace ALLARA.Kontroler
 
             if (pomieszczenieDoSkopiowania.powierzchnia_KP != null)
             {
-                nowePomieszczenie.powierzchnia_KP = (KalkPowierzchni.KP)pomieszczenieDoSkopiowania.powierzchnia_KP.Clone();
-                nowePomieszczenie.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna figura in pomieszczenieDoSkopiowania.powierzchnia_KP.Figury)
+                nowePomieszczenie.powierzchnia_KP = (Model.KalkPowierzchni.KP)pomieszczenieDoSkopiowania.powierzchnia_KP.Clone();
+                nowePomieszczenie.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in pomieszczenieDoSkopiowania.powierzchnia_KP.Figury)
                     nowePomieszczenie.powierzchnia_KP.Figury.Add(figura);
             }
             if (pomieszczenieDoSkopiowania.kubatura_KK != null)
             {
-                nowePomieszczenie.kubatura_KK = (KalkKubatury.KK)pomieszczenieDoSkopiowania.kubatura_KK.Clone();
-                nowePomieszczenie.kubatura_KK.Bryly = new List<KalkKubatury.Bryla>();
-                foreach (KalkKubatury.Bryla bryla in pomieszczenieDoSkopiowania.kubatura_KK.Bryly)
+                nowePomieszczenie.kubatura_KK = (Model.KalkKubatury.KK)pomieszczenieDoSkopiowania.kubatura_KK.Clone();
+                nowePomieszczenie.kubatura_KK.Bryly = new List<Model.KalkKubatury.Bryla>();
+                foreach (Model.KalkKubatury.Bryla bryla in pomieszczenieDoSkopiowania.kubatura_KK.Bryly)
                     nowePomieszczenie.kubatura_KK.Bryly.Add(bryla);
             }
 
@@ -1194,9 +1194,9 @@ namespace ALLARA.Kontroler
                 // stays valid.
                 rzutyKopia.PodmienPrzegrode(poprzedniaPrzegroda, przegroda);
 
-                przegroda.WarstwyIzolacjiKrawedziowej = new List<KalkWspU.WarstwaMaterialowa>();
-                foreach (KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
-                    przegroda.WarstwyIzolacjiKrawedziowej.Add((KalkWspU.WarstwaMaterialowa)wars.Clone());
+                przegroda.WarstwyIzolacjiKrawedziowej = new List<Model.KalkWspU.WarstwaMaterialowa>();
+                foreach (Model.KalkWspU.WarstwaMaterialowa wars in poprzedniaPrzegroda.WarstwyIzolacjiKrawedziowej)
+                    przegroda.WarstwyIzolacjiKrawedziowej.Add((Model.KalkWspU.WarstwaMaterialowa)wars.Clone());
 
                 przegroda.ZyskiZprzyleglejStrefy = (ZyskiWprzyleglejStrefie)poprzedniaPrzegroda.ZyskiZprzyleglejStrefy.Clone();
                 przegroda.ZyskiZprzyleglejStrefy.ZrodlaZyskowCiepla = new List<ZrodloZyskow>();
@@ -1208,14 +1208,14 @@ namespace ALLARA.Kontroler
                     Otwor otwor = (Otwor)poprzedniOtwor.Clone();
                     if (poprzedniOtwor.powierzchnia_KP != null)
                     {
-                        otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
-                        otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                        otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                        otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                             otwor.powierzchnia_KP.Figury.Add(figura);
                     }
                     if (poprzedniOtwor.kalkulatorUw != null)
                     {
-                        otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                        otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                     }
                     przegroda.ZyskiZprzyleglejStrefy.Otwory.Add(otwor);
                 }
@@ -1225,17 +1225,17 @@ namespace ALLARA.Kontroler
 
                 if (poprzedniaPrzegroda.powierzchnia_KP != null)
                 {
-                    przegroda.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
-                    przegroda.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
+                    przegroda.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchnia_KP.Clone();
+                    przegroda.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchnia_KP.Figury)
                         przegroda.powierzchnia_KP.Figury.Add(figura);
                 }
 
                 if (poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP != null)
                 {
-                    przegroda.powierzchniaPlytyPodlogowej_KP = (KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
-                    przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
+                    przegroda.powierzchniaPlytyPodlogowej_KP = (Model.KalkPowierzchni.KP)poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Clone();
+                    przegroda.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniaPrzegroda.powierzchniaPlytyPodlogowej_KP.Figury)
                         przegroda.powierzchniaPlytyPodlogowej_KP.Figury.Add(figura);
                 }
 
@@ -1249,14 +1249,14 @@ namespace ALLARA.Kontroler
 
                     if (poprzedniOtwor.powierzchnia_KP != null)
                     {
-                        otwor.powierzchnia_KP = (KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
-                        otwor.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
+                        otwor.powierzchnia_KP = (Model.KalkPowierzchni.KP)poprzedniOtwor.powierzchnia_KP.Clone();
+                        otwor.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in poprzedniOtwor.powierzchnia_KP.Figury)
                             otwor.powierzchnia_KP.Figury.Add(figura);
                     }
                     if (poprzedniOtwor.kalkulatorUw != null)
                     {
-                        otwor.kalkulatorUw = (KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
+                        otwor.kalkulatorUw = (Model.KalkUw.WspUw)poprzedniOtwor.kalkulatorUw.Clone();
                     }
                     przegroda.Otwory.Add(otwor);
                     // Only openings in Otwory are swapped in the plan copy. Openings under
@@ -1267,25 +1267,25 @@ namespace ALLARA.Kontroler
                 //teraz Wspolczynnik U KWPC
                 if (poprzedniaPrzegroda.kalkulatorU != null)
                 {
-                    przegroda.kalkulatorU = (KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
+                    przegroda.kalkulatorU = (Model.KalkWspU.KWPC)poprzedniaPrzegroda.kalkulatorU.Clone();
                     przegroda.kalkulatorU.MostekLiniowyStolarki = (MostekLiniowy)poprzedniaPrzegroda.kalkulatorU.MostekLiniowyStolarki.Clone();
-                    przegroda.kalkulatorU.Opory = (KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
-                    przegroda.kalkulatorU.PoprawkaNieszczelnosc = (KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
-                    przegroda.kalkulatorU.PoprawkaLaczniki = (KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
-                    przegroda.kalkulatorU.PoprawkaStropodachy = (KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
+                    przegroda.kalkulatorU.Opory = (Model.KalkWspU.OporyPrzejmowaniaCiepla)poprzedniaPrzegroda.kalkulatorU.Opory.Clone();
+                    przegroda.kalkulatorU.PoprawkaNieszczelnosc = (Model.KalkWspU.PoprawkaNieszczelnoscIzolacji)poprzedniaPrzegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
+                    przegroda.kalkulatorU.PoprawkaLaczniki = (Model.KalkWspU.PoprawkaLacznikiMechaniczne)poprzedniaPrzegroda.kalkulatorU.PoprawkaLaczniki.Clone();
+                    przegroda.kalkulatorU.PoprawkaStropodachy = (Model.KalkWspU.PoprawkaStropodachyOdwrocone)poprzedniaPrzegroda.kalkulatorU.PoprawkaStropodachy.Clone();
                     // teraz warstwy
-                    przegroda.kalkulatorU.Warstwy = new List<KalkWspU.Warstwa>();
-                    foreach (KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
+                    przegroda.kalkulatorU.Warstwy = new List<Model.KalkWspU.Warstwa>();
+                    foreach (Model.KalkWspU.Warstwa warstsz in poprzedniaPrzegroda.kalkulatorU.Warstwy)
                     {
-                        KalkWspU.Warstwa nowawarsts = (KalkWspU.Warstwa)warstsz.Clone();
+                        Model.KalkWspU.Warstwa nowawarsts = (Model.KalkWspU.Warstwa)warstsz.Clone();
                         przegroda.kalkulatorU.Warstwy.Add(nowawarsts);
-                        if (warstsz is KalkWspU.WarstwaNiejednorodna)
+                        if (warstsz is Model.KalkWspU.WarstwaNiejednorodna)
                         {
-                            (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki = new List<KalkWspU.WarstwaZ_Gruboscia>();
-                            foreach (KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
-                                in ((KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
-                                (nowawarsts as KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
-                                    KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
+                            (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki = new List<Model.KalkWspU.WarstwaZ_Gruboscia>();
+                            foreach (Model.KalkWspU.WarstwaZ_Gruboscia warstwaZ_Wycinek
+                                in ((Model.KalkWspU.WarstwaNiejednorodna)warstsz).Wycinki)
+                                (nowawarsts as Model.KalkWspU.WarstwaNiejednorodna).Wycinki.Add((
+                                    Model.KalkWspU.WarstwaZ_Gruboscia)warstwaZ_Wycinek.Clone());
                         }
                     }
                 }
@@ -1295,16 +1295,16 @@ namespace ALLARA.Kontroler
             // building.
             if (certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].powierzchnia_KP != null)
             {
-                nowePomieszczenie.powierzchnia_KP = (KalkPowierzchni.KP)certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].powierzchnia_KP.Clone();
-                nowePomieszczenie.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna figura in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].powierzchnia_KP.Figury)
+                nowePomieszczenie.powierzchnia_KP = (Model.KalkPowierzchni.KP)certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].powierzchnia_KP.Clone();
+                nowePomieszczenie.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna figura in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].powierzchnia_KP.Figury)
                     nowePomieszczenie.powierzchnia_KP.Figury.Add(figura);
             }
             if (certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].kubatura_KK != null)
             {
-                nowePomieszczenie.kubatura_KK = (KalkKubatury.KK)certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].kubatura_KK.Clone();
-                nowePomieszczenie.kubatura_KK.Bryly = new List<KalkKubatury.Bryla>();
-                foreach (KalkKubatury.Bryla bryla in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].kubatura_KK.Bryly)
+                nowePomieszczenie.kubatura_KK = (Model.KalkKubatury.KK)certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].kubatura_KK.Clone();
+                nowePomieszczenie.kubatura_KK.Bryly = new List<Model.KalkKubatury.Bryla>();
+                foreach (Model.KalkKubatury.Bryla bryla in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].kubatura_KK.Bryly)
                     nowePomieszczenie.kubatura_KK.Bryly.Add(bryla);
             }
 

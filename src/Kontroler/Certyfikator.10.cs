@@ -30,13 +30,13 @@ namespace ALLARA.Kontroler
 
                     // The third-level step counter moves only inside this branch, so zones that
                     // are not cooled consume no step number.
-                    Certyfikator.KolejnyKrok(numerKrokuP3, 3);
+                    KolejnyKrok(numerKrokuP3, 3);
                 }
             }
 
             // The second-level step moves once after all zones, whether or not any zone was
             // cooled.
-            Certyfikator.KolejnyKrok(numerKrokuP2, 2);
+            KolejnyKrok(numerKrokuP2, 2);
         }
 
         void ObliczStrefa_QHnd_bp(Lokal lokal, StrefaTermiczna strefa)

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using O2S.Components.PDFRender4NET;
 using System.Windows.Forms;
 using ALLARA.Widok;
-using ALLARA.Widok.Formularze;
 
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ALLARA.Dane;
 using ALLARA.Model;
 
 namespace ALLARA.Kontroler
@@ -14,7 +13,7 @@ namespace ALLARA.Kontroler
         {
             // The heading uses the current step numbers. They are only moved on at the end of the
             // method.
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Naglowek2,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2,
                     string.Format("{0}.{1}. CIEPŁO - LOKAL", numerKrokuP1, numerKrokuP2)));
             // Sums per-room heat coefficients, monthly gains and losses, and heat capacity into
             // the unit. It then writes them to the calculation report.
@@ -66,80 +65,80 @@ namespace ALLARA.Kontroler
                 }
             }
             /*wspolczynnik strat ciepla przez przenikanie przez okna dla calego lokalu*/
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Wsp. strat ciepła przez przenikanie przez otwory (Htr,o) = {0} [W/K]", 
                     lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikanieOkna.ToString("0.00"))));
             /*wspolczynnik strat ciepla przez przenikanie przez przegrody dla calego lokalu*/
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Wsp. strat ciepła przez przenikanie przez przegrody (Htr,p) = {0} [W/K]", 
                    lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikaniePrzegrody.ToString("0.00"))));
             /*wspolczynnik strat ciepla przez przenikanie dla calego lokalu*/
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Wsp. strat ciepła przez przenikanie (Htr) = {0} [W/K]",
                     lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikanieRazem.ToString("0.00"))));
             /*straty cieplne przez okna*/
             for (var mies = 1; mies <= 12; mies++)
             {
                 // Months are printed 1..12 and then slot 0 as the year.
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                       string.Format("Straty ciepła przez przenikanie przez otwory (Qtr,o) dla miesiąca {1} = {0} [kWh/mc]",
                       lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieOkna[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                      string.Format("Straty ciepła przez przenikanie przez otwory (Qtr,o) = {0} [kWh/rok]",
                      lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieOkna[0].ToString("0.00"))));
             /*straty cieplne przez przegrody*/
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                      string.Format("Straty ciepła przez przenikanie przez przegrody (Qtr,p) dla miesiąca {1} = {0} [kWh/mc]",
                      lokal.wynikiCieplo.stratyCieplaPrzezPrzenikaniePrzegrody[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                      string.Format("Straty ciepła przez przenikanie przez przegrody (Qtr,p) = {0} [kWh/rok]",
                      lokal.wynikiCieplo.stratyCieplaPrzezPrzenikaniePrzegrody[0].ToString("0.00"))));
             /*straty cieplne przez przenikanie*/
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Straty ciepła przez przenikanie (Qtr) dla miesiąca {1} = {0} [kWh/mc]",
                     lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Straty ciepła przez przenikanie (Qtr) = {0} [kWh/rok]",
                    lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[0].ToString("0.00"))));
             /*wewnetrzne zyski ciepla*/
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                   string.Format("Wewnętrzne zyski ciepła (Qint) dla miesiąca {1} = {0} [kWh/mc]",
                   lokal.wynikiCieplo.wewnetrzneZyskiCiepla[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Wewnętrzne zyski ciepła (Qint) = {0} [kWh/rok]",
                    lokal.wynikiCieplo.wewnetrzneZyskiCiepla[0].ToString("0.00"))));
             /*zyski cieple od slonca*/
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                   string.Format("Zyski ciepła od słońca (Qsol) dla miesiąca {1} = {0} [kWh/mc]",
                   lokal.wynikiCieplo.zyskiCieplaOdSlonca[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Zyski ciepła od słońca (Qsol) = {0} [kWh/rok]",
                    lokal.wynikiCieplo.zyskiCieplaOdSlonca[0].ToString("0.00"))));
             /*zyski ciepla*/
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Zyski ciepła (QH,gn) dla miesiąca {1} = {0} [kWh/mc]",
                     lokal.wynikiCieplo.zyskiCieplaRazem[mies].ToString("0.00"), mies)));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Zyski ciepła (QH,gn)= {0} [kWh/rok]",
                    lokal.wynikiCieplo.zyskiCieplaRazem[0].ToString("0.00"))));
             /*pojemnosc cieplna*/
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Pojemność cieplna (Cm) = {0} [J/K]",
                     lokal.wynikiCieplo.pojemnoscCieplna.ToString("0"))));
             #region PojemnoscCieplna_CHLOD
@@ -148,79 +147,79 @@ namespace ALLARA.Kontroler
             if (JakiTrybObliczen(lokal) == TrybObliczen.Chlodzenie)
             {
                 /*wspolczynnik strat ciepla przez przenikanie przez okna dla calego lokalu*/
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                         string.Format("[CHŁODZENIE] Wsp. strat ciepła przez przenikanie przez otwory (Htr,o) = {0} [W/K]",
                         lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikanieOkna_CHLOD.ToString("0.00"))));
                 /*wspolczynnik strat ciepla przez przenikanie przez przegrody dla calego lokalu*/
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Wsp. strat ciepła przez przenikanie przez przegrody (Htr,p) = {0} [W/K]",
                        lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikaniePrzegrody_CHLOD.ToString("0.00"))));
                 /*wspolczynnik strat ciepla przez przenikanie dla calego lokalu*/
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                         string.Format("[CHŁODZENIE] Wsp. strat ciepła przez przenikanie (Htr) = {0} [W/K]",
                         lokal.wynikiCieplo.wspStratCieplaPrzezPrzenikanieRazem_CHLOD.ToString("0.00"))));
                 /*straty cieplne przez okna*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                           string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie przez otwory (Qtr,o) dla miesiąca {1} = {0} [kWh/mc]",
                           lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieOkna_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                          string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie przez otwory (Qtr,o) = {0} [kWh/rok]",
                          lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieOkna_CHLOD[0].ToString("0.00"))));
                 /*straty cieplne przez przegrody*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                          string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie przez przegrody (Qtr,p) dla miesiąca {1} = {0} [kWh/mc]",
                          lokal.wynikiCieplo.stratyCieplaPrzezPrzenikaniePrzegrody_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                          string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie przez przegrody (Qtr,p) = {0} [kWh/rok]",
                          lokal.wynikiCieplo.stratyCieplaPrzezPrzenikaniePrzegrody_CHLOD[0].ToString("0.00"))));
                 /*straty cieplne przez przenikanie*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                         string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie (Qtr) dla miesiąca {1} = {0} [kWh/mc]",
                         lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Straty ciepła przez przenikanie (Qtr) = {0} [kWh/rok]",
                        lokal.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_CHLOD[0].ToString("0.00"))));
                 /*wewnetrzne zyski ciepla*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                       string.Format("[CHŁODZENIE] Wewnętrzne zyski ciepła (Qint) dla miesiąca {1} = {0} [kWh/mc]",
                       lokal.wynikiCieplo.wewnetrzneZyskiCiepla_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Wewnętrzne zyski ciepła (Qint) = {0} [kWh/rok]",
                        lokal.wynikiCieplo.wewnetrzneZyskiCiepla_CHLOD[0].ToString("0.00"))));
                 /*zyski cieple od slonca*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                       string.Format("[CHŁODZENIE] Zyski ciepła od słońca (Qsol) dla miesiąca {1} = {0} [kWh/mc]",
                       lokal.wynikiCieplo.zyskiCieplaOdSlonca_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Zyski ciepła od słońca (Qsol) = {0} [kWh/rok]",
                        lokal.wynikiCieplo.zyskiCieplaOdSlonca_CHLOD[0].ToString("0.00"))));
                 /*zyski ciepla*/
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                         string.Format("[CHŁODZENIE] Zyski ciepła (QH,gn) dla miesiąca {1} = {0} [kWh/mc]",
                         lokal.wynikiCieplo.zyskiCieplaRazem_CHLOD[mies].ToString("0.00"), mies)));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Zyski ciepła (QH,gn)= {0} [kWh/rok]",
                        lokal.wynikiCieplo.zyskiCieplaRazem_CHLOD[0].ToString("0.00"))));
                 /*pojemnosc cieplna*/
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                         string.Format("[CHŁODZENIE] Pojemność cieplna (Cm) = {0} [J/K]",
                         lokal.wynikiCieplo.pojemnoscCieplna_CHLOD.ToString("0"))));
             }
@@ -236,7 +235,7 @@ namespace ALLARA.Kontroler
         /// </summary>
         void ObliczWentylacje_Qve(Lokal lokal, Srodowisko srodowisko)
         {
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Naglowek2,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2,
                     string.Format("{0}.{1}. WENTYLACJA - Qve", numerKrokuP1, numerKrokuP2)));
             // Loops zone by zone, then room by room, so the per-room report lines are grouped by
             // thermal zone.
@@ -246,16 +245,16 @@ namespace ALLARA.Kontroler
                 {
                      // The room heading uses the current third-level step number, which is moved
                      // on after each room.
-                     drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Naglowek3, 
+                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, 
                             string.Format("{0}.{1}.{2}. Pomieszczenie: {3} - wentylacja {4}", numerKrokuP1, numerKrokuP2, numerKrokuP3, pom.Nazwa, pom.RodzajWentylacji)));
 
-                     drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                      string.Format("Liczę straty ciepła na wentylację (Qve) ze wzoru: {0}\ngdzie: (1) wsp. Hve = {1} [W/K]",
                      "Qve = Hve * (θint,H - θe) * tM / 1000",
                      pom.wynikiWentylacja.wspStratCieplaPrzezWentylacje.ToString("0.00"))));
                      for (int mies = 1; mies <= 12; mies++)
                      {
-                         drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.log_code,
+                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             string.Format("Dane dla miesiąca {0}: (2) temp. wewn. (θint,H) = {1} [°C]; (3) temp. zewn. (θe) = {2} [°C]; (4) liczba h w m-c (tM) = {3}",
                              mies, strefa.wynikiPrzerwy.temperaturyObliczeniowe_H[mies - 1].ToString("0.00"),
                              srodowisko.SrednieWieloletnieTemperatury[mies - 1].ToString("0.00"), liczbaGodzinWmiesiacu[mies - 1])));
@@ -266,7 +265,7 @@ namespace ALLARA.Kontroler
                          pom.wynikiWentylacja.stratyCieplaPrzezWentylacje[mies] = pom.wynikiWentylacja.wspStratCieplaPrzezWentylacje *
                              (strefa.wynikiPrzerwy.temperaturyObliczeniowe_H[mies - 1] - srodowisko.SrednieWieloletnieTemperatury[mies - 1]) * 
                              liczbaGodzinWmiesiacu[mies - 1] * (decimal)(Math.Pow(10, -3));
-                         drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             string.Format("Wynik dla miesiąca {0}: {1} [kWh/mc]",
                              mies, pom.wynikiWentylacja.stratyCieplaPrzezWentylacje[mies].ToString("0.00"))));
                          // This variant uses the zone's fixed heating set-point instead of the
@@ -282,7 +281,7 @@ namespace ALLARA.Kontroler
                          pom.wynikiWentylacja.stratyCieplaPrzezWentylacje[0] += pom.wynikiWentylacja.stratyCieplaPrzezWentylacje[mies];
                          pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[0] += pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[mies];
                      }
-                     drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             string.Format("Suma roczna: {0} [kWh/rok]",
                              pom.wynikiWentylacja.stratyCieplaPrzezWentylacje[0].ToString("0.00"))));
                     #region ObliczWentylacje_Qve_CHLOD
@@ -290,13 +289,13 @@ namespace ALLARA.Kontroler
                      // zones keep whatever values their _CHLOD array already holds.
                      if (strefa.chlodzona)
                      {
-                         drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                              string.Format("[CHŁODZENIE] Liczę straty ciepła na wentylację (Qve) ze wzoru: {0}\ngdzie: (1) wsp. Hve = {1} [W/K]",
                          "Qve = Hve * (θint,C - θe) * tM / 1000",
                          pom.wynikiWentylacja.wspStratCieplaPrzezWentylacje.ToString("0.00"))));
                          for (int mies = 1; mies <= 12; mies++)
                          {
-                             drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.log_code,
+                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 string.Format("Dane dla miesiąca {0}: (2) temp. wewn. (θint,C) = {1} [°C]; (3) temp. zewn. (θe) = {2} [°C]; (4) liczba h w m-c (tM) = {3}",
                                  mies, strefa.wynikiPrzerwy.temperaturyObliczeniowe_C[mies - 1].ToString("0.00"),
                                  srodowisko.SrednieWieloletnieTemperatury[mies - 1].ToString("0.00"), liczbaGodzinWmiesiacu[mies - 1])));
@@ -305,7 +304,7 @@ namespace ALLARA.Kontroler
                              pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[mies] = pom.wynikiWentylacja.wspStratCieplaPrzezWentylacje *
                                  (strefa.wynikiPrzerwy.temperaturyObliczeniowe_C[mies - 1] - srodowisko.SrednieWieloletnieTemperatury[mies - 1]) *
                                  liczbaGodzinWmiesiacu[mies - 1] * (decimal)(Math.Pow(10, -3));
-                             drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 string.Format("Wynik dla miesiąca {0}: {1} [kWh/mc]",
                                  mies, pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[mies].ToString("0.00"))));
                          }
@@ -313,7 +312,7 @@ namespace ALLARA.Kontroler
                          {
                              pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[0] += pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[mies];
                          }
-                         drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 string.Format("Suma roczna: {0} [kWh/rok]",
                              pom.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[0].ToString("0.00"))));
                      }
@@ -323,7 +322,7 @@ namespace ALLARA.Kontroler
                 }
             }
             // This heading shares the third-level number left after the last room.
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Naglowek3,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3,
                     string.Format("{0}.{1}.{2}. Cały lokal", numerKrokuP1, numerKrokuP2, numerKrokuP3)));
             //Nad strefami termicznymi pokazuje wyniki dla calego lokalu
             foreach (var pom in lokal.Pomieszczenia)
@@ -341,22 +340,22 @@ namespace ALLARA.Kontroler
             }
             for (var mies = 1; mies <= 12; mies++)
             {
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Łączne straty ciepła na wentylację (Qve) dla miesiąca {0} = {1} [kWh/mc]",
                     mies, lokal.wynikiWentylacja.stratyCieplaPrzezWentylacje[mies].ToString("0.00"))));
             }
-            drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                    string.Format("Łączne straty ciepła na wentylację (Qve) = {0} [kWh/rok]",
                     lokal.wynikiWentylacja.stratyCieplaPrzezWentylacje[0].ToString("0.00"))));
             if (JakiTrybObliczen(lokal) == TrybObliczen.Chlodzenie)
             {
                 for (var mies = 1; mies <= 12; mies++)
                 {
-                    drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Łączne straty ciepła na wentylację (Qve) dla miesiąca {0} = {1} [kWh/mc]",
                         mies, lokal.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[mies].ToString("0.00"))));
                 }
-                drukarzObliczen.DodajLinie(new Wydruki.CRD_LiniaRaportu(Wydruki.GeneratorWydrukow.DrukarzObliczen.StylLiniRaportu.Paragraf,
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                        string.Format("[CHŁODZENIE] Łączne straty ciepła na wentylację (Qve) = {0} [kWh/rok]",
                         lokal.wynikiWentylacja.stratyCieplaPrzezWentylacje_CHLOD[0].ToString("0.00"))));
             }

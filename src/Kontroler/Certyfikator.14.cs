@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using CRD_pdf4net;
 using ALLARA.Model;
-using ALLARA.Wydruki.Raporty;
-using ALLARA.Wydruki.OknoWydruku;
 using ALLARA.Wydruki.GeneratorWydrukow;
 
 namespace ALLARA.Kontroler

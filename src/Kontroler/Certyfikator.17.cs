@@ -1,8 +1,6 @@
 using System;
 using ALLARA.Model;
 using System.Windows.Forms;
-using Kalkulacje;
-using ALLARA.Kontroler.KlasyKontrolująceFormularzMpe;
 
 namespace ALLARA.Kontroler
 {

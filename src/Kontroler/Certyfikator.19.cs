@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using ALLARA.Model;
 using ALLARA.Model.KalkWspU;
-using ALLARA.Wektoryzator;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Kontroler.ObliczaczWielkoFiz;
-using ALLARA.Kontroler.WeryfikatorMerytoryczny;
 
 namespace ALLARA.Kontroler
 {
@@ -129,7 +126,7 @@ namespace ALLARA.Kontroler
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanieBezML = wspB * przegroda.wyniki.powierzchniaBezOtworow * przegroda.wyniki.wspU;
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanieBezML_MOC = wspBmoc * przegroda.wyniki.powierzchniaBezOtworow * przegroda.wyniki.wspU;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Liczę wsp. strat ciepła przez przenikanie (Htr) ze wzoru: {0}", @"Htr = btr * (A * U + Htr,ml)")));
-                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.NormalnaWciety, string.Format("Dane: (1) wsp. redukcyjny (btr) = {0}; (2) powierzchnia (A) = {1} [m²]; (3) wsp. U = {2} [W/m²K]; (4) wsp. strat ciepła mostków liniowych (Htr,ml)= {3} [W/K]", wspB.ToString("0.00"), przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"), przegroda.wyniki.wspU.ToString("0.000"), wspMostkowLiniowych.ToString("0.00"))));
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. redukcyjny (btr) = {0}; (2) powierzchnia (A) = {1} [m²]; (3) wsp. U = {2} [W/m²K]; (4) wsp. strat ciepła mostków liniowych (Htr,ml)= {3} [W/K]", wspB.ToString("0.00"), przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"), przegroda.wyniki.wspU.ToString("0.000"), wspMostkowLiniowych.ToString("0.00"))));
                 // Example: A = 10 m², U = 0.25, bridges 0.5 W/K, btr = 1 gives 3.0 W/K; with btr =
                 // 0.5 it gives 1.5 W/K.
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanie = wspB * (przegroda.wyniki.powierzchniaBezOtworow *przegroda.wyniki.wspU + wspMostkowLiniowych);
@@ -311,7 +308,7 @@ namespace ALLARA.Kontroler
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanie_MOC = przegroda.wyniki.wspStratCieplaPrzezPrzenikanieBezML_MOC;
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Liczę wsp. przenoszenia ciepła przez grunt w stanie ustalonym (Hg) ze wzoru: {0}", @"Hg = (A * Uequiv + Htr,ml) * Gw")));
-                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.NormalnaWciety, string.Format("Dane: (1) powierzchnia (A) = {0} [m²]; (2) wsp. Uequiv = {1} [W/m²K]; (3) wsp. strat ciepła mostków liniowych (Htr,ml) = {2} [W/K]; (4) wsp. od wody gruntowej (Gw) = {3}", przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"), przegroda.wyniki.wspU.ToString("0.000"), wspMostkowLiniowych.ToString("0.00"), przegroda.WspUwzgledniajacyWplywWodyGrunt.ToString("0.00"))));
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) powierzchnia (A) = {0} [m²]; (2) wsp. Uequiv = {1} [W/m²K]; (3) wsp. strat ciepła mostków liniowych (Htr,ml) = {2} [W/K]; (4) wsp. od wody gruntowej (Gw) = {3}", przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"), przegroda.wyniki.wspU.ToString("0.000"), wspMostkowLiniowych.ToString("0.00"), przegroda.WspUwzgledniajacyWplywWodyGrunt.ToString("0.00"))));
 
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanieBezML = przegroda.wyniki.powierzchniaBezOtworow * przegroda.wyniki.wspU * przegroda.WspUwzgledniajacyWplywWodyGrunt;
                 przegroda.wyniki.wspStratCieplaPrzezPrzenikanie = (przegroda.wyniki.powierzchniaBezOtworow * przegroda.wyniki.wspU + wspMostkowLiniowych) * przegroda.WspUwzgledniajacyWplywWodyGrunt;
@@ -399,7 +396,7 @@ namespace ALLARA.Kontroler
                             }
 
                             
-                            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.NormalnaWciety, string.Format("Dane dla warstwy {0}: (1) grubość (d) = {1} [m]; (2) ciepło właściwe (c) = {2} [J/kgK]; (3) gęstość objętościowa (p) = {3} [kg/m³]; (4) powierzchnia (A) = {4} [m²]", ((warstwa is WarstwaNiejednorodna) ? "Warstwa niejednorodna" : warstwa.Nazwa), d.ToString("0.00"), c.ToString("0.00"), p.ToString("0.00"), przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"))));
+                            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane dla warstwy {0}: (1) grubość (d) = {1} [m]; (2) ciepło właściwe (c) = {2} [J/kgK]; (3) gęstość objętościowa (p) = {3} [kg/m³]; (4) powierzchnia (A) = {4} [m²]", ((warstwa is WarstwaNiejednorodna) ? "Warstwa niejednorodna" : warstwa.Nazwa), d.ToString("0.00"), c.ToString("0.00"), p.ToString("0.00"), przegroda.wyniki.powierzchniaBezOtworow.ToString("0.00"))));
                             // Example: 0.1 m at c = 840 J/kgK and ρ = 1800 kg/m³ over 10 m² gives
                             // 1,512,000 J/K.
                             pojcelnDoLiczeniaPojCieplnej = d * c * p * przegroda.wyniki.powierzchniaBezOtworow;

@@ -58,7 +58,7 @@ namespace ALLARA.Kontroler
                     // created in demo (even when opened in a full version), and in cooling mode
                     // when either the certificate was made without a cooling licence or the
                     // running version has no cooling.
-                    if (wersja == WersjaProgramu.Darmowa ||
+                    if (wersja == WersjaProgramu.Demo ||
                         certyfikat.utworzonyWdemo ||
                         (JakiTrybObliczen(certyfikat.budynek) == TrybObliczen.Chlodzenie && certyfikat.utworzonyBezLicencjiNaChlodzenie) ||
                         (JakiTrybObliczen(certyfikat.budynek) == TrybObliczen.Chlodzenie && wersja == WersjaProgramu.PelnaBezChlodzenia)

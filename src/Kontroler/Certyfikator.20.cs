@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using ALLARA.Model;
-using CertCOM;
 using ALLARA.Wydruki;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Miscellaneous;
-using ALLARA.KatalogZrodeł;
 
 namespace ALLARA.Kontroler
 {
@@ -346,7 +343,7 @@ namespace ALLARA.Kontroler
                     decimal tempWewn = ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, false);
                     temperaturaWewn = Math.Max(tempWewn, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                 }
-                else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.Zewnetrzna || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
+                else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                 {
                     temperaturaZewn = strefa.wynikiPrzerwy.temperaturyObliczeniowe_H[i - 1];
                     temperaturaWewn = strefa.tempWewnetrznaGrzanie;
@@ -365,7 +362,7 @@ namespace ALLARA.Kontroler
                     temperaturaZewn = Math.Max(przegroda.TempWewnGrzanie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                     temperaturaWewn = Math.Max(przegroda.TempWewnGrzanie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                 }
-                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Wciecie1pusta, string.Format("Dane dla miesiąca {0}: " +
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane dla miesiąca {0}: " +
                     "(2) temp. wewn. (θint,H) = {1} [°C]; (3) temp. zewn. (θe) = {2} [°C]; (4) liczba h w m-c (tM) = {3}",
                     i, strefa.wynikiPrzerwy.temperaturyObliczeniowe_H[i - 1].ToString("0.00"), temperaturaZewn.ToString("0.00"),
                     liczbaGodzinWmiesiacu[i - 1])));
@@ -402,7 +399,7 @@ namespace ALLARA.Kontroler
                         decimal tempZewn = ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, false, i, true);
                         temperaturaZewn = Math.Max(tempZewn, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                     }
-                    else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.Zewnetrzna || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
+                    else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                     {
                         temperaturaZewn = strefa.wynikiPrzerwy.temperaturyObliczeniowe_C[i - 1];
                     }
@@ -414,7 +411,7 @@ namespace ALLARA.Kontroler
                     {
                         temperaturaZewn = Math.Max(przegroda.TempWewnChlodzenie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                     }
-                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Wciecie1pusta, string.Format("Dane dla miesiąca {0}: " +
+                    drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane dla miesiąca {0}: " +
                     "(2) temp. wewn. (θint,C) = {1} [°C]; (3) temp. zewn. (θe) = {2} [°C]; (4) liczba h w m-c (tM) = {3}",
                     i, strefa.wynikiPrzerwy.temperaturyObliczeniowe_C[i - 1].ToString("0.00"), temperaturaZewn.ToString("0.00"),
                     liczbaGodzinWmiesiacu[i - 1])));

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using ALLARA.Model;
 using ALLARA.Wydruki.GeneratorWydrukow;
 using CrystalDecisions.CrystalReports.Engine;
-using ALLARA.Wydruki.GeneratorWydrukow.Raporty.Podraporty_Certyfikat;
-using ALLARA.Kontroler.BazDanych;
 using System.Threading;
 using ALLARA.Wydruki;
 using ALLARA.Wydruki.GeneratorWydrukow.Raporty;
-using ALLARA.Kontroler.Obliczenia;
 
 namespace ALLARA.Kontroler
 {

@@ -2,11 +2,8 @@ using System;
 using ALLARA.Model;
 using System.IO;
 using System.Windows.Forms;
-using ALLARA.Kontroler.Dane;
 using ALLARA.Wydruki;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Narzedzia;
-using ALLARA.Config;
 
 namespace ALLARA.Kontroler
 {

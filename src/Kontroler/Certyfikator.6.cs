@@ -4,7 +4,6 @@ using System.Linq;
 
 using ALLARA.Model;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Modyfikator;
 
 namespace ALLARA.Kontroler
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using O2S.Components.PDF4NET;
 using System.Windows.Forms;
-using ALLARA.My.Resources;
 using ALLARA.Model;
 
 namespace ALLARA.Kontroler

@@ -1,9 +1,7 @@
 using System;
 
 using ALLARA.Model;
-using ALLARA.Model.Typy;
 
-using ALLARA.Slowniki;
 using ALLARA.Wydruki;
 using ALLARA.Wydruki.GeneratorWydrukow;
 

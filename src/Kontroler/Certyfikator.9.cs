@@ -1,12 +1,7 @@
 using System;
 using ALLARA.Model;
-using ALLARA.Model.Wyszukiwarki;
-using ALLARA.Model.NumeryKrajowe;
-using ALLARA.Resources;
 using System.Windows.Forms;
-using ALLARA.Drukarz;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Kontroler.Algorytm;
 
 
 namespace ALLARA.Kontroler

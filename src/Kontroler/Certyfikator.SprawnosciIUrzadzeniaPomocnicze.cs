@@ -2,12 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using O2S.Components.PDF4NET;
-using PdfColor = O2S.Components.PDF4NET.Graphics.Color;
 using ALLARA.Model;
-using ALLARA.Utils.UstawieniaProgramu;
-using ALLARA.Utils.JezykiObce;
 using ALLARA.Wydruki.GeneratorWydrukow;
-using ALLARA.Utils;
 
 namespace ALLARA.Kontroler
 {

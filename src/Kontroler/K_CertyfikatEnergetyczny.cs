@@ -55,7 +55,7 @@ namespace ALLARA.Kontroler
         /// the certificate, so PodlinkujObiektDanych must have set certyfikat before any of these
         /// events fire.
         /// </summary>
-        protected override void ZasubskrybujSieNaKontrolki(KlasaWidoku form)
+        protected override void ZasubskrybujSieNaKontrolki(Widok.KlasaWidoku form)
         {
             // The form passed in must be a FormularzGlowny; the cast throws InvalidCastException
             // otherwise.
@@ -1640,7 +1640,7 @@ namespace ALLARA.Kontroler
         /// Every handler dereferences certyfikat, so this link must happen before the form raises
         /// any control event.
         /// </summary>
-        public override void PodlinkujObiektDanych(KlasaModelu obiektDanych)
+        public override void PodlinkujObiektDanych(Model.KlasaModelu obiektDanych)
         {
             certyfikat = (CertyfikatEnergetyczny)obiektDanych;
         }

@@ -6,6 +6,7 @@ using ALLARA.Model.KalkKosztowCieplowni;
 using ALLARA.Widok;
 using ALLARA.Widok.KalkKosztowCieplowni;
 using ALLARA.Kontroler.KalkKosztowCieplowni;
+using KlasaWidoku = ALLARA.Widok.KlasaWidoku;
 
 namespace ALLARA.Kontroler
 {

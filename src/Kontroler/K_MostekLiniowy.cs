@@ -5,7 +5,6 @@ using ALLARA.Widok;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;
-using ALLARA.KonfiguracjaNET;
 using O2S.Components.PDFRender4NET;
 using System.Data;
 

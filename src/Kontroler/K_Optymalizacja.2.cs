@@ -8,11 +8,13 @@ namespace ALLARA.Kontroler
     /// This class keeps the plan's wall and opening lists in step with the building model and
     /// builds wall groups automatically.
     /// </summary>
-    internal class K_Optymalizacja: KlasaKontrolna
+    internal partial class K_Optymalizacja: KlasaKontrolna
     {
+#if ORIGINAL_DUPLICATE // these fields are built from K_Optymalizacja.cs
         private Optymalizacja optymalizacja;
         protected Widok.FormularzOptymalizacja formularz;
         private CertyfikatEnergetyczny certyfikat;
+#endif
 
         /// <summary>
         /// The order of passes matters: unresolvable paths go first, then ineligible ones, then

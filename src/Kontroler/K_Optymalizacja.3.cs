@@ -3,16 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ALLARA.Model;
-using ALLARA.Validators;
 using ALLARA.Widok;
-using ALLARA.Connection;
-using ALLARA.Kontroler.KonfiguracjeKontrolek;
-using ALLARA.Kontroler.KonfiguracjePowiazan;
-using ALLARA.Kontroler.WyliczaczeOptymalizacja;
-using ALLARA.Kontroler.WyliczaczeOptymalizacja.WyliczaczeWspolczynnikaROtw;
-using ALLARA.Kontroler.WyliczaczeOptymalizacja.WyliczaczeKosztowCO;
-using ALLARA.Kontroler.WyliczaczeOptymalizacja.WyliczaczeKosztowCWU;
-using ALLARA.Kontroler.KopieModeluOptymalizacja2013;
 
 namespace ALLARA.Kontroler
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ALLARA.Model;
 using ALLARA.Widok;
-using ALLARA.Logika;
 
 namespace ALLARA.Kontroler
 {

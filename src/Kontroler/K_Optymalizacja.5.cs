@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ALLARA.Model;
-using ALLARA.KlasyDialogowe;
-using ALLARA.Bazy;
 using ALLARA.Wydruki;
-using ALLARA.Biblioteki;
 
 namespace ALLARA.Kontroler
 {

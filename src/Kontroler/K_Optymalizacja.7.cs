@@ -10,11 +10,13 @@ namespace ALLARA.Kontroler
     /// Costs each proposed improvement against the current state and finds the best one per
     /// category.
     /// </summary>
-    internal class K_Optymalizacja : KlasaKontrolna
+    internal partial class K_Optymalizacja : KlasaKontrolna
     {
+#if ORIGINAL_DUPLICATE // these fields are built from K_Optymalizacja.cs
         private Model.Optymalizacja optymalizacja;
         private Model.CertyfikatEnergetyczny certyfikat;
         private TypGenerowanegoPliku typGenerowanegoPliku;
+#endif
 
         #region Wyniki
 

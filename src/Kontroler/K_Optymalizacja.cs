@@ -1,7 +1,4 @@
-using ALLARA.Factory.Zapis;
 using ALLARA.Model;
-using ALLARA.Model.KalkulatorSlonecznyKlient;
-using ALLARA.Otoczka.Help;
 using ALLARA.Widok;
 using System;
 using System.Collections.Generic;

@@ -47,7 +47,7 @@ namespace ALLARA.Kontroler
         /// with a new delegate works because delegates for the same method and target compare
         /// equal.
         /// </summary>
-        protected override void ZasubskrybujSieNaKontrolki(KlasaWidoku form)
+        protected override void ZasubskrybujSieNaKontrolki(Widok.KlasaWidoku form)
         {
             //formularz
             formularz = (FormularzOtwor)form;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ALLARA.Widok;
 using ALLARA.Model;
 using ALLARA.Model.Obrysowywanie;
-using ALLARA.Model.PrzegrodyPolaczoneXML;
 
 namespace ALLARA.Kontroler
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ALLARA.Model.Obrysowywanie;
 using ALLARA.Widok;
 using ALLARA.Model;
-using ALLARA.Widok.Local;
 
 namespace ALLARA.Kontroler {
   internal partial class K_Pomieszczenie : KlasaKontrolna {

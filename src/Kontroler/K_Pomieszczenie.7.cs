@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using ALLARA.Narzedzia;
 using ALLARA.Model;
 using ALLARA.Widok;
-using ALLARA.Interfejsy;
 namespace ALLARA.Kontroler
 {
     /// <summary>

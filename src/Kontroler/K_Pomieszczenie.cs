@@ -47,7 +47,7 @@ namespace ALLARA.Kontroler
         /// assignment to the caller's variable is not seen here, and assigning the Rzuty property
         /// does not change the caller's variable.
         /// </summary>
-        internal K_Pomieszczenie(ALLARA.Model.Budynek budynek, ALLARA.Model.Lokal lokal, bool edycja, string oryginalnaNazwa, ref Obrysowywanie.Rzuty rzuty)
+        internal K_Pomieszczenie(ALLARA.Model.Budynek budynek, ALLARA.Model.Lokal lokal, bool edycja, string oryginalnaNazwa, ref ALLARA.Model.Obrysowywanie.Rzuty rzuty)
         {
             this.budynek = budynek;
             this.lokalPomieszczenia = lokal;

@@ -1,7 +1,5 @@
 using ALLARA.Model;
 using ALLARA.Widok;
-using KomponentyCERTO;
-using KomponentyCERTO.Adnotacje;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -79,7 +79,7 @@ namespace ALLARA.Kontroler
         /// Subskrybuje siê na kontrolki wged³ug formularza potomnego
         /// </summary>
         /// <param name="form">Form potomny</param>
-        protected override void ZasubskrybujSieNaKontrolki(KlasaWidoku form)
+        protected override void ZasubskrybujSieNaKontrolki(Widok.KlasaWidoku form)
         {
             // The form must be a FormularzUsprawnienieOGO, or the cast throws. The combo boxes are
             // hooked to both SelectedIndexChanged and TextChanged so that both picked and typed
@@ -1146,7 +1146,7 @@ namespace ALLARA.Kontroler
         /// Podlinkowuje pod kontrolkê obiekt danych
         /// </summary>
         /// <param name="obiektDanych">Obiekt danych</param>
-        public override void PodlinkujObiektDanych(KlasaModelu obiektDanych)
+        public override void PodlinkujObiektDanych(Model.KlasaModelu obiektDanych)
         {
             // This must run before the form raises any event or before the other methods are
             // called, because they all dereference usprawnienie.

@@ -2,36 +2,29 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using ALLARA.RaportCrystal;
 using System.Xml.Serialization;
 using ALLARA.Model;
 using ALLARA.Widok;
 using System.Diagnostics;
 using System.Deployment;
-using ALLARA.Validacja;
-using ALLARA.Model.EnumChanger;
 using ALLARA.Model.KalkWspU;
 using ALLARA.Model.KalkPowierzchni;
 using ALLARA.Model.KalkKubatury;
 using ALLARA.Model.KalkN50;
-using ALLARA.WYM_Tabele;
 using ALLARA.Model.KalkKosztowCieplowni;
 using ALLARA.Model.KalkUw;
 using ALLARA.Widok.KalkUw;
-using ALLARA.Model.KalkPP;
 using ALLARA.Obrysowywanie;
 using ALLARA.Kontroler.KalkUw;
 using ALLARA.Kontroler.KalkPowierzchni;
 using ALLARA.Kontroler.KalkKubatury;
 using ALLARA.Kontroler.KalkN50;
 using ALLARA.Kontroler.KalkWspU;
-using ALLARA.Kontroler.KalkPP;
 using ALLARA.Kontroler.KalkKosztowCieplowni;
 using ALLARA.Widok.KalkKosztowCieplowni;
 using ALLARA.Widok.KalkN50;
 using ALLARA.Widok.KalkKubatury;
 using ALLARA.Widok.KalkPowierzchni;
-using ALLARA.Widok.KalkPP;
 using ALLARA.Widok.KalkWspU;
 namespace ALLARA.Kontroler
 {
@@ -789,7 +782,7 @@ namespace ALLARA.Kontroler
         /// The data object must be a CertyfikatEnergetyczny, otherwise the cast throws
         /// InvalidCastException.
         /// </summary>
-        public override void PodlinkujObiektDanych(KlasaModelu obiektDanych)
+        public override void PodlinkujObiektDanych(Model.KlasaModelu obiektDanych)
         {
             this.certyfikat = (CertyfikatEnergetyczny)obiektDanych;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ALLARA.Model;
 using ALLARA.Model.Obrysowywanie;
-using ALLARA.Narzedzia;
 
 namespace ALLARA.Kontroler
 {

@@ -1,5 +1,4 @@
 using ALLARA.Model;
-using ALLARA.Model.Wyliczenia;
 
 namespace ALLARA.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using ALLARA.Controller;
 
 namespace ALLARA.Model
 {

@@ -1,5 +1,4 @@
 using System;
-using ALLARA.DefinicjaWarstw;
 using System.Xml.Serialization;
 
 namespace ALLARA.Model

@@ -1,4 +1,3 @@
-using ALLARA.Controller;
 
 namespace ALLARA.Model
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using ALLARA.Model.LiczenieOplat;
 
 namespace ALLARA.Model
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ALLARA.Model;
-using ALLARA.SolveEP;
 using System.IO;
 
 namespace ALLARA.Widok

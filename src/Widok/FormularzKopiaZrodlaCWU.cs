@@ -5,7 +5,6 @@ using System.Drawing;
 using ALLARA.Model;
 using ALLARA.Widok;
 using System.ComponentModel;
-using ALLARA.Resources;
 using System.Drawing.Drawing2D;
 using ALLARA.Properties;
 

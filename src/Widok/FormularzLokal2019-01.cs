@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ALLARA.Kontroler;
-using ALLARA.Resources.Zasoby;
 
 namespace ALLARA.Widok
 {

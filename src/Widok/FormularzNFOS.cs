@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ALLARA.Enumy;
 using ALLARA.Model;
 
 

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using ALLARA.Model;
 using ALLARA.Kontroler;
-using ALLARA.Widok.Wyliczenie;
 
 namespace ALLARA.Widok
 { 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ALLARA.Model;
 using CrystalDecisions.CrystalReports.Engine;
 using System.IO;
-using ALLARA.Algorytmy;
 
 
 namespace ALLARA.Widok

@@ -1,10 +1,8 @@
 using ALLARA.Model;
 using ALLARA.Model.KalkUw;
-using ALLARA.Model.SzablonyKontrolki;
 using ALLARA.Widok;
 using ALLARA.Widok.KalkUw;
 using System.Windows.Forms;
-using ALLARA.Widok.Pozostale;
 
 namespace ALLARA.Kontroler.KalkUw
 {

@@ -65,7 +65,7 @@ namespace ALLARA.Kontroler.KalkWspU
         /// Every subscription here needs a matching removal in OdsubskrybujSieOdKontrolek;
         /// B_PrzegrodyWlasne_Click detaches and reattaches through both.
         /// </summary>
-        protected override void ZasubskrybujSieNaKontrolki(KlasaWidoku form)
+        protected override void ZasubskrybujSieNaKontrolki(ALLARA.Widok.KalkWspU.KlasaWidoku form)
         {
             formularz = (FormularzKalkulatorU)form;
 
@@ -1998,7 +1998,7 @@ namespace ALLARA.Kontroler.KalkWspU
             formularz.B_MLS.Click -= new EventHandler(B_MLS_Click);
         }
 
-        public override void PodlinkujObiektDanych(KlasaModelu obiektDanych)
+        public override void PodlinkujObiektDanych(ALLARA.Model.KalkWspU.KlasaModelu obiektDanych)
         {
             kwpc = (KWPC)obiektDanych;
         }

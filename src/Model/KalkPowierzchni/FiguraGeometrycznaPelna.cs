@@ -1,4 +1,3 @@
-using ALLARA.Model.KalkU;
 
 namespace ALLARA.Model.KalkPowierzchni
 {

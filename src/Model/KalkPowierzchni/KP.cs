@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CERTERIUM.Control;
 
 namespace ALLARA.Model.KalkPowierzchni
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using ALLARA.Model.Obrysowywanie;
-using ALLARA.Operatory.Obrysowywanie;
 using Obrysowywanie.Widok;
 
 namespace ALLARA.Obrysowywanie.Widok

@@ -9,7 +9,6 @@ using ALLARA.Obrysowywanie.Widok;
 using ALLARA.Model.Obrysowywanie;
 
 using ALLARA.Model;
-using ALLARA.Obrysowywanie.Widok.ToolBoxForNotes;
 
 namespace Obrysowywanie.Widok
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using ALLARA.Model.KalkKubatury;
-using ALLARA.BazyDanych;
-using ALLARA.StatyczneKlasy;
 
 namespace ALLARA.Widok.KalkKubatury
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Data.OleDb;
-using ALLARA.Widok.Statyczne;
 using System.Drawing.Drawing2D;
 using ALLARA.Model.KalkPowierzchni;
 

@@ -1,4 +1,3 @@
-using ALLARA.Controller.KalkPowierzchni;
 using ALLARA.Model.KalkPowierzchni;
 using ALLARA;
 using ALLARA.Widok.KalkPowierzchni;

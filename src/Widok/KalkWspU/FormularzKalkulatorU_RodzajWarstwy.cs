@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using ALLARA.Widok.Okna_dialogowe;
 
 namespace ALLARA.Widok.KalkWspU
 {

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using EdytorLambdy;
 using ALLARA.Model.KalkWspU;
 using ALLARA.Kontroler.KalkWspU;
-using ALLARA.Widok.KalkBudDod.Podgrzewacze_ciepłej_wody.Formularze_zagnieżdżone;
 
 namespace ALLARA.Widok.KalkWspU
 {

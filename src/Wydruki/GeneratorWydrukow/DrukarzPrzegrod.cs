@@ -9,7 +9,6 @@ using ALLARA.Model;
 
 using ALLARA.Wydruki.GeneratorWydrukow.Raporty;
 using ALLARA.Wydruki.GeneratorWydrukow.Raporty.Podraporty_Przegrody;
-using ALLARA.Wydruki.GeneratorWydrukow.Raporty.Podraporty_Certyfikat;
 
 namespace ALLARA.Wydruki.GeneratorWydrukow
     {

@@ -1,5 +1,4 @@
 using System;
-using ALLARA.Wydruki.GeneratorWydrukow.CrystalReports;
 using ALLARA.Model;
 using ALLARA.Wydruki.GeneratorWykresow;
 

@@ -1,5 +1,4 @@
 using System;
-using CERTO_Model;
 
 namespace ALLARA.Wydruki.GeneratorWydrukow
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using ALLARA.Generic;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace ALLARA.Wydruki.GeneratorWydrukow

@@ -1,9 +1,6 @@
 using System;
-using DecorRaporter;
-using ALLARA.Controlers;
 using ALLARA.Model;
 using System.Collections.Generic;
-using ALLARA.Common;
 using ALLARA.Kontroler;
 
 namespace ALLARA.Wydruki.GeneratorWydrukow

@@ -6,7 +6,6 @@ using O2S.Components.PDF4NET;
 using O2S.Components.PDF4NET.Graphics.Fonts;
 using O2S.Components.PDF4NET.Graphics.Shapes;
 using O2S.Components.PDF4NET.Graphics;
-using ALLARA.Wydruki.GeneratorWydrukow.Licznik;
 using ALLARA.Kontroler;
 using CrystalDecisions.Shared;
 

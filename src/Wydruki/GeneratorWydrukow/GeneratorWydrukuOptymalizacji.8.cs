@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using Kompilacja;
 
 using ALLARA.Kontroler;
 using ALLARA.Model;

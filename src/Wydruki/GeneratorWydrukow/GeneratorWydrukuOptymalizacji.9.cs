@@ -1,7 +1,5 @@
 using ALLARA.Kontroler;
 using ALLARA.Model;
-using ALLARA.Wydruki.GeneratorSlownyOptymalizacji;
-using CrystalWrapper;
 using System;
 using System.Windows.Forms;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using ALLARA.Model;
-using CERTO.Utils;
 
 namespace ALLARA.Wydruki.GeneratorWydrukow
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ALLARA.Wydruki.GeneratorWydrukow;
 using ALLARA.Wydruki.GeneratorWydrukow.Raporty;
 using ALLARA.Wydruki.GeneratorWydrukow.Raporty.Podraporty_Przegrody;
-using ALLARA.Wydruki.GeneratorWydrukow.Raporty.Podraporty_Certyfikat;
 
 using CrystalDecisions;
 using CrystalDecisions.Shared;

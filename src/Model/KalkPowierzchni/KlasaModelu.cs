@@ -1,0 +1,9 @@
+namespace ALLARA.Model.KalkPowierzchni
+{
+    /// <summary>
+    /// Wspólny typ obiektów modelu kalkulatora.
+    /// </summary>
+    public interface KlasaModelu
+    {
+    }
+}

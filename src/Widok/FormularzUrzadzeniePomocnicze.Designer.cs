@@ -1,0 +1,15 @@
+namespace ALLARA.Widok {
+	partial class FormularzUrzadzeniePomocnicze {
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing) {
+			if(disposing && (components != null)) {
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent() {
+		}
+	}
+}
