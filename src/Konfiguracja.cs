@@ -557,10 +557,10 @@ namespace ALLARA
             {
                 // ExecutablePath is the full path of the running executable, file name included.
                 string sciezkaProgramu = Application.ExecutablePath;
-                // Cut at the last backslash and keep it (lastIndex + 1), so callers can append a
+                // Cut at the last backslash (or slash, as Mono gives) and keep it (lastIndex + 1), so callers can append a
                 // file or subfolder name without adding a separator. Example: "C:\Prog\app.exe"
                 // gives lastIndex 7, and Substring(0, 8) returns "C:\Prog\".
-                int lastIndex = sciezkaProgramu.LastIndexOf('\\');
+                int lastIndex = sciezkaProgramu.LastIndexOfAny(new[] { '\\', '/' });
                 return sciezkaProgramu.Substring(0, lastIndex + 1);
             }
         }

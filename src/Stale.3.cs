@@ -203,7 +203,12 @@ namespace ALLARA
         /// <summary>
         /// Schock
         /// </summary>
-        Schock
+        Schock,
+
+        /// <summary>
+        /// Brak źródła danych
+        /// </summary>
+        Brak
     }
 
     /// <summary>

@@ -166,6 +166,31 @@ namespace ALLARA
         {
             get { return domyslnyVATniemieszkalny; }
         }
+
+        /// <summary>
+        /// Value of a numeric field not filled in (the model's *_NIEPOPRAWNY markers).
+        /// </summary>
+        public const decimal NieZdefiniowanaWartoscLiczbowaDecimal = -1M;
+        public const decimal ZeroDecimal = 0M;
+
+        /// <summary>
+        /// Climate zone names as the zone combo box lists them.
+        /// </summary>
+        public const string NapisStrefaI = "I";
+        public const string NapisStrefaII = "II";
+        public const string NapisStrefaIII = "III";
+        public const string NapisStrefaIV = "IV";
+        public const string NapisStrefaV = "V";
+
+        /// <summary>
+        /// Decimal places of the values shown in the audit's lists: U and g, area, the flow
+        /// coefficient a, and the slot length, cr and cm (their formats are "0.000", "0.00",
+        /// "0.0" and "0.00").
+        /// </summary>
+        public const int SC_NstRPU = 3;
+        public const int SC_NstRPow = 2;
+        public const int SC_NstRW = 1;
+        public const int SC_NstRdl = 2;
         #endregion
     }
 }

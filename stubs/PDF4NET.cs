@@ -27,11 +27,6 @@ namespace O2S.Components.PDF4NET.Graphics
         public System.Drawing.Color Color { get; private set; }
     }
 
-    public class Color : PDFColor
-    {
-        public Color(System.Drawing.Color color) : base(color) { }
-    }
-
     public class PDFBrush
     {
         public PDFBrush(PDFColor color) { Color = color; }

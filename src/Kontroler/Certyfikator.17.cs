@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ALLARA.Model;
 using System.Windows.Forms;
 
@@ -371,7 +372,31 @@ namespace ALLARA.Kontroler
             }
             KolejnyKrok(numerKrokuP2, 2);
         }
-      
 
+        /// <summary>
+        /// Htr of every linear bridge of the unit's partitions and openings: psi times the part of
+        /// the length the bridge's share gives this room, e.g. 0.1 W/mK * 12 m * 50 % = 0.6 W/K.
+        /// The partitions and openings add these values to their own Htr afterwards.
+        /// </summary>
+        private void ObliczMostkiLiniowe_Htr(Lokal lokal)
+        {
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, string.Format("{0}.{1}. MOSTKI LINIOWE - Htr", numerKrokuP1, numerKrokuP2)));
+            foreach (Pomieszczenie pom in lokal.Pomieszczenia)
+            {
+                foreach (Przegroda przeg in pom.Przegrody)
+                {
+                    List<MostekLiniowy> mostki = new List<MostekLiniowy>(przeg.MostkiLiniowe);
+                    foreach (Otwor otw in przeg.Otwory) mostki.AddRange(otw.MostkiLiniowe);
+                    foreach (MostekLiniowy mostek in mostki)
+                    {
+                        mostek.wyniki.wspStratCieplaPrzezPrzenikanie = mostek.LiniowyWspPrzenikaniaCiepla * mostek.Dlugosc_NUM * mostek.Udzial / 100;
+                        drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("{0} / {1} / {2}: Htr,ml = ψ * l * udział = {3} * {4} * {5}% = {6} [W/K]",
+                            pom.Nazwa, przeg.Nazwa, mostek.Nazwa, mostek.LiniowyWspPrzenikaniaCiepla.ToString("0.000"), mostek.Dlugosc_NUM.ToString("0.00"),
+                            mostek.Udzial.ToString("0"), mostek.wyniki.wspStratCieplaPrzezPrzenikanie.ToString("0.00"))));
+                    }
+                }
+            }
+            KolejnyKrok(numerKrokuP2, 2);
+        }
     }
 }

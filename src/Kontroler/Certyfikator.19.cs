@@ -495,6 +495,13 @@ namespace ALLARA.Kontroler
             return decimal.MinValue;
         }
 
-        
+        /// <summary>
+        /// The ground floor of the same room that is correlated with the given wall in ground; the
+        /// model check makes sure there is one and that all such floors agree, so the first is used.
+        /// </summary>
+        private Przegroda PodlogaSkorelowanaZeScianaWgruncie(Przegroda scianaWgruncie, Pomieszczenie pomieszczenie)
+        {
+            return pomieszczenie.Przegrody.FirstOrDefault(p => p.RodzajPrzegrody == RodzajePrzegrod.PodlogaNaGruncie && p.SkorelowanaSciana == scianaWgruncie);
+        }
     }
 }

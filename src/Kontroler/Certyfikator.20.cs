@@ -198,6 +198,108 @@ namespace ALLARA.Kontroler
         }
 
         /// <summary>
+        /// Sets the opening's area (count times the area of one) and its Htr = btr * (A * U +
+        /// Htr,ml), with btr taken from the neighbourhood of its partition in the same way as for
+        /// the partition itself. The partition subtracts this area from its own afterwards.
+        /// </summary>
+        private void ObliczOtwor_Htr(Otwor otwor, Przegroda przegroda, Pomieszczenie pomieszczenie, Budynek budynek, Srodowisko srodowisko, Lokal lokal)
+        {
+            otwor.wyniki.powierzchniaLaczna = otwor.Ilosc * otwor.Powierzchnia_NUM;
+            decimal htrMostkow = otwor.MostkiLiniowe.Sum(m => m.wyniki.wspStratCieplaPrzezPrzenikanie);
+            decimal htrBezMostkow = otwor.wyniki.powierzchniaLaczna * otwor.WspU_NUM;
+            decimal roznicaTempMOC = pomieszczenie.TemperaturaWewnetrzna - srodowisko.TemperaturaZewnetrzna;
+            decimal btr = 0m, btrMOC = 0m, tempSasiada = 0m;
+            switch (przegroda.Sasiedztwo)
+            {
+                case SasiedztwaPrzegrody.PrzestrzenNieogrzewana:
+                    btr = przegroda.CzyBTRobliczeniowy
+                        ? SasiedniePomieszczenieNieogrzewane(przegroda.NazwaSasiedniegoLokaluBTR, przegroda.NazwaSasiedniegoPomieszczeniaBTR, budynek).wynikiNieogrz.wsp_b
+                        : przegroda.WspRedukcyjny_Btr;
+                    btrMOC = btr;
+                    break;
+                case SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp:
+                    btrMOC = (pomieszczenie.TemperaturaWewnetrzna - ZnajdzTemperatureWewnSasiedniegoPomieszczeniaMOC(przegroda, budynek, lokal.NazwaLokalu)) / roznicaTempMOC;
+                    break;
+                case SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoLokalu:
+                    tempSasiada = ZnajdzTemperatureWewnSasiedniegoPomieszczeniaInnegoLokaluMOC(przegroda, budynek, przegroda.NazwaSasiedniegoLokalu);
+                    btr = 1m;
+                    btrMOC = (pomieszczenie.TemperaturaWewnetrzna - (tempSasiada + srodowisko.SredniaRocznaTemperaturaZewnetrzna / 2)) / roznicaTempMOC;
+                    break;
+                case SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoBudynku:
+                    tempSasiada = przegroda.TempWewnGrzanie_NUM;
+                    btr = 1m;
+                    btrMOC = (pomieszczenie.TemperaturaWewnetrzna - srodowisko.SredniaRocznaTemperaturaZewnetrzna) / roznicaTempMOC;
+                    break;
+            }
+            // Only heated neighbours get the summing value from the time-constant btr; the other
+            // neighbourhoods sum the plain Htr (see Otwor.WspStratCieplaPrzezPrzenikanieDoSumowania).
+            if (btr == 1m && przegroda.Sasiedztwo != SasiedztwaPrzegrody.PrzestrzenNieogrzewana)
+            {
+                otwor.wyniki.wspStratCieplaPrzezPrzenikanieDoSumowania = WspBtrMiedzyOgrzewanymiDoStalejCzasowej(pomieszczenie.TemperaturaWewnetrzna, tempSasiada) * (htrBezMostkow + htrMostkow);
+            }
+            otwor.wyniki.wspStratCieplaPrzezPrzenikanieBezML = btr * htrBezMostkow;
+            otwor.wyniki.wspStratCieplaPrzezPrzenikanieBezML_MOC = btrMOC * htrBezMostkow;
+            otwor.wyniki.wspStratCieplaPrzezPrzenikanie = btr * (htrBezMostkow + htrMostkow);
+            otwor.wyniki.wspStratCieplaPrzezPrzenikanie_MOC = btrMOC * (htrBezMostkow + htrMostkow);
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Liczę wsp. strat ciepła przez przenikanie (Htr) ze wzoru: {0}", @"Htr = btr * (A * U + Htr,ml)")));
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. redukcyjny (btr) = {0}; (2) powierzchnia (A) = {1} [m²]; (3) wsp. U = {2} [W/m²K]; (4) wsp. strat ciepła mostków liniowych (Htr,ml) = {3} [W/K]",
+                btr.ToString("0.00"), otwor.wyniki.powierzchniaLaczna.ToString("0.00"), otwor.WspU_NUM.ToString("0.000"), htrMostkow.ToString("0.00"))));
+            drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0} [W/K]", otwor.wyniki.wspStratCieplaPrzezPrzenikanie.ToString("0.00"))));
+        }
+
+        /// <summary>
+        /// Solar radiation on the opening's plane in the given month (1 to 12), from the station's
+        /// monthly sums [Wh/m² per month]: horizontal for a tilt of 0, otherwise the orientation
+        /// of the partition (or of the opening itself when no partition is given). For heating a
+        /// tilted plane takes the vertical value times kα of its orientation and tilt; for cooling
+        /// the station's value for that tilt is used and turned into a mean flux [W/m²].
+        /// </summary>
+        private decimal PromieniowanieSloneczne(TrybObliczen trybObliczen, Otwor otwor, Srodowisko srodowisko, Przegroda przegroda, int numerMiesiaca)
+        {
+            decimal promieniowanie;
+            uint nachylenie = otwor.NachylenieDoPoziomu;
+            if (nachylenie == 0)
+            {
+                promieniowanie = srodowisko.PromieniowanieSlonecznePoziom[numerMiesiaca - 1];
+            }
+            else
+            {
+                int indeksOrientacji = K_CertyfikatEnergetyczny.OrientacjaNapisNaIndeks(przegroda == null ? otwor.Orientacja : przegroda.Orientacja);
+                int indeksNachylenia = nachylenie == 30 ? 0 : (nachylenie == 45 ? 1 : (nachylenie == 60 ? 2 : 3));
+                if (trybObliczen == TrybObliczen.Chlodzenie || indeksNachylenia == 3)
+                    promieniowanie = srodowisko.PromieniowanieSlonecznePion[numerMiesiaca - 1, indeksOrientacji, indeksNachylenia];
+                else
+                    promieniowanie = srodowisko.PromieniowanieSlonecznePion[numerMiesiaca - 1, indeksOrientacji, 3] * kAlfa[indeksOrientacji, indeksNachylenia];
+            }
+            if (trybObliczen == TrybObliczen.Chlodzenie)
+            {
+                promieniowanie = promieniowanie / liczbaGodzinWmiesiacu[numerMiesiaca - 1];
+            }
+            return promieniowanie;
+        }
+
+        /// <summary>
+        /// Monthly solar gains [kWh] by PN-EN ISO 13790: Qsol = (Fsh,ob * Asol * Isol - Fr * PHIr) *
+        /// tM / 1000, with Asol = g * fc * (glazed share) * A, Fr = (1 + cos β) / 2 and the
+        /// radiation to the sky PHIr = Rse * U * A * hr * (θe - θsky), where hr = 4 * ε * σ * (θss +
+        /// 273)³ and θss is the mean of the sky temperature and the outer surface temperature
+        /// θe + Rse * U * (θint - θe).
+        /// </summary>
+        private decimal ZyskiOdSloncaChlodzenie(Otwor otwor, Budynek budynek, Srodowisko srodowisko, Przegroda przegroda, int numerMiesiaca, decimal temperaturaWewnetrzna)
+        {
+            decimal wspZacienienia = SkumulowanyWspZacienienia(budynek, otwor, srodowisko, przegroda, numerMiesiaca);
+            decimal powierzchniaEfektywna = otwor.Wsp_g_NUM * otwor.Wsp_fc * otwor.UdzialPowierzchniSzklonej / 100 * otwor.wyniki.powierzchniaLaczna;
+            decimal promieniowanie = PromieniowanieSloneczne(TrybObliczen.Chlodzenie, otwor, srodowisko, przegroda, numerMiesiaca);
+            decimal wsp_Fr = (1m + (decimal)Math.Cos(otwor.NachylenieDoPoziomu * Math.PI / 180)) / 2;
+            decimal tempZewn = srodowisko.SrednieWieloletnieTemperatury[numerMiesiaca - 1];
+            decimal tempNieboskl = srodowisko.SrednieTemperaturyNiebosklonu[numerMiesiaca - 1];
+            decimal tempPowierzchni = tempZewn + otwor.OporRse_NUM * otwor.WspU_NUM * (temperaturaWewnetrzna - tempZewn);
+            decimal wsp_hr = 4 * otwor.Emisyjnosc_NUM * stalaStefanaBoltzmanna * (decimal)Math.Pow((double)((tempPowierzchni + tempNieboskl) / 2 + 273), 3);
+            decimal strumienDoNieboskl = otwor.OporRse_NUM * otwor.WspU_NUM * otwor.wyniki.powierzchniaLaczna * wsp_hr * (tempZewn - tempNieboskl);
+            return (wspZacienienia * powierzchniaEfektywna * promieniowanie - wsp_Fr * strumienDoNieboskl) * liczbaGodzinWmiesiacu[numerMiesiaca - 1] * (decimal)Math.Pow(10, -3);
+        }
+
+        /// <summary>
         /// Shading factor for one month. A shared setting takes the building's Z; otherwise a
         /// non-computed setting takes the opening's own Z. Only the computed case multiplies the
         /// surroundings, vertical and horizontal factors with the movable-element term.

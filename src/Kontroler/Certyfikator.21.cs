@@ -30,6 +30,41 @@ namespace ALLARA.Kontroler
         }
 
         /// <summary>
+        /// A unit is calculated in cooling mode as soon as one of its rooms has a cooling source.
+        /// </summary>
+        private TrybObliczen JakiTrybObliczen(Lokal lokal)
+        {
+            return WeryfikatorModelu.CzyLokalChlodzony(lokal) ? TrybObliczen.Chlodzenie : TrybObliczen.BezChlodzenia;
+        }
+
+        private bool CzyPomieszczenieJestChlodzone(Pomieszczenie pomieszczenie)
+        {
+            return pomieszczenie.ZrodlaChlodu.Count > 0;
+        }
+
+        /// <summary>
+        /// True when at least one room of the unit is ventilated naturally.
+        /// </summary>
+        private bool CzyWlokaluWystepujeWentNat(Lokal lokal)
+        {
+            foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
+            {
+                if (pomieszczenie.RodzajWentylacji == "naturalna") return true;
+            }
+            return false;
+        }
+
+        private int IloscLokaliOgrzewanych(Budynek budynek)
+        {
+            int ilosc = 0;
+            foreach (Lokal lokal in budynek.Lokale)
+            {
+                if (lokal.CzyLokalOgrzewany) ilosc++;
+            }
+            return ilosc;
+        }
+
+        /// <summary>
         /// Enforces a minimum visible duration per calculation step. The ref timestamp moves
         /// forward to the time read at the start of this call, so the next call measures from
         /// there.

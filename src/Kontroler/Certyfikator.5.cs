@@ -319,7 +319,7 @@ namespace ALLARA.Kontroler
             {
                 // Continuing the example, a share of 100 and a 45 K rise give 0.0000023148 * 4.19
                 // * 1 * 45 * 1000 ≈ 0.436.
-                zrodlo.wyniki.moc = zuzyciePoDodatkiZCWU * 4.19M * zrodlo.UdzialZrodla / 100 * (zrodlo.TemperaturaWody - Kalkulator.TemperaturaCWUzimnej) * 1000;
+                zrodlo.wyniki.moc = zuzyciePoDodatkiZCWU * 4.19M * zrodlo.UdzialZrodla / 100 * (zrodlo.TemperaturaWody - tempZimnejWodyWzaworzeCzerpalnym) * 1000;
                 lokal.wynikiMoc.mocCWU += zrodlo.wyniki.moc;
             }
 

@@ -354,6 +354,14 @@ namespace ALLARA.Kontroler
             }
             return false;
         }
+
+        /// <summary>
+        /// A month without an entry, or with an empty list of breaks, has no breaks.
+        /// </summary>
+        private static bool CzyBrakPrzerw(PrzerwyWregulowaniuTemperatury przerwa)
+        {
+            return przerwa == null || przerwa.Przerwy.Count == 0;
+        }
         #endregion
 
         /* moc pomieszczeńn */

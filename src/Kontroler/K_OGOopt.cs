@@ -116,7 +116,7 @@ namespace ALLARA.Kontroler {
                     // The group's first opening decides the parent partition, so Otwory must hold
                     // at least one element here.
                     var p = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce((ogo as GrupaOtworow).Otwory[0]);
-                    t = K_Optymalizacja.WyznaczTemperatureWewnetrznaGrupaOtworow(ogo.TempWewn, coGO: ogo as GrupaOtworow, przegrodaRodzicaGO: p, budynek: Program.certyfikat.budynek);
+                    t = K_Optymalizacja.WyznaczTemperatureWewnetrznaGrupaOtworow(ogo.TempWewn, ogo as GrupaOtworow, p, Program.certyfikat.budynek);
                 }
                 else if (ogo is OtworOpt) {
                     var p = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce((ogo as OtworOpt).Otwor);
@@ -199,7 +199,7 @@ namespace ALLARA.Kontroler {
                     // The uniqueness check covers groups only. A name equal to oryginalnaNazwaGS
                     // passes, so the edited group is not counted against itself.
                     if (gs.Nazwa == (ogo as GrupaOtworow).Nazwa && gs.Nazwa != this.oryginalnaNazwaGS) {
-                        Kontroler.Loger.LogujEkran("Nazwa grupy musi być unikalna", IstotnosciLogow.Blad);
+                        Loger.LogujEkran("Nazwa grupy musi być unikalna", IstotnosciLogow.Blad);
                         return;
                     }
                 }

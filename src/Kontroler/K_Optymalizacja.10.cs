@@ -458,7 +458,7 @@ namespace ALLARA.Kontroler
                 nowe.Koszty = (KosztyCiepla)stare.Koszty.Clone();
                 if (stare.Koszty.kalkKC_C != null)
                 {
-                    nowe.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)stare.Koszty.kalkKC_C.Clone();
+                    nowe.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)stare.Koszty.kalkKC_C.Clone();
                 }
 
                 // The source is always re-resolved from the first path and cloned, replacing any

@@ -232,7 +232,7 @@ namespace ALLARA.Kontroler
                 // unchanged.
                 KosztyCiepla kc = (KosztyCiepla)optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].Koszty.Clone();
                 if (optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].Koszty.kalkKC_C != null)
-                    kc.kalkKC_C = (KalkKosztowCieplowni.KKC)optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].Koszty.kalkKC_C.Clone();
+                    kc.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].Koszty.kalkKC_C.Clone();
 
                 decimal qNonDim = optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].wynikiMocIenergia.Qnd;
                 decimal QHndbp = optymalizacja.ZrodlaCieplaNaCOiWent[aktywne].wynikiMocIenergia.QHnd_bp;
@@ -256,7 +256,7 @@ namespace ALLARA.Kontroler
                         // no two sources share one costs object.
                         optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty = (KosztyCiepla)kc.Clone();
                         if (kc.kalkKC_C != null)
-                            optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)kc.kalkKC_C.Clone();
+                            optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kc.kalkKC_C.Clone();
                     }
                     // Unit charges are recalculated before the list is refreshed, so the refresh
                     // is built from the new costs.
@@ -344,7 +344,7 @@ namespace ALLARA.Kontroler
 
                 KosztyCiepla kosztyKopia = (KosztyCiepla)kosztyCieplaDoSkopiowania.Clone();
                 if (kosztyCieplaDoSkopiowania.kalkKC_C != null)
-                    kosztyKopia.kalkKC_C = (KalkKosztowCieplowni.KKC)kosztyCieplaDoSkopiowania.kalkKC_C.Clone();
+                    kosztyKopia.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kosztyCieplaDoSkopiowania.kalkKC_C.Clone();
 
                 FormularzKosztyCiepla okno;
                 K_KosztyCiepla kontroler;
@@ -384,7 +384,7 @@ namespace ALLARA.Kontroler
 
                         optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty = (KosztyCiepla)kosztyKopia.Clone();
                         if (kosztyKopia.kalkKC_C != null)
-                            optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)kosztyKopia.kalkKC_C.Clone();
+                            optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kosztyKopia.kalkKC_C.Clone();
                         if (typZrodel == PrzeznaczeniaZrodelCiepla.CWU)
                         {
                             optymalizacja.ZrodlaCieplaNaCOiWent[i].Koszty.PrzerwyDobowe = przerwyDob;
@@ -423,7 +423,7 @@ namespace ALLARA.Kontroler
 
                 KosztyCiepla kc = (KosztyCiepla)optymalizacja.ZrodlaCieplaNaCWU[aktywne].Koszty.Clone();
                 if(optymalizacja.ZrodlaCieplaNaCWU[aktywne].Koszty.kalkKC_C != null)
-                    kc.kalkKC_C = (KalkKosztowCieplowni.KKC)optymalizacja.ZrodlaCieplaNaCWU[aktywne].Koszty.kalkKC_C.Clone();
+                    kc.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)optymalizacja.ZrodlaCieplaNaCWU[aktywne].Koszty.kalkKC_C.Clone();
                 // CWU costs get no SkorygujWtWd call, and both the dialog and the controller get
                 // zero energies.
                 FormularzKosztyCiepla okno = new FormularzKosztyCiepla(PrzeznaczeniaZrodelCiepla.CWU, false, 0, 0);
@@ -440,7 +440,7 @@ namespace ALLARA.Kontroler
                     {
                         optymalizacja.ZrodlaCieplaNaCWU[i].Koszty = (KosztyCiepla)kc.Clone();
                         if(kc.kalkKC_C != null)
-                            optymalizacja.ZrodlaCieplaNaCWU[i].Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)kc.kalkKC_C.Clone();
+                            optymalizacja.ZrodlaCieplaNaCWU[i].Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kc.kalkKC_C.Clone();
                     }
                     ObliczZrodlaCieplaOplatyJednostkowe(PrzeznaczeniaZrodelCiepla.CWU);
                     formularz.OdswiezZrodlaCieplaNaCWU();
@@ -518,7 +518,7 @@ namespace ALLARA.Kontroler
 
                 KosztyCiepla kosztyKopia = (KosztyCiepla)kcDoSkopiowania.Clone();
                 if (kcDoSkopiowania.kalkKC_C != null)
-                    kosztyKopia.kalkKC_C = (KalkKosztowCieplowni.KKC)kcDoSkopiowania.kalkKC_C.Clone();
+                    kosztyKopia.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kcDoSkopiowania.kalkKC_C.Clone();
 
                 // Always opens in CWU mode with zero energies, whatever typUkladu is. Unlike the
                 // CO copy, the copied daily and weekly breaks replace the targets' own.
@@ -534,7 +534,7 @@ namespace ALLARA.Kontroler
                     {
                         optymalizacja.ZrodlaCieplaNaCWU[i].Koszty = (KosztyCiepla)kosztyKopia.Clone();
                         if (kosztyKopia.kalkKC_C != null)
-                            optymalizacja.ZrodlaCieplaNaCWU[i].Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)kosztyKopia.kalkKC_C.Clone();
+                            optymalizacja.ZrodlaCieplaNaCWU[i].Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)kosztyKopia.kalkKC_C.Clone();
                     }
                     ObliczZrodlaCieplaOplatyJednostkowe(PrzeznaczeniaZrodelCiepla.CWU);
                     formularz.OdswiezZrodlaCieplaNaCWU();
@@ -602,7 +602,7 @@ namespace ALLARA.Kontroler
 
                     zc.Koszty = (KosztyCiepla)zrCieplaOryginal.Koszty.Clone();
                     if(zrCieplaOryginal.Koszty.kalkKC_C != null)
-                        zc.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrCieplaOryginal.Koszty.kalkKC_C.Clone();
+                        zc.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrCieplaOryginal.Koszty.kalkKC_C.Clone();
                     usprawnienieCO.ZrodlaCiepla.Add(zc);
                 }
 
@@ -713,5 +713,27 @@ namespace ALLARA.Kontroler
 
 
         #endregion
+
+        /// <summary>
+        /// Asks which source's heat costs to copy, from the sources of both lists other than the
+        /// selected ones. Gives null costs when the dialog is cancelled or nothing is chosen.
+        /// </summary>
+        private void KosztyCieplaDoSkopiowania(List<ZrodlaCiepla> zaznaczone, out KosztyCiepla koszty, out PrzeznaczeniaZrodelCiepla przeznaczenie)
+        {
+            koszty = null;
+            przeznaczenie = PrzeznaczeniaZrodelCiepla.COwent;
+            FormularzKopiaKosztowCiepla okno = new FormularzKopiaKosztowCiepla();
+            List<PrzeznaczeniaZrodelCiepla> przeznaczenia = new List<PrzeznaczeniaZrodelCiepla>();
+            foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent)
+                if (!zaznaczone.Contains(z)) { okno.DodajZrodlo(z, PrzeznaczeniaZrodelCiepla.COwent); przeznaczenia.Add(PrzeznaczeniaZrodelCiepla.COwent); }
+            foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCWU)
+                if (!zaznaczone.Contains(z)) { okno.DodajZrodlo(z, PrzeznaczeniaZrodelCiepla.CWU); przeznaczenia.Add(PrzeznaczeniaZrodelCiepla.CWU); }
+            if (okno.ShowDialog() == DialogResult.OK && okno.LV_Zrodla.SelectedIndices.Count == 1)
+            {
+                int i = okno.LV_Zrodla.SelectedIndices[0];
+                koszty = okno.zrodla[i].Koszty;
+                przeznaczenie = przeznaczenia[i];
+            }
+        }
     }
 }

@@ -69,7 +69,7 @@ namespace ALLARA.Kontroler
                     // The heat plant cost calculator is optional and is cloned only when present.
                     if (zc.Koszty.kalkKC_C != null)
                     {
-                        zrodloCiepla.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
+                        zrodloCiepla.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
                     }
                     u.ZrodlaCiepla.Add(zrodloCiepla);
                 }
@@ -185,7 +185,7 @@ namespace ALLARA.Kontroler
                     zrodloCiepla.Koszty = (KosztyCiepla)zc.Koszty.Clone();
                     if (zc.Koszty.kalkKC_C != null)
                     {
-                        zrodloCiepla.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
+                        zrodloCiepla.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
                     }
                     u.ZrodlaCiepla.Add(zrodloCiepla);
                 }
@@ -300,7 +300,7 @@ namespace ALLARA.Kontroler
                     zrodloCiepla.Koszty = (KosztyCiepla)zc.Koszty.Clone();
                     if (zc.Koszty.kalkKC_C != null)
                     {
-                        zrodloCiepla.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
+                        zrodloCiepla.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zc.Koszty.kalkKC_C.Clone();
                     }
                     u.ZrodlaCiepla.Add(zrodloCiepla);
                 }

@@ -460,7 +460,7 @@ namespace ALLARA.Kontroler
         private void ObliczOplatyJednostkowe(ZrodlaCiepla zrodlaCiepla)
         {
             zrodlaCiepla.wynikiOplatyJednostkowe = new WynikiOplatyJednostkowe();
-            if (zrodlaCiepla.Koszty.RodzajZrodla == TypyZrodelCiepla.OdbiorCiepla || zrodlaCiepla.Koszty.RodzajZrodla == TypyZrodelCiepla.Kolektor)
+            if (zrodlaCiepla.Koszty.RodzajZrodla == TypyZrodelCiepla.Cieplownia || zrodlaCiepla.Koszty.RodzajZrodla == TypyZrodelCiepla.Kolektor)
             {
                 zrodlaCiepla.wynikiOplatyJednostkowe.oplataStala = zrodlaCiepla.Koszty.KosztyStale_C_NUM;
                 zrodlaCiepla.wynikiOplatyJednostkowe.oplataZmienna = zrodlaCiepla.Koszty.KosztyZmienne_C_NUM;

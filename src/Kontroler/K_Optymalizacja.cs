@@ -267,7 +267,7 @@ namespace ALLARA.Kontroler
                 // the group keeps whatever the costs clone carried.
                 if (zrodlo.Koszty.kalkKC_C != null)
                 {
-                    zrodlaOptymalizacja.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodlo.Koszty.kalkKC_C.Clone();
+                    zrodlaOptymalizacja.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodlo.Koszty.kalkKC_C.Clone();
                 }
 
             }
@@ -280,7 +280,7 @@ namespace ALLARA.Kontroler
                 zrodlaOptymalizacja.Koszty = (KosztyCiepla)zrodlo.Koszty.Clone();
                 if (zrodlo.Koszty.kalkKC_C != null)
                 {
-                    zrodlaOptymalizacja.Koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)zrodlo.Koszty.kalkKC_C.Clone();
+                    zrodlaOptymalizacja.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodlo.Koszty.kalkKC_C.Clone();
                 }
             }
         }

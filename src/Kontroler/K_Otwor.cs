@@ -579,7 +579,7 @@ namespace ALLARA.Kontroler
             if (formularz.DialogResult != DialogResult.OK)
             {
                 if (MessageBox.Show("Czy na pewno chcesz zamknąć to okno bez zapamiętania zmian?",
-                        Model.Stale.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
+                        Stale.NazwaProgramu, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }

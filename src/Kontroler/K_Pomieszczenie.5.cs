@@ -271,7 +271,7 @@ namespace ALLARA.Kontroler
                 int indOkno = formularz.LV_OtworyPrzegrody.SelectedIndices.Count == 1 ? formularz.LV_OtworyPrzegrody.SelectedIndices[0] : -1;
                 int indMLO = formularz.LV_MostkiLinioweOtworu.SelectedIndices.Count == 1 ? formularz.LV_MostkiLinioweOtworu.SelectedIndices[0] : -1;
                 
-                KlasaKontrolna pomHelpKlasa = new K_PomieszczenieHelper();
+                K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
                 // rzuty is passed by ref, so the helper may replace the reference this controller
                 // holds.
@@ -303,7 +303,7 @@ namespace ALLARA.Kontroler
         }
         void B_DodajPrzegrode_Click(object sender, EventArgs e)
         {
-            KlasaKontrolna pomHelpKlasa = new K_PomieszczenieHelper();
+            K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
             // On OK the new wall is assumed to be the last list item, which is then selected,
             // focused and scrolled into view.
@@ -337,7 +337,7 @@ namespace ALLARA.Kontroler
             else
             {
                 //stwórz klasę helper
-                KlasaKontrolna pomHelpKlasa = new K_PomieszczenieHelper();
+                K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
                 if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
                 {
@@ -360,7 +360,7 @@ namespace ALLARA.Kontroler
                 bool zaladowacOknaZnaneJakoRamy = false;
                 string nazwaKopiowanegoPomieszczenia = string.Empty;
                 string oryginalnaNazwaKopiowanegoPomieszczenia = string.Empty; 
-                KlasaKontrolna pomHelpKlasa = new K_PomieszczenieHelper();
+                K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
                 // Two steps: first ask which parts of the selected wall to copy, then copy it.
                 // Cancelling either step leaves the room unchanged.
@@ -458,7 +458,7 @@ namespace ALLARA.Kontroler
 
                 // podlinkuj okno dialogowe do MPL
                 FormularzMostekLiniowy oknoMostekLiniowy = new FormularzMostekLiniowy(wybranaPrzegroda.Nazwa, false,
-                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.NFOS0, wybranaPrzegroda.WspU);
+                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona, wybranaPrzegroda.WspU);
                 // The controller gets the wall's U value, matching what the dialog receives.
                 KlasaKontrolna KMLP = new K_MostekLiniowy(wybranaPrzegroda.WspU);
                 KMLP.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(oknoMostekLiniowy, edycja);
@@ -650,7 +650,7 @@ namespace ALLARA.Kontroler
 
                 MostekLiniowy ml = new MostekLiniowy(); // utwórz nowy mostek liniowy
                 FormularzMostekLiniowy oknoMostekLiniowy = new FormularzMostekLiniowy(aktualnaPrzegroda.Nazwa, false,
-                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.NFOS0, aktualnaPrzegroda.WspU); // podlinkuj okno dialogowe do wzoru przegrody
+                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona, aktualnaPrzegroda.WspU); // podlinkuj okno dialogowe do wzoru przegrody
                 KlasaKontrolna KMLP = new K_MostekLiniowy(aktualnaPrzegroda.WspU);
                 KMLP.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(oknoMostekLiniowy, ml);
                 oknoMostekLiniowy.ZasubskrybujSieNaWlasciwosci(ml);
@@ -692,7 +692,7 @@ namespace ALLARA.Kontroler
 
                 // podlinkuj okno dialogowe do MPL
                 FormularzMostekLiniowy oknoMostekLiniowy = new FormularzMostekLiniowy(wybranaPrzegroda.Nazwa, false,
-                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.NFOS0, wybranaPrzegroda.WspU);
+                    lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona, wybranaPrzegroda.WspU);
                 KlasaKontrolna KMLP = new K_MostekLiniowy(wybranaPrzegroda.WspU);
                 KMLP.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(oknoMostekLiniowy, edycja);
                 oknoMostekLiniowy.ZasubskrybujSieNaWlasciwosci(edycja);
@@ -738,7 +738,7 @@ namespace ALLARA.Kontroler
 
             // podlinkuj okno dialogowe do MPL
             FormularzMostekLiniowy oknoMostekLiniowy = new FormularzMostekLiniowy(nazwaPrzegrody, false,
-                lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.NFOS0, wybranaPrzegroda.WspU);
+                lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona, wybranaPrzegroda.WspU);
             KlasaKontrolna KMLP = new K_MostekLiniowy(wybranaPrzegroda.WspU);
             KMLP.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(oknoMostekLiniowy, edycja);
             oknoMostekLiniowy.ZasubskrybujSieNaWlasciwosci(edycja);

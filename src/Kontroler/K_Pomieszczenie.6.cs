@@ -175,7 +175,7 @@ namespace ALLARA.Kontroler {
 
       FormularzMostekLiniowy formularzML = 
         new FormularzMostekLiniowy(przegroda.Nazwa + @" / " + otwor.Nazwa, 100, 
-          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.II);
+          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona);
       K_MostekLiniowy kPrzegroda = new K_MostekLiniowy();
 
       // Podczepienie bindowania danych.
@@ -221,7 +221,7 @@ namespace ALLARA.Kontroler {
 
       FormularzMostekLiniowy formularzML = 
         new FormularzMostekLiniowy(przegroda.Nazwa + @" / " + otwor.Nazwa, dlugoscMLO, 
-          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.II);
+          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona);
       K_MostekLiniowy kMostekLiniowy = new K_MostekLiniowy();
 
       // Podczepienie bindowania danych.
@@ -262,7 +262,7 @@ namespace ALLARA.Kontroler {
 
       FormularzMostekLiniowy formularzML = 
         new FormularzMostekLiniowy(przegroda.Nazwa + @" / " + otwor.Nazwa, 100, 
-          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.II);
+          lokalPomieszczenia.CzyLokalOgrzewany ? budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona);
       K_MostekLiniowy kMostekLiniowy = new K_MostekLiniowy();
 
       // Podczepienie bindowania danych.

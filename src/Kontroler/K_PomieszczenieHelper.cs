@@ -59,10 +59,10 @@ namespace ALLARA.Kontroler
 
             // UZUPEŁNIENIE BRAKÓW (PRZEKOPIOWANIA PŁYTKIE POD UMIEŚĆ PRZEGRODĘ)
             // Warstwy izolacji krawędziowej Ładowanie stare bez zmian
-            przegrodaKopia.WarstwyIzolacjiKrawedziowej = new List<KalkWspU.WarstwaMaterialowa>();
-            foreach (KalkWspU.WarstwaMaterialowa wim in przegroda.WarstwyIzolacjiKrawedziowej)
+            przegrodaKopia.WarstwyIzolacjiKrawedziowej = new List<Model.KalkWspU.WarstwaMaterialowa>();
+            foreach (Model.KalkWspU.WarstwaMaterialowa wim in przegroda.WarstwyIzolacjiKrawedziowej)
             {
-                przegrodaKopia.WarstwyIzolacjiKrawedziowej.Add((KalkWspU.WarstwaMaterialowa)wim.Clone());
+                przegrodaKopia.WarstwyIzolacjiKrawedziowej.Add((Model.KalkWspU.WarstwaMaterialowa)wim.Clone());
             }
             // Przeklejenie wartości istotnych do przegrody
             przegrodaKopia.ZyskiZprzyleglejStrefy = (ZyskiWprzyleglejStrefie)przegroda.ZyskiZprzyleglejStrefy.Clone();
@@ -79,17 +79,17 @@ namespace ALLARA.Kontroler
                 Otwor otwiKopia = (Otwor)otwi.Clone();
                 if (otwi.powierzchnia_KP != null)
                 {
-                    otwiKopia.powierzchnia_KP = (KalkPowierzchni.KP)otwi.powierzchnia_KP.Clone();
-                    otwiKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna fig in otwi.powierzchnia_KP.Figury)
+                    otwiKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)otwi.powierzchnia_KP.Clone();
+                    otwiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in otwi.powierzchnia_KP.Figury)
                     {
-                        KalkPowierzchni.FiguraGeometryczna gig = fig;
+                        Model.KalkPowierzchni.FiguraGeometryczna gig = fig;
                         otwiKopia.powierzchnia_KP.Figury.Add(gig);
                     }
                 }
                 if (otwi.kalkulatorUw != null)
                 {
-                    otwiKopia.kalkulatorUw = (KalkUw.WspUw)otwi.kalkulatorUw.Clone();
+                    otwiKopia.kalkulatorUw = (Model.KalkUw.WspUw)otwi.kalkulatorUw.Clone();
                 }
                 przegrodaKopia.ZyskiZprzyleglejStrefy.Otwory.Add(otwiKopia);
             }
@@ -101,21 +101,21 @@ namespace ALLARA.Kontroler
             }
             if (przegroda.powierzchnia_KP != null)
             {
-                przegrodaKopia.powierzchnia_KP = (KalkPowierzchni.KP)przegroda.powierzchnia_KP.Clone();
-                przegrodaKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchnia_KP.Figury)
+                przegrodaKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)przegroda.powierzchnia_KP.Clone();
+                przegrodaKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchnia_KP.Figury)
                 {
-                    KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                     przegrodaKopia.powierzchnia_KP.Figury.Add(fig_faktura);
                 }
             }
             if (przegroda.powierzchniaPlytyPodlogowej_KP != null)
             {
-                przegrodaKopia.powierzchniaPlytyPodlogowej_KP = (KalkPowierzchni.KP)przegroda.powierzchniaPlytyPodlogowej_KP.Clone();
-                przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchniaPlytyPodlogowej_KP.Figury)
+                przegrodaKopia.powierzchniaPlytyPodlogowej_KP = (Model.KalkPowierzchni.KP)przegroda.powierzchniaPlytyPodlogowej_KP.Clone();
+                przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchniaPlytyPodlogowej_KP.Figury)
                 {
-                    KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                     przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig_faktura);
                 }
             }
@@ -134,17 +134,17 @@ namespace ALLARA.Kontroler
 
                 if (oti.powierzchnia_KP != null)
                 {
-                    otiKopia.powierzchnia_KP = (KalkPowierzchni.KP)oti.powierzchnia_KP.Clone();
-                    otiKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
+                    otiKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)oti.powierzchnia_KP.Clone();
+                    otiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
                     {
-                        KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                        Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                         otiKopia.powierzchnia_KP.Figury.Add(fig_faktura);
                     }
                 }
                 if (oti.kalkulatorUw != null)
                 {
-                    otiKopia.kalkulatorUw = (KalkUw.WspUw)oti.kalkulatorUw.Clone();
+                    otiKopia.kalkulatorUw = (Model.KalkUw.WspUw)oti.kalkulatorUw.Clone();
                 }
                 // After the copy is added, the plan copy is redirected from the original opening
                 // to this copy. That way the plans and the new wall refer to the same opening
@@ -158,26 +158,26 @@ namespace ALLARA.Kontroler
 
             if (przegroda.kalkulatorU != null)
             {
-                przegrodaKopia.kalkulatorU = (KalkWspU.KWPC)przegroda.kalkulatorU.Clone();
+                przegrodaKopia.kalkulatorU = (Model.KalkWspU.KWPC)przegroda.kalkulatorU.Clone();
                 przegrodaKopia.kalkulatorU.MostekLiniowyStolarki = (MostekLiniowy)przegroda.kalkulatorU.MostekLiniowyStolarki.Clone();
-                przegrodaKopia.kalkulatorU.Opory = (KalkWspU.OporyPrzejmowaniaCiepla)przegroda.kalkulatorU.Opory.Clone();
+                przegrodaKopia.kalkulatorU.Opory = (Model.KalkWspU.OporyPrzejmowaniaCiepla)przegroda.kalkulatorU.Opory.Clone();
 
-                przegrodaKopia.kalkulatorU.PoprawkaNieszczelnosc = (KalkWspU.PoprawkaNieszczelnoscIzolacji)przegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
-                przegrodaKopia.kalkulatorU.PoprawkaLaczniki = (KalkWspU.PoprawkaLacznikiMechaniczne)przegroda.kalkulatorU.PoprawkaLaczniki.Clone();
-                przegrodaKopia.kalkulatorU.PoprawkaStropodachy = (KalkWspU.PoprawkaStropodachyOdwrocone)przegroda.kalkulatorU.PoprawkaStropodachy.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaNieszczelnosc = (Model.KalkWspU.PoprawkaNieszczelnoscIzolacji)przegroda.kalkulatorU.PoprawkaNieszczelnosc.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaLaczniki = (Model.KalkWspU.PoprawkaLacznikiMechaniczne)przegroda.kalkulatorU.PoprawkaLaczniki.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaStropodachy = (Model.KalkWspU.PoprawkaStropodachyOdwrocone)przegroda.kalkulatorU.PoprawkaStropodachy.Clone();
 
-                przegrodaKopia.kalkulatorU.Warstwy = new List<KalkWspU.Warstwa>();
-                foreach (KalkWspU.Warstwa wi in przegroda.kalkulatorU.Warstwy)
+                przegrodaKopia.kalkulatorU.Warstwy = new List<Model.KalkWspU.Warstwa>();
+                foreach (Model.KalkWspU.Warstwa wi in przegroda.kalkulatorU.Warstwy)
                 {
-                    KalkWspU.Warstwa wiKopia = (KalkWspU.Warstwa)wi.Clone();
+                    Model.KalkWspU.Warstwa wiKopia = (Model.KalkWspU.Warstwa)wi.Clone();
                     przegrodaKopia.kalkulatorU.Warstwy.Add(wiKopia);
                     //Uzupełnianie warstwy o wycinki tylko gdy jest niejednorodna
-                    if (wi is KalkWspU.WarstwaNiejednorodna)
+                    if (wi is Model.KalkWspU.WarstwaNiejednorodna)
                     {
-                        (wiKopia as KalkWspU.WarstwaNiejednorodna).Wycinki = new List<KalkWspU.WarstwaZ_Gruboscia>();
-                        foreach (KalkWspU.WarstwaZ_Gruboscia wzgi in (wi as KalkWspU.WarstwaNiejednorodna).Wycinki)
+                        (wiKopia as Model.KalkWspU.WarstwaNiejednorodna).Wycinki = new List<Model.KalkWspU.WarstwaZ_Gruboscia>();
+                        foreach (Model.KalkWspU.WarstwaZ_Gruboscia wzgi in (wi as Model.KalkWspU.WarstwaNiejednorodna).Wycinki)
                         {
-                            (wiKopia as KalkWspU.WarstwaNiejednorodna).Wycinki.Add((KalkWspU.WarstwaZ_Gruboscia)wzgi.Clone());
+                            (wiKopia as Model.KalkWspU.WarstwaNiejednorodna).Wycinki.Add((Model.KalkWspU.WarstwaZ_Gruboscia)wzgi.Clone());
                         }
                     }
                 }
@@ -356,10 +356,10 @@ namespace ALLARA.Kontroler
 
             // UZUPEŁNIENIE BRAKÓW (PRZEKOPIOWANIA PŁYTKIE POD UMIEŚĆ PRZEGRODĘ)
             // Warstwy izolacji krawędziowej Ładowanie stare bez zmian
-            przegrodaKopia.WarstwyIzolacjiKrawedziowej = new List<KalkWspU.WarstwaMaterialowa>();
-            foreach (KalkWspU.WarstwaMaterialowa wim in przegrodaDoSkopiowania.WarstwyIzolacjiKrawedziowej)
+            przegrodaKopia.WarstwyIzolacjiKrawedziowej = new List<Model.KalkWspU.WarstwaMaterialowa>();
+            foreach (Model.KalkWspU.WarstwaMaterialowa wim in przegrodaDoSkopiowania.WarstwyIzolacjiKrawedziowej)
             {
-                przegrodaKopia.WarstwyIzolacjiKrawedziowej.Add((KalkWspU.WarstwaMaterialowa)wim.Clone());
+                przegrodaKopia.WarstwyIzolacjiKrawedziowej.Add((Model.KalkWspU.WarstwaMaterialowa)wim.Clone());
             }
             // Przeklejenie wartości istotnych do przegrody
             przegrodaKopia.ZyskiZprzyleglejStrefy = new Model.ZyskiWprzyleglejStrefie();
@@ -376,21 +376,21 @@ namespace ALLARA.Kontroler
             }
             if (przegrodaDoSkopiowania.powierzchnia_KP != null)
             {
-                przegrodaKopia.powierzchnia_KP = (KalkPowierzchni.KP)przegrodaDoSkopiowania.powierzchnia_KP.Clone();
-                przegrodaKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchnia_KP.Figury)
+                przegrodaKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)przegrodaDoSkopiowania.powierzchnia_KP.Clone();
+                przegrodaKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchnia_KP.Figury)
                 {
-                    KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                     przegrodaKopia.powierzchnia_KP.Figury.Add(fig_faktura);
                 }
             }
             if (przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP != null)
             {
-                przegrodaKopia.powierzchniaPlytyPodlogowej_KP = (KalkPowierzchni.KP)przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP.Clone();
-                przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP.Figury)
+                przegrodaKopia.powierzchniaPlytyPodlogowej_KP = (Model.KalkPowierzchni.KP)przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP.Clone();
+                przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP.Figury)
                 {
-                    KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                     przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig_faktura);
                 }
             }
@@ -413,17 +413,17 @@ namespace ALLARA.Kontroler
                     }
                     if (oti.powierzchnia_KP != null)
                     {
-                        otiKopia.powierzchnia_KP = (KalkPowierzchni.KP)oti.powierzchnia_KP.Clone();
-                        otiKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                        foreach (KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
+                        otiKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)oti.powierzchnia_KP.Clone();
+                        otiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                        foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
                         {
-                            KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
+                            Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
                             otiKopia.powierzchnia_KP.Figury.Add(fig_faktura);
                         }
                     }
                     if (oti.kalkulatorUw != null)
                     {
-                        otiKopia.kalkulatorUw = (KalkUw.WspUw)oti.kalkulatorUw.Clone();
+                        otiKopia.kalkulatorUw = (Model.KalkUw.WspUw)oti.kalkulatorUw.Clone();
                     }
                     przegrodaKopia.Otwory.Add(otiKopia);
                 }
@@ -432,26 +432,26 @@ namespace ALLARA.Kontroler
 
             if (przegrodaDoSkopiowania.kalkulatorU != null)
             {
-                przegrodaKopia.kalkulatorU = (KalkWspU.KWPC)przegrodaDoSkopiowania.kalkulatorU.Clone();
+                przegrodaKopia.kalkulatorU = (Model.KalkWspU.KWPC)przegrodaDoSkopiowania.kalkulatorU.Clone();
                 przegrodaKopia.kalkulatorU.MostekLiniowyStolarki = (MostekLiniowy)przegrodaDoSkopiowania.kalkulatorU.MostekLiniowyStolarki.Clone();
-                przegrodaKopia.kalkulatorU.Opory = (KalkWspU.OporyPrzejmowaniaCiepla)przegrodaDoSkopiowania.kalkulatorU.Opory.Clone();
+                przegrodaKopia.kalkulatorU.Opory = (Model.KalkWspU.OporyPrzejmowaniaCiepla)przegrodaDoSkopiowania.kalkulatorU.Opory.Clone();
 
-                przegrodaKopia.kalkulatorU.PoprawkaNieszczelnosc = (KalkWspU.PoprawkaNieszczelnoscIzolacji)przegrodaDoSkopiowania.kalkulatorU.PoprawkaNieszczelnosc.Clone();
-                przegrodaKopia.kalkulatorU.PoprawkaLaczniki = (KalkWspU.PoprawkaLacznikiMechaniczne)przegrodaDoSkopiowania.kalkulatorU.PoprawkaLaczniki.Clone();
-                przegrodaKopia.kalkulatorU.PoprawkaStropodachy = (KalkWspU.PoprawkaStropodachyOdwrocone)przegrodaDoSkopiowania.kalkulatorU.PoprawkaStropodachy.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaNieszczelnosc = (Model.KalkWspU.PoprawkaNieszczelnoscIzolacji)przegrodaDoSkopiowania.kalkulatorU.PoprawkaNieszczelnosc.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaLaczniki = (Model.KalkWspU.PoprawkaLacznikiMechaniczne)przegrodaDoSkopiowania.kalkulatorU.PoprawkaLaczniki.Clone();
+                przegrodaKopia.kalkulatorU.PoprawkaStropodachy = (Model.KalkWspU.PoprawkaStropodachyOdwrocone)przegrodaDoSkopiowania.kalkulatorU.PoprawkaStropodachy.Clone();
 
-                przegrodaKopia.kalkulatorU.Warstwy = new List<KalkWspU.Warstwa>();
-                foreach (KalkWspU.Warstwa wi in przegrodaDoSkopiowania.kalkulatorU.Warstwy)
+                przegrodaKopia.kalkulatorU.Warstwy = new List<Model.KalkWspU.Warstwa>();
+                foreach (Model.KalkWspU.Warstwa wi in przegrodaDoSkopiowania.kalkulatorU.Warstwy)
                 {
-                    KalkWspU.Warstwa wiKopia = (KalkWspU.Warstwa)wi.Clone();
+                    Model.KalkWspU.Warstwa wiKopia = (Model.KalkWspU.Warstwa)wi.Clone();
                     przegrodaKopia.kalkulatorU.Warstwy.Add(wiKopia);
                     //Uzupełnianie warstwy o wycinki tylko gdy jest niejednorodna
-                    if (wi is KalkWspU.WarstwaNiejednorodna)
+                    if (wi is Model.KalkWspU.WarstwaNiejednorodna)
                     {
-                        (wiKopia as KalkWspU.WarstwaNiejednorodna).Wycinki = new List<KalkWspU.WarstwaZ_Gruboscia>();
-                        foreach (KalkWspU.WarstwaZ_Gruboscia wzgi in (wi as KalkWspU.WarstwaNiejednorodna).Wycinki)
+                        (wiKopia as Model.KalkWspU.WarstwaNiejednorodna).Wycinki = new List<Model.KalkWspU.WarstwaZ_Gruboscia>();
+                        foreach (Model.KalkWspU.WarstwaZ_Gruboscia wzgi in (wi as Model.KalkWspU.WarstwaNiejednorodna).Wycinki)
                         {
-                            (wiKopia as KalkWspU.WarstwaNiejednorodna).Wycinki.Add((KalkWspU.WarstwaZ_Gruboscia)wzgi.Clone());
+                            (wiKopia as Model.KalkWspU.WarstwaNiejednorodna).Wycinki.Add((Model.KalkWspU.WarstwaZ_Gruboscia)wzgi.Clone());
                         }
                     }
                 }
@@ -464,7 +464,7 @@ namespace ALLARA.Kontroler
                     {
                         for (int i = 0; i < przegrodaKopia.kalkulatorU.Warstwy.Count / 2; i++)
                         {
-                            KalkWspU.Warstwa warstwaTymczasowa = przegrodaKopia.kalkulatorU.Warstwy[i];
+                            Model.KalkWspU.Warstwa warstwaTymczasowa = przegrodaKopia.kalkulatorU.Warstwy[i];
                             przegrodaKopia.kalkulatorU.Warstwy[i] = przegrodaKopia.kalkulatorU.Warstwy[przegrodaKopia.kalkulatorU.Warstwy.Count - 1 - i];
                             przegrodaKopia.kalkulatorU.Warstwy[przegrodaKopia.kalkulatorU.Warstwy.Count - 1 - i] = warstwaTymczasowa;
                         }
@@ -769,16 +769,16 @@ namespace ALLARA.Kontroler
             }
             if (przegroda.Otwory[indeksOtworu].powierzchnia_KP != null)
             {
-                otworKopia.powierzchnia_KP = (KalkPowierzchni.KP)przegroda.Otwory[indeksOtworu].powierzchnia_KP.Clone();
-                otworKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna fig in przegroda.Otwory[indeksOtworu].powierzchnia_KP.Figury)
+                otworKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)przegroda.Otwory[indeksOtworu].powierzchnia_KP.Clone();
+                otworKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegroda.Otwory[indeksOtworu].powierzchnia_KP.Figury)
                 {
                     otworKopia.powierzchnia_KP.Figury.Add(fig);
                 }
             }
             if (przegroda.Otwory[indeksOtworu].kalkulatorUw != null)
             {
-                otworKopia.kalkulatorUw = (KalkUw.WspUw)przegroda.Otwory[indeksOtworu].kalkulatorUw.Clone();
+                otworKopia.kalkulatorUw = (Model.KalkUw.WspUw)przegroda.Otwory[indeksOtworu].kalkulatorUw.Clone();
             }
             //UZUPEŁNIENIE BRAKÓW KONIEC*********************************************************
 
@@ -1018,16 +1018,16 @@ namespace ALLARA.Kontroler
                 }
                 if (otworDoSkopiowania.powierzchnia_KP != null)
                 {
-                    otworKopia.powierzchnia_KP = (KalkPowierzchni.KP)otworDoSkopiowania.powierzchnia_KP.Clone();
-                    otworKopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna fig in otworDoSkopiowania.powierzchnia_KP.Figury)
+                    otworKopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)otworDoSkopiowania.powierzchnia_KP.Clone();
+                    otworKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in otworDoSkopiowania.powierzchnia_KP.Figury)
                     {
                         otworKopia.powierzchnia_KP.Figury.Add(fig);
                     }
                 }
                 if (otworDoSkopiowania.kalkulatorUw != null)
                 {
-                    otworKopia.kalkulatorUw = (KalkUw.WspUw)otworDoSkopiowania.kalkulatorUw.Clone();
+                    otworKopia.kalkulatorUw = (Model.KalkUw.WspUw)otworDoSkopiowania.kalkulatorUw.Clone();
                 }
 
                 // Właściwa faza kopiowania otworu - Ustawienie nachylenia

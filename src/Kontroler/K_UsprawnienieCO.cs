@@ -472,7 +472,7 @@ namespace ALLARA.Kontroler
                     // the copy, so the copy and the original never share it.
                     KosztyCiepla koszty = (KosztyCiepla)(this.usprawnienie.ZrodlaCiepla[indeksZrodla].Koszty.Clone());
                     if( this.usprawnienie.ZrodlaCiepla[indeksZrodla].Koszty.kalkKC_C != null )
-                        koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)(this.usprawnienie.ZrodlaCiepla[indeksZrodla].Koszty.kalkKC_C.Clone());
+                        koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)(this.usprawnienie.ZrodlaCiepla[indeksZrodla].Koszty.kalkKC_C.Clone());
 
                     ZrodlaCiepla zrodloCieplaUsprawnienia = new ZrodlaCiepla();
                     zrodloCieplaUsprawnienia.Zrodlo = zrodloNowe;
@@ -548,7 +548,7 @@ namespace ALLARA.Kontroler
                 // the stored ones only on OK.
                 KosztyCiepla koszty = (KosztyCiepla)(this.usprawnienie.ZrodlaCiepla[index].Koszty.Clone());
                 if( this.usprawnienie.ZrodlaCiepla[index].Koszty.kalkKC_C != null )
-                    koszty.kalkKC_C = (KalkKosztowCieplowni.KKC)(this.usprawnienie.ZrodlaCiepla[index].Koszty.kalkKC_C.Clone());
+                    koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)(this.usprawnienie.ZrodlaCiepla[index].Koszty.kalkKC_C.Clone());
                 FormularzKosztyCiepla f = new FormularzKosztyCiepla( PrzeznaczeniaZrodelCiepla.COwent, false, 0.0m, 0.0m );
                 K_KosztyCiepla kKoszty = new K_KosztyCiepla( 0.0m, 0.0m, false );
                 kKoszty.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych( f, koszty );

@@ -295,7 +295,7 @@ namespace ALLARA.Kontroler
                     KosztyCiepla kopKoszty = (KosztyCiepla)usprawnienie.ZrodlaCiepla[i].Koszty.Clone();
                     // The calculator is duplicated separately here too, so the copied source and
                     // the original do not share one calculator instance.
-                    if(usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C != null)kopKoszty.kalkKC_C = (KalkKosztowCieplowni.KKC)usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C.Clone();
+                    if(usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C != null)kopKoszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C.Clone();
 
                     ZrodlaCiepla nowe = new ZrodlaCiepla();
                     nowe.Zrodlo = kopia;
@@ -372,7 +372,7 @@ namespace ALLARA.Kontroler
                 KosztyCiepla kopKoszty = (KosztyCiepla)usprawnienie.ZrodlaCiepla[i].Koszty.Clone();
                 // kalkKC_C is cloned on its own, so the costs being edited get their own
                 // calculator instance. When it is null, the copy keeps whatever Clone produced.
-                if (usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C != null) kopKoszty.kalkKC_C = (KalkKosztowCieplowni.KKC)usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C.Clone();
+                if (usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C != null) kopKoszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)usprawnienie.ZrodlaCiepla[i].Koszty.kalkKC_C.Clone();
                 FormularzKosztyCiepla f = new FormularzKosztyCiepla(PrzeznaczeniaZrodelCiepla.CWU, false, 0, 0);
                 K_KosztyCiepla k = new K_KosztyCiepla(0, 0, false);
                 k.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(f, kopKoszty);

@@ -415,11 +415,11 @@ namespace ALLARA.Kontroler
                 //      lista powierzchni
                 if (zyski.Otwory[indeks].powierzchnia_KP != null)
                 {
-                    kopia.powierzchnia_KP = (KalkPowierzchni.KP)zyski.Otwory[indeks].powierzchnia_KP.Clone();
+                    kopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)zyski.Otwory[indeks].powierzchnia_KP.Clone();
                     // The figure list is new, but the figure objects in it are the same instances
                     // as in the original.
-                    kopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figuraGeo in zyski.Otwory[indeks].powierzchnia_KP.Figury)
+                    kopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figuraGeo in zyski.Otwory[indeks].powierzchnia_KP.Figury)
                     {
                         kopia.powierzchnia_KP.Figury.Add(figuraGeo);
                     }
@@ -430,7 +430,7 @@ namespace ALLARA.Kontroler
                 {
                     // The Uw calculator is cloned only when the original has one; otherwise the
                     // copy keeps whatever Clone gave it.
-                    kopia.kalkulatorUw = (KalkUw.WspUw)zyski.Otwory[indeks].kalkulatorUw.Clone();
+                    kopia.kalkulatorUw = (Model.KalkUw.WspUw)zyski.Otwory[indeks].kalkulatorUw.Clone();
                 }
 
 
@@ -497,9 +497,9 @@ namespace ALLARA.Kontroler
             //      lista powierzchni
             if (oryginal.powierzchnia_KP != null)
             {
-                kopia.powierzchnia_KP = (KalkPowierzchni.KP)oryginal.powierzchnia_KP.Clone();
-                kopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                foreach (KalkPowierzchni.FiguraGeometryczna figuraGeo in oryginal.powierzchnia_KP.Figury)
+                kopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)oryginal.powierzchnia_KP.Clone();
+                kopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                foreach (Model.KalkPowierzchni.FiguraGeometryczna figuraGeo in oryginal.powierzchnia_KP.Figury)
                 {
                     kopia.powierzchnia_KP.Figury.Add(figuraGeo);
                 }
@@ -508,7 +508,7 @@ namespace ALLARA.Kontroler
             //      kalkulator wspołczynnika Uw
             if (oryginal.kalkulatorUw != null)
             {
-                kopia.kalkulatorUw = (KalkUw.WspUw)oryginal.kalkulatorUw.Clone();
+                kopia.kalkulatorUw = (Model.KalkUw.WspUw)oryginal.kalkulatorUw.Clone();
             }
 
             FormularzOtwor form = new FormularzOtwor();
@@ -546,9 +546,9 @@ namespace ALLARA.Kontroler
                 //      lista powierzchni
                 if (oryginal.powierzchnia_KP != null)
                 {
-                    kopia.powierzchnia_KP = (KalkPowierzchni.KP)oryginal.powierzchnia_KP.Clone();
-                    kopia.powierzchnia_KP.Figury = new List<KalkPowierzchni.FiguraGeometryczna>();
-                    foreach (KalkPowierzchni.FiguraGeometryczna figuraGeo in oryginal.powierzchnia_KP.Figury)
+                    kopia.powierzchnia_KP = (Model.KalkPowierzchni.KP)oryginal.powierzchnia_KP.Clone();
+                    kopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
+                    foreach (Model.KalkPowierzchni.FiguraGeometryczna figuraGeo in oryginal.powierzchnia_KP.Figury)
                     {
                         kopia.powierzchnia_KP.Figury.Add(figuraGeo);
                     }
@@ -557,7 +557,7 @@ namespace ALLARA.Kontroler
                 //      kalkulator wspołczynnika Uw
                 if (oryginal.kalkulatorUw != null)
                 {
-                    kopia.kalkulatorUw = (KalkUw.WspUw)oryginal.kalkulatorUw.Clone();
+                    kopia.kalkulatorUw = (Model.KalkUw.WspUw)oryginal.kalkulatorUw.Clone();
                 }
 
 

@@ -35,7 +35,7 @@ namespace ALLARA.Kontroler
                     {
                         // An outer wall length equal to the problem marker value counts as 0, so
                         // only the inner walls contribute to the strip.
-                        sumaDlugosciScianZewnetrznych = (prz.SumaDlugosciScianZewnetrznych_NUM.Equals(ALLARA.Model.DaneEditText.wartoscProblemowaLiczby) ? 0 : prz.SumaDlugosciScianZewnetrznych_NUM);
+                        sumaDlugosciScianZewnetrznych = (prz.SumaDlugosciScianZewnetrznych_NUM.Equals(ALLARA.Model.Przegroda.sumaDlugosciScianZewnetrznych_NIEPOPRAWNY) ? 0 : prz.SumaDlugosciScianZewnetrznych_NUM);
                         // A ground floor adds its own area above and also an edge strip here. The
                         // strip is floor thickness times the inner plus outer wall length, and the
                         // outer part also goes into Awe. Example: thickness 0.5, inner 10 m, outer
@@ -49,7 +49,7 @@ namespace ALLARA.Kontroler
                     if (prz.RodzajPrzegrody == RodzajePrzegrod.StropNadPomieszczeniemNieogrzewanym &&
                         prz.Sasiedztwo == SasiedztwaPrzegrody.PrzestrzenNieogrzewana)
                     {
-                        sumaDlugosciScianZewnetrznych = prz.SumaDlugosciScianZewnetrznych_NUM.Equals(ALLARA.Model.DaneEditText.wartoscProblemowaLiczby) ? 0 : prz.SumaDlugosciScianZewnetrznych_NUM;
+                        sumaDlugosciScianZewnetrznych = prz.SumaDlugosciScianZewnetrznych_NUM.Equals(ALLARA.Model.Przegroda.sumaDlugosciScianZewnetrznych_NIEPOPRAWNY) ? 0 : prz.SumaDlugosciScianZewnetrznych_NUM;
                         lokal.wynikiCertyfikat.powierzchniaPrzegrodNieogrzewanych_A += prz.GruboscPrzegrody * (prz.DlugoscScianWewn_NUM + sumaDlugosciScianZewnetrznych);
                         lokal.wynikiCertyfikat.powierzchniaScianZewnetrznych_Awe += prz.GruboscPrzegrody * sumaDlugosciScianZewnetrznych;
                     }
@@ -62,7 +62,7 @@ namespace ALLARA.Kontroler
                 // Af,c. Other cooled rooms are left out.
                 if (CzyPomieszczenieJestChlodzone(pom))
                 {
-                    if (pom.Przeznaczenie.Equals(ALLARA.Model.ConstData.przeznczeniePomieszczenia[(int)ALLARA.Model.ConstData.CONSTprzeznaczeniePomieszczeniaIndex.UZYTKOWE]))
+                    if (pom.Przeznaczenie == "uÅ¼ytkowe")
                     {
                         powierzchniaUzytkowaChlodzona_Afc += pom.Powierzchnia_NUM;
                     }

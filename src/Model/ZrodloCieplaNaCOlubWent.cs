@@ -40,8 +40,8 @@ namespace ALLARA.Model
             String wynik = base.Sprawdz();
             if (wynik != String.Empty) return wynik;
             if (Producent != Producent_DOMYSLNA && this.Nazwa.Trim() == String.Empty) return Nazwa_NAZWA;
-            if (Program.certyfikat.budynek.KlasaWgNfos != KlasyBudynkowNFOS.Nieokreslona && RodzajPaliwaWgNfos == RodzajPaliwaNFOS.Nieokreslony) return RodzajPaliwaWgNfos_NAZWA;
-            if (Program.certyfikat.budynek.KlasaWgNfos != KlasyBudynkowNFOS.Nieokreslona && RodzajPaliwaWgNfos != RodzajPaliwaNFOS.Inny && SprawnoscWytworzeniaZnormalizowana_NUM.Equals(0)) return SprawnoscWytworzeniaZnormalizowana_NAZWA;
+            if (Program.certyfikat.budynek.KlasaWgNfos != KlasaBudynkuNFOS.Nieokreslona && RodzajPaliwaWgNfos == RodzajPaliwaNFOS.Nieokreslony) return RodzajPaliwaWgNfos_NAZWA;
+            if (Program.certyfikat.budynek.KlasaWgNfos != KlasaBudynkuNFOS.Nieokreslona && RodzajPaliwaWgNfos != RodzajPaliwaNFOS.Inny && SprawnoscWytworzeniaZnormalizowana_NUM.Equals(0)) return SprawnoscWytworzeniaZnormalizowana_NAZWA;
             return String.Empty;
         }
         /// <summary>

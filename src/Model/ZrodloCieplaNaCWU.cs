@@ -44,11 +44,11 @@ namespace ALLARA.Model
 
 			// The fuel-type and normalised-efficiency checks apply only when the building has a
 			// class set. Efficiency may stay 0 only for fuel type Inny.
-			if((int)Program.certyfikat.budynek.KlasaWgNfos != (int)KlasyBudynkowNFOS.Nieokreslony)
+			if((int)Program.certyfikat.budynek.KlasaWgNfos != (int)KlasaBudynkuNFOS.Nieokreslona)
 				if(this.RodzajPaliwaWgNfos == RodzajPaliwaNFOS.Nieokreslony)
 					return RodzajPaliwaWgNfos_NAZWA;
 
-			if((int)Program.certyfikat.budynek.KlasaWgNfos != (int)KlasyBudynkowNFOS.Nieokreslony)
+			if((int)Program.certyfikat.budynek.KlasaWgNfos != (int)KlasaBudynkuNFOS.Nieokreslona)
 				if (this.RodzajPaliwaWgNfos != RodzajPaliwaNFOS.Inny)
 					if (this.SprawnoscWytworzeniaZnormalizowana_NUM.Equals(0))
 						return SprawnoscWytworzeniaZnormalizowana_NAZWA;

@@ -145,9 +145,8 @@ namespace ALLARA.Model
         internal override String Sprawdz()
         {
             // Internal gains are checked before solar gains, and checking stops at the first
-            // failure. Only one property name is returned even when several are invalid. The
-            // Zryczaltowany mode, the default for both groups, has no check in this method.
-            if (ZyskiWewnetrzneTryb == TrybZyskow.Ustalony)
+            // failure. Only one property name is returned even when several are invalid.
+            if (ZyskiWewnetrzneTryb == TrybZyskow.Zryczaltowany)
             {
                 // ZyskiWewnetrzne_NUM returns decimal.MinValue only when the stored text does not
                 // parse. The setter never stores a parsed negative number, so a match here means
@@ -161,7 +160,7 @@ namespace ALLARA.Model
                 if (ZrodlaZyskowCiepla.Count == 0)
                     return ZrodlaZyskowCiepla_NAZWA;
             }
-            if (ZyskiSloneczneTryb == TrybZyskow.Ustalony)
+            if (ZyskiSloneczneTryb == TrybZyskow.Zryczaltowany)
             {
                 if (ZyskiOdSlonca_1_NUM.Equals(zyskiOdSlonca_1_NIEPOPRAWNY))
                     return ZyskiOdSlonca_1_NAZWA;

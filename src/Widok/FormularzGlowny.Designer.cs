@@ -1888,7 +1888,7 @@ namespace ALLARA.Widok
             this.LV_Pomieszczenia.FullRowSelect = true;
             this.LV_Pomieszczenia.GridLines = true;
             this.LV_Pomieszczenia.HideSelection = false;
-            this.LV_Pomieszczenia.MultiSelect = false;
+            this.LV_Pomieszczenia.MultiSelect = true;
             this.LV_Pomieszczenia.UseCompatibleStateImageBehavior = false;
             this.LV_Pomieszczenia.View = System.Windows.Forms.View.Details;
             // 

@@ -52,7 +52,7 @@ namespace ALLARA.Widok
             ZrodloCiepla zrd = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zrodlo.Zrodla[0], null, out bb);
             ListViewItem elementLV = new ListViewItem(new string[]
                 {
-                    przeznaczenieZrodla == PrzeznaczeniaZrodelCiepla.OgrzewanieWentylacja ? "c.o. i wentylacja" : "c.w.u.",
+                    przeznaczenieZrodla == PrzeznaczeniaZrodelCiepla.COwent ? "c.o. i wentylacja" : "c.w.u.",
                     zrd.Nazwa, zrd.Id, zrd.NosnikEnergiiKoncowej,
 
                     (zrodlo.Koszty.RodzajZrodla == TypyZrodelCiepla.Cieplownia || 

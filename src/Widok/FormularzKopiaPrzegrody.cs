@@ -63,7 +63,7 @@ namespace ALLARA.Widok
         private void LV_Przegrody_SelectedIndexChanged(object sender, EventArgs e)
         {
             bool wybrana = LV_Przegrody.SelectedIndices.Count == 1;
-            FormularzKopiaWybranejPrzegrody opcje = wybrana ? new FormularzKopiaWybranejPrzegrody(true, przegrody[LV_Przegrody.SelectedIndices[0]]) : null;
+            Obrysowywanie.FormularzKopiaWybranejPrzegrody opcje = wybrana ? new Obrysowywanie.FormularzKopiaWybranejPrzegrody(true, przegrody[LV_Przegrody.SelectedIndices[0]]) : null;
             CHB_KopiujMLP.Enabled = wybrana && opcje.CHB_KopiujMLP.Enabled;
             CHB_KopiujOtwory.Enabled = wybrana && opcje.CHB_KopiujOtwory.Enabled;
             CHB_KopiujMLO.Enabled = wybrana && opcje.CHB_KopiujMLO.Enabled;

@@ -168,7 +168,7 @@ namespace ALLARA.Widok
 			InitializeComponent();
 			// Caps the form at its designed size.
 			base.MaximumSize = base.Size;
-			Text = global::ALLARA.Resources.Stale.NazwaProgramu + " - kopia źródła ciepła";
+			Text = global::ALLARA.Stale.NazwaProgramu + " - kopia źródła ciepła";
 		}
 
 		private void P_OKanuluj_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)

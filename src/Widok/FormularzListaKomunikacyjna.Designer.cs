@@ -39,7 +39,6 @@ namespace ALLARA.Widok
             // 
             // IL_Ikony
             // 
-            this.IL_Ikony.Name = "IL_Ikony";
             this.IL_Ikony.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
             this.IL_Ikony.ImageSize = new System.Drawing.Size(16, 16);
             this.IL_Ikony.TransparentColor = System.Drawing.Color.Transparent;

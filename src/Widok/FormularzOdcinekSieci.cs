@@ -236,7 +236,7 @@ namespace ALLARA.Widok
 		{
 			InitializeComponent();
 			base.MaximumSize = base.Size;
-			Text = global::ALLARA.Resources.Stale.NazwaProgramu + " - odcinek sieci";
+			Text = global::ALLARA.Stale.NazwaProgramu + " - odcinek sieci";
 			// In edit mode "Dodaj", which adds another section without closing, is disabled.
 			if (edycja)
 			{

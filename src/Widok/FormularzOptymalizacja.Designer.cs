@@ -67,8 +67,8 @@ namespace ALLARA.Widok
             string rodzajZrodlaCieplnego;
             foreach (ALLARA.Model.ZrodlaCiepla zd in zrodlaCiepla) {
                 zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zd.Zrodla[0], null, out bl);
-                if (zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.NieSprecyzowano || zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.Kolektor) {
-                    if (zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.Cieplownia)
+                if (zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Cieplownia || zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Kolektor) {
+                    if (zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Cieplownia)
                         rodzajZrodlaCieplnego = Komunikaty.Gen_Cieplownia;
                     else
                         rodzajZrodlaCieplnego = Komunikaty.Gen_Kolektor;
@@ -107,9 +107,9 @@ namespace ALLARA.Widok
             foreach (ALLARA.Model.ZrodlaCiepla zd in zrodlaCiepla)
             {
                 zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zd.Zrodla[0], null, out bl);
-                if (zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.NieSprecyzowano || zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.Kolektor)
+                if (zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Cieplownia || zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Kolektor)
                 {
-                    if (zd.Koszty.RodzajZrodla == ALLARA.Model.TypyZrodelCiepla.Cieplownia)
+                    if (zd.Koszty.RodzajZrodla == ALLARA.TypyZrodelCiepla.Cieplownia)
                         rodzajZrodlaCieplnego = Komunikaty.Gen_Cieplownia;
                     else
                         rodzajZrodlaCieplnego = Komunikaty.Gen_Kolektor;
@@ -152,7 +152,7 @@ namespace ALLARA.Widok
                 foreach (ALLARA.Model.UsprawnienieOGO usprawnienie in usprawnienia) {
                     rodzajWentylacji = RodzajWentylacji(usprawnienie);
                     a_str = l_str = "-";
-                    if ((bl || rodzajWentylacji == "INF") && usprawnienie.Zamurowanie != ALLARA.Model.RodzajeZamurowanStolarki.Pelne) {
+                    if ((bl || rodzajWentylacji == "INF") && usprawnienie.Zamurowanie != ALLARA.RodzajeZamurowanStolarki.Pelne) {
                         a_str = Math.Round(usprawnienie.WspPrzeplywu_a_NUM, 1).ToString("0.0");
                         l_str = Math.Round(usprawnienie.DlugoscSzczelin_l_NUM, 2).ToString("0.00");
                     }
@@ -166,8 +166,8 @@ namespace ALLARA.Widok
                     lvi = new System.Windows.Forms.ListViewItem(new string[] {
                         usprawnienie.Nazwa,
                         rodzajWentylacji,
-                        usprawnienie.Zamurowanie == ALLARA.Model.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.WspU_NUM, 3).ToString("0.000"),
-                        usprawnienie.Zamurowanie == ALLARA.Model.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.Wsp_g_NUM, 2).ToString("0.00"),
+                        usprawnienie.Zamurowanie == ALLARA.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.WspU_NUM, 3).ToString("0.000"),
+                        usprawnienie.Zamurowanie == ALLARA.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.Wsp_g_NUM, 2).ToString("0.00"),
                         a_str,
                         l_str,
                         a_cr,
@@ -193,7 +193,7 @@ namespace ALLARA.Widok
                 foreach (ALLARA.Model.UsprawnienieOGO usprawnienie in usprawnienia) {
                     rodzajWentylacji = RodzajWentylacji(usprawnienie);
                     a_str = l_str = "-";
-                    if ((bl || rodzajWentylacji == "INF") && usprawnienie.Zamurowanie != ALLARA.Model.RodzajeZamurowanStolarki.Pelne) {
+                    if ((bl || rodzajWentylacji == "INF") && usprawnienie.Zamurowanie != ALLARA.RodzajeZamurowanStolarki.Pelne) {
                         a_str = Math.Round(usprawnienie.WspPrzeplywu_a_NUM, 1).ToString("0.0");
                         l_str = Math.Round(usprawnienie.DlugoscSzczelin_l_NUM, 2).ToString("0.00");
                     }
@@ -207,8 +207,8 @@ namespace ALLARA.Widok
                     lvi = new System.Windows.Forms.ListViewItem(new string[] {
                         usprawnienie.Nazwa,
                         rodzajWentylacji,
-                        usprawnienie.Zamurowanie == ALLARA.Model.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.WspU_NUM, 3).ToString("0.000"),
-                        usprawnienie.Zamurowanie == ALLARA.Model.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.Wsp_g_NUM, 2).ToString("0.00"),
+                        usprawnienie.Zamurowanie == ALLARA.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.WspU_NUM, 3).ToString("0.000"),
+                        usprawnienie.Zamurowanie == ALLARA.RodzajeZamurowanStolarki.Pelne ? "zamur." : Math.Round(usprawnienie.Wsp_g_NUM, 2).ToString("0.00"),
                         a_str,
                         l_str,
                         a_cr,

@@ -387,8 +387,8 @@ namespace ALLARA.Widok
                                 Program.RodzajPrzegrodyLiteralNaNapis(przegroda.RodzajPrzegrody), 
                                 gpIter.Nazwa, 
                                 orientacja,
-                                (gpIter.CzyUsredniowazone) ? Math.Round(kOpty.ObliczSredniowazoneU(gpIter), 3).ToString("0.000") : Math.Round(gpIter.WspU_NUM, 3).ToString("0.000"),
-                                Math.Round(kOpty.PowierzchniaCalkowita(gpIter), 2).ToString("0.00"),
+                                (gpIter.CzyUsredniowazone) ? Math.Round(Kontroler.K_OptymalizacjaHelper.ObliczSredniowazoneU(gpIter), 3).ToString("0.000") : Math.Round(gpIter.WspU_NUM, 3).ToString("0.000"),
+                                Math.Round(Kontroler.K_OptymalizacjaHelper.PowierzchniaCalkowita(gpIter), 2).ToString("0.00"),
                                 (gpIter.PowDocieplenia_NUM.Equals(0)) ? ((gpIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(gpIter.PowDocieplenia_NUM, 2).ToString("0.00")
                             });
                     LVI.ImageIndex = gpIter.CzyOptymalizowac.GetHashCode();
@@ -484,8 +484,8 @@ namespace ALLARA.Widok
                                 goIter.Nazwa, 
                                 rodzajOtworu,
                                 orientacja,
-                                (goIter.CzyUsredniowazone) ? Math.Round(kOpty.ObliczSredniowazoneU(goIter), Stale.SC_NstRPU).ToString("0.000") : Math.Round(goIter.WspU_NUM, Stale.SC_NstRPU).ToString("0.000"),
-                                Math.Round(kOpty.PowierzchniaCalkowita(goIter), Stale.SC_NstRPow).ToString("0.00"),
+                                (goIter.CzyUsredniowazone) ? Math.Round(Kontroler.K_OptymalizacjaHelper.ObliczSredniowazoneU(goIter), Stale.SC_NstRPU).ToString("0.000") : Math.Round(goIter.WspU_NUM, Stale.SC_NstRPU).ToString("0.000"),
+                                Math.Round(Kontroler.K_OptymalizacjaHelper.PowierzchniaCalkowita(goIter), Stale.SC_NstRPow).ToString("0.00"),
                                 (goIter.WspPrzeplywu_a_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.WspPrzeplywu_a_NUM, Stale.SC_NstRW).ToString("0.0"),
                                 (goIter.DlugoscSzczelin_l_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.DlugoscSzczelin_l_NUM, Stale.SC_NstRdl).ToString("0.00"),
                                 (goIter.WspCr_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(goIter.WspCr_NUM, Stale.SC_NstRdl).ToString("0.00"),

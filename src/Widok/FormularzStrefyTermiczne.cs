@@ -27,7 +27,7 @@ namespace ALLARA.Widok
             {
                 Width = 560;
                 Text = "Szerokości geograficzne";
-                TT.SetToolTip(PB_StrefyTermiczne, Resources.Czytelnik.Dajstring("wszer"));
+                TT.SetToolTip(PB_StrefyTermiczne, Properties.Resources.ResourceManager.GetString("wszer"));
             }
             else
             {

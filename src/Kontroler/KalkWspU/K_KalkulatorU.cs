@@ -9,6 +9,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using ALLARA.Widok;
+using KlasaModelu = ALLARA.Model.KalkWspU.KlasaModelu;
+using KlasaWidoku = ALLARA.Widok.KalkWspU.KlasaWidoku;
 
 namespace ALLARA.Kontroler.KalkWspU
 {

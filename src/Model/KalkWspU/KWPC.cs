@@ -20,7 +20,7 @@ namespace ALLARA.Model.KalkWspU
             // Every field must match exactly, and floats are compared with ==, so results computed
             // by slightly different arithmetic count as different. Fastener fields depend on the
             // norm version, which is compared first so both sides share it. Under ISO2008 the
-            // fastener type, its name and alpha are skipped. Under ISO2007 the recessed flag, the
+            // fastener type, its name and alpha are skipped. Under ISO2004 the recessed flag, the
             // length and the insulation ordinal are skipped. Lambda, count, cross-section and the
             // correction value are always compared. The layer count is checked here so the loop
             // below can index both lists. rodzajPrzegrody is not part of the comparison.
@@ -53,11 +53,11 @@ namespace ALLARA.Model.KalkWspU
                    this.PoprawkaLaczniki.WspolczynnikLambdaLacznika == kandydat.PoprawkaLaczniki.WspolczynnikLambdaLacznika &&
                    this.PoprawkaLaczniki.LiczbaLacznikow       == kandydat.PoprawkaLaczniki.LiczbaLacznikow          &&
                    this.PoprawkaLaczniki.PolePrzekrojuLacznika == kandydat.PoprawkaLaczniki.PolePrzekrojuLacznika    &&
-                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2007 ||            
+                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2004 ||            
                    this.PoprawkaLaczniki.CzyLacznikWpuszczony   == kandydat.PoprawkaLaczniki.CzyLacznikWpuszczony)      &&
-                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2007 ||            
+                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2004 ||            
                    this.PoprawkaLaczniki.DlugoscLacznika    == kandydat.PoprawkaLaczniki.DlugoscLacznika)         &&
-                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2007 ||            
+                  (this.PoprawkaLaczniki.WersjaNormy6946     == Norma6946.ISO2004 ||            
                    this.PoprawkaLaczniki.LiczbaPorzadkowaIzolacji == kandydat.PoprawkaLaczniki.LiczbaPorzadkowaIzolacji) &&
                    this.PoprawkaLaczniki.WartoscPoprawki       == kandydat.PoprawkaLaczniki.WartoscPoprawki          &&
 

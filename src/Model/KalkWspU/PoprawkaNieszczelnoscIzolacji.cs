@@ -75,7 +75,7 @@ namespace ALLARA.Model.KalkWspU
         /// </summary>
         internal string Sprawdz()
         {            
-            if (LiczbaPorzadkowaIzolacji_NUM.Equals(LiczbaPorzadkowaIzolacji_NIEPOPRAWNY))
+            if (LiczbaPorzadkowaIzolacji_NUM.Equals(liczbaPorzadkowaIzolacji_NIEPOPRAWNY))
             {
                 return this.LiczbaPorzadkowaIzolacji_NAZWA;
             }

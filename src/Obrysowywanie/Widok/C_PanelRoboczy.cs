@@ -506,10 +506,10 @@ namespace Obrysowywanie.Widok
                 {
                     // The building's KlasaWgNfos is converted to KlasaBudynkuNFOS through its
                     // numeric value. The two enums must keep matching values. An unheated dwelling
-                    // always gets nieklimatyzowany.
+                    // always gets Nieokreslona (no NFOS class).
                     ALLARA.KlasaBudynkuNFOS klasaBudynkuBudynku = (certyfikat.budynek.Lokale[L_indeksy[0]].CzyLokalOgrzewany) ?
                         (ALLARA.KlasaBudynkuNFOS)(int)certyfikat.budynek.KlasaWgNfos :
-                        ALLARA.KlasaBudynkuNFOS.nieklimatyzowany;
+                        ALLARA.KlasaBudynkuNFOS.Nieokreslona;
                     // otwarcie okna dodawania otworu
                     if (DialogResult.OK == helper.OtworzOknoDodajOtwor(
                             certyfikat.budynek.Lokale[L_indeksy[0]].Pomieszczenia[L_indeksy[1]],
@@ -1236,8 +1236,8 @@ namespace Obrysowywanie.Widok
         {
             if (null != pb_podklad)
             {
-                // Layer visibility is read by the index of the Warstwy enum value.
-                pb_podklad.Visible = panelRoboczy.WidocznoscWarstw[(int)ALLARA.Model.Obrysowywanie.PanelRoboczy.Warstwy.Podklad];
+                // Layer visibility is read by the index of the RodzajeWarstwRzutu value.
+                pb_podklad.Visible = panelRoboczy.WidocznoscWarstw[(int)ALLARA.Model.Obrysowywanie.RodzajeWarstwRzutu.Podklad];
                 // Keeps the image under the labels after it is shown again.
                 pb_podklad.SendToBack();
                 this.Invalidate();

@@ -18,7 +18,7 @@ namespace ALLARA.Widok.KalkN50
         private System.ComponentModel.IContainer components = null;
         private Button B_Anuluj;
         internal Button B_OK;
-        private CheckBox CHB_BrakWarstwyPolietylenowej;
+        internal CheckBox CHB_BrakWarstwyPolietylenowej;
         internal CheckBox CHB_IzolacjaMuruSzczelinowego;
         internal CheckBox CHB_NieuszczelnionePrzejsciaInstalacyjne;
         internal CheckBox CHB_OknaDrzwiBezTasmUszczelniajacych;

@@ -286,7 +286,7 @@ namespace ALLARA.Widok.Obrysowywanie
 				if (0 <= listaIndeksow[0] && 0 <= listaIndeksow[1] && 0 <= listaIndeksow[2])
 				{
 					// klasa budynku potrzebna do poprawnego podania wymiaru okna.
-					KlasaBudynkuNFOS klasaBudynkuNFOS = (certyfikat.budynek.Lokale[listaIndeksow[0]].CzyLokalOgrzewany) ? certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.A;
+					KlasaBudynkuNFOS klasaBudynkuNFOS = (certyfikat.budynek.Lokale[listaIndeksow[0]].CzyLokalOgrzewany) ? certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona;
 					
 					// zamiast certyfikatu przekazujemy referencję pomieszczenia, gdyż funkcji nie są potrzebne pozostałe pola klasy certyfikatu
 					if (DialogResult.OK == pomieszczenieHelper.OtworzOknoDodajOtwor(certyfikat.budynek.Lokale[listaIndeksow[0]].Pomieszczenia[listaIndeksow[1]], listaIndeksow[2], klasaBudynkuNFOS))

@@ -458,7 +458,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                         pdfDocument.DocumentInformation.Author = certyfikat.wizytowka.Certyfikator + " (" + certyfikat.wizytowka.UprawnieniaCertyfikatora + ")";
                         pdfDocument.DocumentInformation.Title = "Świadectwo charakterystyki energetycznej";
                         //podpisuje dokument
-                        pdfDocument.DocumentInformation.Creator = Stale.NazwaProgramu + " " + appVersion + " (" + UstawieniaWydruku.UrlPelretix + ")";
+                        pdfDocument.DocumentInformation.Creator = Stale.NazwaProgramu + " " + appVersion + " (" + UstawieniaWydruku.UrlCerto + ")";
 
                         pdfDocument.DocumentInformation.Subject = "Świadectwo charakterystyki energetycznej";
 

@@ -57,7 +57,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                         PDFDocument pdfdoc = new PDFDocument(plikWydruku);
                         pdfdoc.DocumentInformation.Author  = certyfikat.wizytowka.Certyfikator + " (" + certyfikat.wizytowka.UprawnieniaCertyfikatora + ")";
                         pdfdoc.DocumentInformation.Title   = "Zestawienie mostków cieplnych";
-                        pdfdoc.DocumentInformation.Creator = Stale.NazwaProgramu + " " + version + " (" + UstawieniaWydruku.UrlPelretix + ")";
+                        pdfdoc.DocumentInformation.Creator = Stale.NazwaProgramu + " " + version + " (" + UstawieniaWydruku.UrlCerto + ")";
                         pdfdoc.DocumentInformation.Subject = "Zestawienie mostków cieplnych";
                         pdfdoc.Save(plikWydruku);
                         }

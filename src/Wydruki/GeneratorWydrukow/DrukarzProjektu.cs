@@ -62,7 +62,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                         pdf.DocumentInformation.Author = certyfikat.wizytowka.Certyfikator + " (" + certyfikat.wizytowka.UprawnieniaCertyfikatora + ")";
                         pdf.DocumentInformation.Title = "Projektowana charakterystyka energetyczna budynku";
-                        pdf.DocumentInformation.Creator = Stale.NazwaProgramu + " " + wersja +" (" + UstawieniaWydruku.UrlPelretix + ")";
+                        pdf.DocumentInformation.Creator = Stale.NazwaProgramu + " " + wersja +" (" + UstawieniaWydruku.UrlCerto + ")";
                         pdf.DocumentInformation.Subject = "Projektowana charakterystyka energetyczna budynku";
                         pdf.Save(plikWydruku);
                     }

@@ -72,7 +72,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                         // has already been generated.
                         pdfdoc.DocumentInformation.Author  = certyfikat.wizytowka.Certyfikator + " (" + certyfikat.wizytowka.UprawnieniaCertyfikatora + ")";
                         pdfdoc.DocumentInformation.Title   = "Konstrukcja przegród";
-                        pdfdoc.DocumentInformation.Creator = Stale.NazwaProgramu + " " + version + " (" + UstawieniaWydruku.UrlPelretix + ")";
+                        pdfdoc.DocumentInformation.Creator = Stale.NazwaProgramu + " " + version + " (" + UstawieniaWydruku.UrlCerto + ")";
                         pdfdoc.DocumentInformation.Subject = "Konstrukcja przegród";
 
                         // Overwrites the generated file in place, now with the added properties.

@@ -85,7 +85,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 wersjaProgramu = ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
             }
-            wydLin.Pole02 = Stale.NazwaProgramu + " " + wersjaProgramu + " - " + UstawieniaWydruku.UrlPelretix;
+            wydLin.Pole02 = Stale.NazwaProgramu + " " + wersjaProgramu + " - " + UstawieniaWydruku.UrlCerto;
             L_NaglowekIStopka.Add(wydLin);
         }
 
@@ -131,7 +131,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     // summary table (IndexOf on kolejnoscMostkow) and NumerMostka derive the same
                     // numbers from the same dictionary, which is not modified in between, so the
                     // three stay in step.
-                    wydLin = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2P, (++liczbaMostkow).ToString() + ".", (kvp.Key.zrodloDanych == ZrodlaDanych.Schock ? "ŁĄCZNIK SCHŐCK" : "MOSTEK CIEPLNY") + ": " + kvp.Key.nazwa + "\nGRUPA: " + kvp.Key.rodzaj);
+                    wydLin = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, (++liczbaMostkow).ToString() + ".", (kvp.Key.zrodloDanych == ZrodlaDanych.Schock ? "ŁĄCZNIK SCHŐCK" : "MOSTEK CIEPLNY") + ": " + kvp.Key.nazwa + "\nGRUPA: " + kvp.Key.rodzaj);
                     kartyKatalogowe.Add(wydLin);
 
                     #region ** parametry mostka

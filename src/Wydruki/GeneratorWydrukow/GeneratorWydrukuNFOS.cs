@@ -82,7 +82,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 wersja = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
             }
-            lr.Pole02 = Stale.NazwaProgramu + " " + wersja + " - " + UstawieniaWydruku.UrlPelretix;
+            lr.Pole02 = Stale.NazwaProgramu + " " + wersja + " - " + UstawieniaWydruku.UrlCerto;
             L_NaglowekIStopka.Add(lr);
         }
         /// <summary>

@@ -52,7 +52,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             liniaRaportu.Pole03 = System.Math.Round(optymalizacja.UsprawnieniaCWU[0].wyniki.kosztyPrzed, 2).ToString("0.00") + " zł/a";
             L_CWU.Add(liniaRaportu);
 
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Opisy ulepszeń");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Opisy ulepszeń");
             L_CWU.Add(liniaRaportu);
 
             // Every per-variant table resets this counter, so variant n is labelled n everywhere.
@@ -64,7 +64,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 ulepszenieCWU = usprawnienie;
 
-                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".");
+                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".");
                 liniaRaportu.Pole02 = "Ulepszenie c.w.u - " + ulepszenieCWU.Nazwa;
                 L_CWU.Add(liniaRaportu);
 
@@ -72,7 +72,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 L_CWU.Add(liniaRaportu);
             }
 
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Zapotrzebowanie na ciepło i moc oraz sprawności");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Zapotrzebowanie na ciepło i moc oraz sprawności");
             L_CWU.Add(liniaRaportu);
 
             liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_8Kolumn, EfektLiniRaportu.Bold);
@@ -142,7 +142,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // lpSekcji 4, "Oszczędność wody" is then 4.3 instead of 4.4.
             if (byloUlepszenieZbiornika)
             {
-                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom3, lpSekcji + "." + (++ileWSekcji) + ".", "Sprawności poszczególnych źródeł ciepła");
+                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, lpSekcji + "." + (++ileWSekcji) + ".", "Sprawności poszczególnych źródeł ciepła");
                 L_CWU.Add(liniaRaportu);
 
                 ileWewnatrz = 0;
@@ -156,7 +156,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     // tables.
                     if (ulepszenieCWU2.ZrodlaCiepla.Count > 1)
                     {
-                        liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom4, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Sprawności dla ulepszenia: " + ulepszenieCWU2.Nazwa);
+                        liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek4, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Sprawności dla ulepszenia: " + ulepszenieCWU2.Nazwa);
                         L_CWU.Add(liniaRaportu);
 
                         liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_6Kolumn, EfektLiniRaportu.Bold);
@@ -218,7 +218,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             }
             if (byloUlepszenieOszczednosciWody)
             {
-                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Oszczędność wody");
+                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Oszczędność wody");
                 L_CWU.Add(liniaRaportu);
 
                 liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_5Kolumn, EfektLiniRaportu.Bold);
@@ -254,7 +254,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
             // The charges, cost-estimate and results sections are always printed. Their numbers
             // shift only with the two optional blocks above.
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Opłaty");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Opłaty");
             L_CWU.Add(liniaRaportu);
 
             liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_5Kolumn, EfektLiniRaportu.Bold);
@@ -292,7 +292,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
             // This header takes the next section number, just like the level-2 headers. The
             // numbering therefore continues after "Opłaty" even though the style is level 3.
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom3, lpSekcji + "." + (++ileWSekcji) + ".", "Składowe opłat dla poszczególnych źródeł ciepła");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, lpSekcji + "." + (++ileWSekcji) + ".", "Składowe opłat dla poszczególnych źródeł ciepła");
             L_CWU.Add(liniaRaportu);
 
             ileWewnatrz = 0;
@@ -301,7 +301,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 UsprawnienieCWU ulepszenieCWU = usprawnienie;
 
-                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Ulepszenie: " + ulepszenieCWU.Nazwa);
+                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Ulepszenie: " + ulepszenieCWU.Nazwa);
                 L_CWU.Add(liniaRaportu);
 
                 // The counter restarts for each variant and is pre-incremented for each source.
@@ -325,7 +325,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 {
                     // The aggregate block continues the same counter as the source blocks. With
                     // two sources in variant 1 and section number 4.6, it is numbered 4.6.1.3.
-                    liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom4, lpSekcji + "." + ileWSekcji + "." + ileWewnatrz + "." + (++ileWewnatrzC) + ". Zagregowane opłaty");
+                    liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek4, lpSekcji + "." + ileWSekcji + "." + ileWewnatrz + "." + (++ileWewnatrzC) + ". Zagregowane opłaty");
                     L_CWU.Add(liniaRaportu);
 
                     liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_5Kolumn, EfektLiniRaportu.Bold);
@@ -362,7 +362,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 }
             }
 
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Kosztorysy");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Kosztorysy");
             L_CWU.Add(liniaRaportu);
 
             ileWewnatrz = 0;
@@ -373,7 +373,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 ulepszenieCWU = usprawnienie;
 
-                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Ulepszenie c.w.u. - " + ulepszenieCWU.Nazwa);
+                liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, lpSekcji + "." + ileWSekcji + "." + (++ileWewnatrz) + ".", "Ulepszenie c.w.u. - " + ulepszenieCWU.Nazwa);
                 L_CWU.Add(liniaRaportu);
 
                 liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_8Kolumn, EfektLiniRaportu.Bold);
@@ -407,7 +407,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 }
             }
 
-            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek_Poziom2, lpSekcji + "." + (++ileWSekcji) + ".", "Wyniki obliczeń");
+            liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (++ileWSekcji) + ".", "Wyniki obliczeń");
             L_CWU.Add(liniaRaportu);
 
             liniaRaportu = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_6Kolumn, EfektLiniRaportu.Bold);

@@ -58,7 +58,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             if (Bool3.Tak == czyOptymalizowac)
             {
                 //Dopisz pierwszy wiersz
-                linieRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3_W,
+                linieRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3,
                     lpSekcji + "." + lp_podsekcji + "." + lp++ + ".",
                     nazwa);
                 L_Stolarka.Add(linieRaportu);
@@ -324,7 +324,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 // The heading pairs the chosen option's 1-based position with its name, matching
                 // the list above.
-                linieRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3_W, "", "Wybrane ulepszenie: " + (usprawnienieIndex+1) + " - " + usprawnienie.Nazwa);
+                linieRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, "", "Wybrane ulepszenie: " + (usprawnienieIndex+1) + " - " + usprawnienie.Nazwa);
                 L_Stolarka.Add(linieRaportu);
 
                 linieRaportu = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek4, "", "Nakłady: " + Math.Round(usprawnienie.wyniki.lacznaCenaUsprawnienia,2).ToString("0.00") + " zł");

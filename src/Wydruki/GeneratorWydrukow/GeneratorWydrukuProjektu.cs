@@ -138,7 +138,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 verPELRETIX = ApplicationDeployment.CurrentDeployment.CurrentVersion.ToString();
             }
-            linia.Pole02 = Stale.NazwaProgramu + " " + verPELRETIX + " - " + UstawieniaWydruku.UrlPelretix;
+            linia.Pole02 = Stale.NazwaProgramu + " " + verPELRETIX + " - " + UstawieniaWydruku.UrlCerto;
             L_NaglowekIStopka.Add(linia);
         }
 
@@ -1572,7 +1572,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // Auxiliary devices and built-in lighting show "-" when the value prints as zero. The
             // formatted value is compared with formatted zero, so any value that rounds to zero at
             // RoundEnergia digits also gives "-".
-            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
+            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0m, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
             {
                 linia.Pole05 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia);
             }
@@ -1580,7 +1580,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 linia.Pole05 = "-";
             }
-            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
+            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0m, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
             {
                 linia.Pole06 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaWsk.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia);
             }
@@ -1603,7 +1603,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 linia.Pole03 = "-";
             }
             linia.Pole04 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.cieplaWoda, UstawieniaWydruku.RoundProcent).ToString(UstawieniaWydruku.FormatProcent);
-            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
+            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0m, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
             {
                 linia.Pole05 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.urzadzeniaPomocnicze, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia);
             }
@@ -1611,7 +1611,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             {
                 linia.Pole05 = "-";
             }
-            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
+            if (!Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia).Equals(Math.Round(0m, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia)))
             {
                 linia.Pole06 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaUzytkowaProc.oswietlenieWbudowane, UstawieniaWydruku.RoundEnergia).ToString(UstawieniaWydruku.FormatEnergia);
             }

@@ -7,6 +7,7 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 
 using ALLARA.Model;
+using KalkWspU = ALLARA.Model.KalkWspU;
 
 
 namespace ALLARA.Wydruki.GeneratorWydrukow
@@ -72,7 +73,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             #region Linia: Określenie charakterystyki audytu - Logo: Dane: Zdjęcie budynku
             // The photo is scaled to fit the configured maximum size for the title page. The
             // export retries below enlarge that limit if the export fails.
-            string obrazek = cert.budynek.ZdjecieBudynku;
+            System.Drawing.Bitmap obrazek = cert.budynek.ZdjecieBudynku;
             lrapDana.Logo = EdytorObrazkow.przeskalujObrazek(obrazek, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce,
                 UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce);
             #endregion Linia: Określenie charakterystyki audytu - Logo: Dane: Zdjęcie budynku
@@ -88,7 +89,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 lrapDana.Pole06 = this.lokal.DataWystawieniaCertyfikatu.ToShortDateString();
             #endregion Linia: Określenie charakterystyki audytu - Pole 06: Dane: Data wystawienia certyfikatu
             #region Linia: Określenie charakterystyki audytu - Logo: Dane: Zdjęcie lokalu
-            string obrazek = this.lokal.ZdjecieLokalu;
+            System.Drawing.Bitmap obrazek = this.lokal.ZdjecieLokalu;
             lrapDana.Logo = EdytorObrazkow.przeskalujObrazek(obrazek, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce,
                 UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce);
             #endregion Linia: Określenie charakterystyki audytu - Logo: Dane: Zdjęcie lokalu

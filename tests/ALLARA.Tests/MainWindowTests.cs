@@ -1,0 +1,244 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ALLARA.Kontroler;
+using ALLARA.Model;
+using ALLARA.Widok;
+using Xunit;
+
+namespace ALLARA.Tests
+{
+    /// <summary>
+    /// Builds the main window and its three controllers as Program.Main does and drives the main window's jobs
+    /// through its own controls. Modal windows (message boxes, the unit dialog) are answered as a person would:
+    /// by filling their fields and clicking their buttons.
+    /// </summary>
+    public class MainWindowTests
+    {
+        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Static;
+
+        /// <summary>
+        /// Runs the test body on an STA thread, as Program.Main runs the window, and passes its failure on.
+        /// </summary>
+        private static void NaWatkuOkna(Action<FormularzGlowny> test)
+        {
+            Exception blad = null;
+            Thread watek = new Thread(() =>
+            {
+                FormularzGlowny okno = null;
+                try
+                {
+                    okno = UruchomOknoGlowne();
+                    test(okno);
+                }
+                catch (Exception e) { blad = e; }
+                finally { if (okno != null) okno.Dispose(); }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            if (blad != null) throw new Exception(blad.Message, blad);
+        }
+
+        /// <summary>
+        /// The steps of Program.Main from the configuration to Application.Run: reference data read into their
+        /// tables, the main window and its controllers created, and the window shown, whose Load starts a new
+        /// project.
+        /// </summary>
+        private static FormularzGlowny UruchomOknoGlowne()
+        {
+            Konfiguracja.ReinicjalizujKonfiguracje();
+            ZainstalujDane();
+            typeof(Program).GetMethod("SpopulujBazyDanych", Prywatne).Invoke(null, null);
+            FormularzGlowny okno = new FormularzGlowny();
+            typeof(Program).GetField("formularzGlowny", Prywatne).SetValue(null, okno);
+            Program.k_Menu = new KontrolerMenu();
+            Program.k_Certyfikator = new Certyfikator();
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            okno.Show();
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>
+        /// Puts the reference data in place with the repository's own installer, as README's start command does.
+        /// </summary>
+        private static void ZainstalujDane()
+        {
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            while (katalog != null && !Directory.Exists(Path.Combine(katalog, "dane", "InstalujDane")))
+            {
+                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            Type instalator = Type.GetType("ALLARA.InstalujDane.Program, InstalujDane");
+            instalator.GetMethod("Main", Prywatne).Invoke(null, new object[] { new string[] { Path.Combine(katalog, "dane") } });
+        }
+
+        /// <summary>
+        /// Answers the next modal window with the given action, from the window's own message loop.
+        /// </summary>
+        private static void OdpowiedzNaOkno(Action<Form> odpowiedz)
+        {
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+            zegar.Interval = 200;
+            zegar.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (okno != null)
+                {
+                    zegar.Stop();
+                    zegar.Dispose();
+                    odpowiedz(okno);
+                }
+            };
+            zegar.Start();
+        }
+
+        /// <summary>
+        /// Clicks the message box button with one of the given captions.
+        /// </summary>
+        private static Action<Form> Kliknij(params string[] napisy)
+        {
+            return okno => Przyciski(okno).First(b => napisy.Contains(b.Text.Replace("&", string.Empty))).PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
+        {
+            foreach (Control d in c.Controls)
+            {
+                if (d is Button) yield return (Button)d;
+                foreach (Button b in Przyciski(d)) yield return b;
+            }
+        }
+
+        /// <summary>
+        /// Fills the unit dialog's name and presses its OK.
+        /// </summary>
+        private static Action<Form> LokalONazwie(string nazwa)
+        {
+            return okno =>
+            {
+                ((TextBox)okno.Controls.Find("TB_NazwaLokalu", true)[0]).Text = nazwa;
+                ((Button)okno.Controls.Find("B_OK", true)[0]).PerformClick();
+            };
+        }
+
+        private static string[] NazwyLokali(FormularzGlowny okno)
+        {
+            return okno.LV_Lokale.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        [Fact]
+        public void StartOtwieraNowyPustyProjekt()
+        {
+            NaWatkuOkna(okno =>
+            {
+                Assert.NotNull(Program.certyfikat);
+                Assert.Empty(Program.certyfikat.budynek.Lokale);
+                Assert.Equal(0, okno.LV_Lokale.Items.Count);
+                Assert.Equal(string.Empty, okno.TB_NazwaBudynku.Text);
+                Assert.Equal(Stale.NazwaProgramu, okno.Text);
+            });
+        }
+
+        [Fact]
+        public void WpisanePoleTrafiaDoModelu()
+        {
+            NaWatkuOkna(okno =>
+            {
+                okno.TB_NazwaBudynku.Text = "Dom testowy";
+                okno.CB_Przeznaczenie.SelectedItem = "mieszkalny jednorodzinny";
+                okno.CB_KlasaNfos.SelectedItem = "NF40";
+
+                Assert.Equal("Dom testowy", Program.certyfikat.budynek.NazwaBudynku);
+                Assert.Equal(PrzeznaczenieBudynku2014.MieszkalnyJednorodzinny, Program.certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
+                Assert.Equal(KlasaBudynkuNFOS.NF40, Program.certyfikat.budynek.KlasaWgNfos);
+                // The n50 limit of the chosen class shows next to the field.
+                Assert.Equal("1,0", okno.L_n50maxNFOS.Text);
+            });
+        }
+
+        [Fact]
+        public void NowyZapiszOtworzZachowujePole()
+        {
+            NaWatkuOkna(okno =>
+            {
+                string plik = Path.Combine(Path.GetTempPath(), "MainWindowTests" + Stale.RozszerzeniePliku);
+                okno.TB_NazwaBudynku.Text = "Dom zapisany";
+                Program.k_Menu.sciezkaPlikuProjektu = plik;
+                // The demo notice of a manual save.
+                OdpowiedzNaOkno(Kliknij("OK"));
+                okno.MI_Zapisz.PerformClick();
+                Assert.True(File.Exists(plik));
+
+                // "Save before a new project?" - No.
+                OdpowiedzNaOkno(Kliknij("Nie", "No"));
+                okno.MI_Nowy.PerformClick();
+                Assert.Equal(string.Empty, Program.certyfikat.budynek.NazwaBudynku);
+                Assert.Equal(string.Empty, okno.TB_NazwaBudynku.Text);
+
+                okno.MI_OstatniPlik1.PerformClick();
+                Assert.Equal("Dom zapisany", Program.certyfikat.budynek.NazwaBudynku);
+                Assert.Equal("Dom zapisany", okno.TB_NazwaBudynku.Text);
+                Assert.Equal(Stale.NazwaProgramu + " - MainWindowTests", okno.Text);
+            });
+        }
+
+        [Fact]
+        public void PlikZNowszejWersjiJestOdrzucany()
+        {
+            NaWatkuOkna(okno =>
+            {
+                string plik = Path.Combine(Path.GetTempPath(), "MainWindowTestsNowszy" + Stale.RozszerzeniePliku);
+                Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
+                string xml = new StreamReader(Szyfrant.OdszyfrujI_ZdekompresujPlik(plik)).ReadToEnd();
+                MemoryStream nowszy = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(
+                    xml.Replace(Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"1.0\"", Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"9.0\"")));
+                Szyfrant.SkompresujI_ZaszyfrujPlik(nowszy, plik);
+                okno.TB_NazwaBudynku.Text = "Dom bieżący";
+                Program.tabOstatnichProjektow[0] = plik;
+
+                // "The file holds a project made in a newer version" - OK.
+                OdpowiedzNaOkno(Kliknij("OK"));
+                okno.MI_OstatniPlik1.PerformClick();
+
+                Assert.Equal("Dom bieżący", Program.certyfikat.budynek.NazwaBudynku);
+                Assert.Equal(Stale.NazwaProgramu, okno.Text);
+            });
+        }
+
+        [Fact]
+        public void LokalDodanySkopiowanyPrzesunietyIUsunietyWidacNaLiscie()
+        {
+            NaWatkuOkna(okno =>
+            {
+                OdpowiedzNaOkno(LokalONazwie("Lokal A"));
+                okno.B_DodajLokal.PerformClick();
+                OdpowiedzNaOkno(LokalONazwie("Lokal B"));
+                okno.B_DodajLokal.PerformClick();
+                Assert.Equal(new[] { "Lokal A", "Lokal B" }, NazwyLokali(okno));
+
+                okno.LV_Lokale.SelectedIndices.Clear();
+                okno.LV_Lokale.SelectedIndices.Add(0);
+                OdpowiedzNaOkno(LokalONazwie("Lokal C"));
+                okno.B_KopiujZaznaczonyLokal.PerformClick();
+                Assert.Equal(new[] { "Lokal A", "Lokal B", "Lokal C" }, NazwyLokali(okno));
+
+                okno.LV_Lokale.SelectedIndices.Clear();
+                okno.LV_Lokale.SelectedIndices.Add(2);
+                okno.B_Lokal_W_Gore.PerformClick();
+                Assert.Equal(new[] { "Lokal A", "Lokal C", "Lokal B" }, NazwyLokali(okno));
+                Assert.Equal(new[] { "Lokal A", "Lokal C", "Lokal B" }, Program.certyfikat.budynek.Lokale.Select(l => l.NazwaLokalu).ToArray());
+
+                okno.LV_Lokale.SelectedIndices.Clear();
+                okno.LV_Lokale.SelectedIndices.Add(0);
+                OdpowiedzNaOkno(Kliknij("Tak", "Yes"));
+                okno.B_UsunLokal.PerformClick();
+                Assert.Equal(new[] { "Lokal C", "Lokal B" }, NazwyLokali(okno));
+            });
+        }
+    }
+}
