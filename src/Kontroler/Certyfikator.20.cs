@@ -231,12 +231,10 @@ namespace ALLARA.Kontroler
                     btrMOC = (pomieszczenie.TemperaturaWewnetrzna - srodowisko.SredniaRocznaTemperaturaZewnetrzna) / roznicaTempMOC;
                     break;
             }
-            // Only heated neighbours get the summing value from the time-constant btr; the other
-            // neighbourhoods sum the plain Htr (see Otwor.WspStratCieplaPrzezPrzenikanieDoSumowania).
-            if (btr == 1m && przegroda.Sasiedztwo != SasiedztwaPrzegrody.PrzestrzenNieogrzewana)
-            {
+            // Heated neighbours (btr = 1 above) sum with the time-constant btr of the two
+            // temperatures; the others sum the plain Htr (Otwor.WspStratCieplaPrzezPrzenikanieDoSumowania).
+            if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoBudynku)
                 otwor.wyniki.wspStratCieplaPrzezPrzenikanieDoSumowania = WspBtrMiedzyOgrzewanymiDoStalejCzasowej(pomieszczenie.TemperaturaWewnetrzna, tempSasiada) * (htrBezMostkow + htrMostkow);
-            }
             otwor.wyniki.wspStratCieplaPrzezPrzenikanieBezML = btr * htrBezMostkow;
             otwor.wyniki.wspStratCieplaPrzezPrzenikanieBezML_MOC = btrMOC * htrBezMostkow;
             otwor.wyniki.wspStratCieplaPrzezPrzenikanie = btr * (htrBezMostkow + htrMostkow);

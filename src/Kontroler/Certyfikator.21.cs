@@ -37,7 +37,7 @@ namespace ALLARA.Kontroler
             return WeryfikatorModelu.CzyLokalChlodzony(lokal) ? TrybObliczen.Chlodzenie : TrybObliczen.BezChlodzenia;
         }
 
-        private bool CzyPomieszczenieJestChlodzone(Pomieszczenie pomieszczenie)
+        private static bool CzyPomieszczenieJestChlodzone(Pomieszczenie pomieszczenie)
         {
             return pomieszczenie.ZrodlaChlodu.Count > 0;
         }
@@ -45,7 +45,7 @@ namespace ALLARA.Kontroler
         /// <summary>
         /// True when at least one room of the unit is ventilated naturally.
         /// </summary>
-        private bool CzyWlokaluWystepujeWentNat(Lokal lokal)
+        private static bool CzyWlokaluWystepujeWentNat(Lokal lokal)
         {
             foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
             {

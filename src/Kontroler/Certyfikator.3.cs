@@ -229,7 +229,7 @@ namespace ALLARA.Kontroler
 
 					// The printer is prepared before the building report runs. It is given the
 					// output path, the certificate issue date and an empty unit name.
-					drukarzObliczen = new GeneratorWydrukow.DrukarzObliczen(pathWydruku, certyfikat, certyfikat.DataWystawienia, String.Empty);
+					drukarzObliczen = new Wydruki.GeneratorWydrukow.DrukarzObliczen(pathWydruku, certyfikat, certyfikat.DataWystawienia, String.Empty);
 					DrukujRaportDlaBudynku(RodzajRaportu.Obliczenia);
 				}
 			}
@@ -336,7 +336,7 @@ namespace ALLARA.Kontroler
 				// The printer is assigned before the report call, with the unit's own issue date
 				// and name. The building variant passes the certificate date and an empty name
 				// instead.
-				drukarzObliczen = new GeneratorWydrukow.DrukarzObliczen(pathWydruku, certyfikat, lokal.DataWystawieniaCertyfikatu, lokal.NazwaLokalu);
+				drukarzObliczen = new Wydruki.GeneratorWydrukow.DrukarzObliczen(pathWydruku, certyfikat, lokal.DataWystawieniaCertyfikatu, lokal.NazwaLokalu);
 
 				return DrukujRaportDlaLokalu(lokal, RodzajRaportu.Obliczenia);
 			}
@@ -540,7 +540,7 @@ namespace ALLARA.Kontroler
 			}
 			Int32 wynik;
 			String pathWydruku = Konfiguracja.SciezkaWydrukow + nowaNazwaWydruku;
-			GeneratorWydrukow.DrukarzPrzegrod drukarzPrzegrod = new DrukarzPrzegrod(certyfikat, lokal, pathWydruku);
+			Wydruki.GeneratorWydrukow.DrukarzPrzegrod drukarzPrzegrod = new DrukarzPrzegrod(certyfikat, lokal, pathWydruku);
 			try
 			{
 				// GenerujWydruk returns 0 on success. Any other value is turned into an exception,
@@ -657,7 +657,7 @@ namespace ALLARA.Kontroler
 			}
 			Int32 wynik;
 			String pathWydruku = Konfiguracja.SciezkaWydrukow + nowaNazwaWydruku;
-			GeneratorWydrukow.DrukarzMostkow drukarzMostkow = new DrukarzMostkow(certyfikat, lokal, pathWydruku);
+			Wydruki.GeneratorWydrukow.DrukarzMostkow drukarzMostkow = new DrukarzMostkow(certyfikat, lokal, pathWydruku);
 			try
 			{
 				// As with partitions, a non-zero result is treated like an exception.
@@ -737,7 +737,7 @@ namespace ALLARA.Kontroler
 			nowaNazwaWykresu += ".jpg";
 			Int32 wynik;
 			String pathWykresu = Konfiguracja.SciezkaWykresow + nowaNazwaWykresu;
-			GeneratorWydrukow.DrukarzWykresu drukarzWykresu = new DrukarzWykresu(certyfikat, lokal, pathWykresu);
+			Wydruki.GeneratorWydrukow.DrukarzWykresu drukarzWykresu = new DrukarzWykresu(certyfikat, lokal, pathWykresu);
 			try
 			{
 				// The chart generator takes no format argument. A non-zero result is treated as

@@ -418,6 +418,10 @@ namespace ALLARA.Kontroler
         /// </summary>
         private void UtworzNoweObiektyWynikow(Budynek budynek)
         {
+            // The calculation writes its record as it goes. Outside the calculation printout, which
+            // prepares its own printer first, the record goes to a printer without a file.
+            if (drukarzObliczen == null)
+                drukarzObliczen = new Wydruki.GeneratorWydrukow.DrukarzObliczen(string.Empty, certyfikat, certyfikat.DataWystawienia, string.Empty);
             budynek.wynikiCertyfikat = new WynikiBudynekCertyfikat();
             budynek.wynikiTymczasowePorcjaEK = new List<WynikiTymczasowePorcjaEK>();
             budynek.wynikiEKzgrupowana = new List<WynikiEKzgrupowana>();

@@ -632,7 +632,7 @@ namespace ALLARA.Kontroler
         /// PromieniowanieSlonecznePion. Matching is exact and case-sensitive, and any other text
         /// gives -1.
         /// </summary>
-        internal int OrientacjaNapisNaIndeks(string napis)
+        internal static int OrientacjaNapisNaIndeks(string napis)
         {
             if (napis == "N")
                 return 0;

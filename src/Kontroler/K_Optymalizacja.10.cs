@@ -225,7 +225,7 @@ namespace ALLARA.Kontroler
         /// A partition that lies in no heated room counts as part of the basic part of the building
         /// (true).
         /// </summary>
-        private static bool CzyPrzegrodaWpodstawowejCzesciBudynku(Przegroda przegroda, Budynek budynek)
+        internal static bool CzyPrzegrodaWpodstawowejCzesciBudynku(Przegroda przegroda, Budynek budynek)
         {
             foreach (Lokal lokal in budynek.Lokale)
             {
@@ -700,5 +700,6 @@ namespace ALLARA.Kontroler
                 pgpDoSkopiowania = null;
             }
         }
+
     }
 }

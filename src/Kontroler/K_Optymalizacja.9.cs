@@ -1,6 +1,8 @@
 using ALLARA.Model;
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
@@ -229,6 +231,20 @@ namespace ALLARA.Kontroler
         /// </summary>
         private void OptymalizujStolarkeNiezgrupowana(OtworOpt otwor, CertyfikatEnergetyczny certyfikat)
         {
+            OptymalizujStolarke(otwor, certyfikat);
+        }
+
+        /// <summary>
+        /// A group of openings is priced like one opening: its total area, its U (area-weighted
+        /// when CzyUsredniowazone) and the partition of its first opening.
+        /// </summary>
+        private void OptymalizujGrupeStolarki(GrupaOtworow grupa, CertyfikatEnergetyczny certyfikat)
+        {
+            OptymalizujStolarke(grupa, certyfikat);
+        }
+
+        private void OptymalizujStolarke(OGOopt otwor, CertyfikatEnergetyczny certyfikat)
+        {
             if (!(otwor.CzyOptymalizowac == Bool3.Tak))
             {
                 otwor.wyniki = null;
@@ -241,15 +257,23 @@ namespace ALLARA.Kontroler
 
                 // The path lookups must resolve. Heating days, wspCW and the unit charges on
                 // optymalizacja must already be computed, because all of them are read below.
-                Przegroda przegroda = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce(otwor.Otwor);
-                Model.Otwor bazowyOtwor = Program.k_CertyfikatEnergetyczny.OtworPoSciezce(otwor.Otwor);
-                bool infiltracja = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(otwor.Otwor);
+                bool czyGrupa = otwor is GrupaOtworow;
+                SciezkaOtworu sciezka = czyGrupa ? (otwor as GrupaOtworow).Otwory[0] : (otwor as OtworOpt).Otwor;
+                Przegroda przegroda = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce(sciezka);
+                Model.Otwor bazowyOtwor = Program.k_CertyfikatEnergetyczny.OtworPoSciezce(sciezka);
+                bool infiltracja = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(otwor);
+                string nazwa = czyGrupa ? (otwor as GrupaOtworow).Nazwa : bazowyOtwor.Nazwa;
+                decimal powierzchnia = czyGrupa ? K_OptymalizacjaHelper.PowierzchniaCalkowita(otwor as GrupaOtworow) : bazowyOtwor.wyniki.powierzchniaLaczna;
+                decimal wspU = !czyGrupa ? bazowyOtwor.WspU_NUM :
+                    ((otwor as GrupaOtworow).CzyUsredniowazone ? K_OptymalizacjaHelper.ObliczSredniowazoneU(otwor as GrupaOtworow) : (otwor as GrupaOtworow).WspU_NUM);
 
-                otwor.wyniki.temperaturaWewnetrzna = WyznaczTemperatureWewnetrzna(otwor.TempWewn, otwor.TempWewnWartosc_NUM, przegroda, certyfikat.budynek);
-                otwor.wyniki.liczbaStopniodni = ObliczStopniodni(false, przegroda.Nazwa, otwor.wyniki.temperaturaWewnetrzna, przegroda.wyniki.tempSasiedniejPrzestrzeniNieogrz, optymalizacja.wyniki.liczbyDniOgrzewania);
-                otwor.wyniki.liczbaStopniodniINF = ObliczStopniodniINF(false, bazowyOtwor.Nazwa, otwor.wyniki.temperaturaWewnetrzna, przegroda.wyniki.tempSasiedniejPrzestrzeniNieogrz, optymalizacja.wyniki.liczbyDniOgrzewania);
-                otwor.wyniki.zapNaCieploPrzenikanie = new decimal(8.64) * (decimal)Math.Pow(10, -5) * otwor.wyniki.liczbaStopniodni * bazowyOtwor.wyniki.powierzchniaLaczna * bazowyOtwor.WspU_NUM;
-                otwor.wyniki.zapNaCieploInfiltracja = new decimal(1.43) * (decimal)Math.Pow(10, -6) * otwor.WspPrzeplywu_a_NUM * (otwor.DlugoscSzczelin_l_NUM * bazowyOtwor.wyniki.powierzchniaLaczna) * otwor.wyniki.liczbaStopniodniINF;
+                otwor.wyniki.temperaturaWewnetrzna = czyGrupa ?
+                    WyznaczTemperatureWewnetrznaGrupaOtworow(otwor.TempWewn, otwor as GrupaOtworow, przegroda, certyfikat.budynek) :
+                    WyznaczTemperatureWewnetrzna(otwor.TempWewn, otwor.TempWewnWartosc_NUM, przegroda, certyfikat.budynek);
+                otwor.wyniki.liczbaStopniodni = ObliczStopniodni(czyGrupa, czyGrupa ? nazwa : przegroda.Nazwa, otwor.wyniki.temperaturaWewnetrzna, przegroda.wyniki.tempSasiedniejPrzestrzeniNieogrz, optymalizacja.wyniki.liczbyDniOgrzewania);
+                otwor.wyniki.liczbaStopniodniINF = ObliczStopniodniINF(czyGrupa, nazwa, otwor.wyniki.temperaturaWewnetrzna, przegroda.wyniki.tempSasiedniejPrzestrzeniNieogrz, optymalizacja.wyniki.liczbyDniOgrzewania);
+                otwor.wyniki.zapNaCieploPrzenikanie = new decimal(8.64) * (decimal)Math.Pow(10, -5) * otwor.wyniki.liczbaStopniodni * powierzchnia * wspU;
+                otwor.wyniki.zapNaCieploInfiltracja = new decimal(1.43) * (decimal)Math.Pow(10, -6) * otwor.WspPrzeplywu_a_NUM * (otwor.DlugoscSzczelin_l_NUM * powierzchnia) * otwor.wyniki.liczbaStopniodniINF;
 
                 // With infiltration the ventilation and *WENT fields are not written here, so they
                 // must not be read for such an opening.
@@ -260,8 +284,8 @@ namespace ALLARA.Kontroler
 
                 otwor.wyniki.zapNaCieploLaczneINF = otwor.wyniki.zapNaCieploPrzenikanie + otwor.wyniki.zapNaCieploInfiltracja;
 
-                otwor.wyniki.zapNaMocPrzenikanie = (decimal)Math.Pow(10, -6) * bazowyOtwor.wyniki.powierzchniaLaczna * (otwor.wyniki.temperaturaWewnetrzna - certyfikat.srodowisko.TemperaturaZewnetrzna) * bazowyOtwor.WspU_NUM * przegroda.wyniki.wspBTR;
-                otwor.wyniki.zapNaMocInfiltracja = new decimal(1.65) * (decimal)Math.Pow(10, -8) * otwor.WspPrzeplywu_a_NUM * (otwor.DlugoscSzczelin_l_NUM * bazowyOtwor.wyniki.powierzchniaLaczna) * (decimal)Math.Pow((double)(otwor.wyniki.temperaturaWewnetrzna - certyfikat.srodowisko.TemperaturaZewnetrzna), 1) * przegroda.wyniki.wspBTR;
+                otwor.wyniki.zapNaMocPrzenikanie = (decimal)Math.Pow(10, -6) * powierzchnia * (otwor.wyniki.temperaturaWewnetrzna - certyfikat.srodowisko.TemperaturaZewnetrzna) * wspU * przegroda.wyniki.wspBTR;
+                otwor.wyniki.zapNaMocInfiltracja = new decimal(1.65) * (decimal)Math.Pow(10, -8) * otwor.WspPrzeplywu_a_NUM * (otwor.DlugoscSzczelin_l_NUM * powierzchnia) * (decimal)Math.Pow((double)(otwor.wyniki.temperaturaWewnetrzna - certyfikat.srodowisko.TemperaturaZewnetrzna), 1) * przegroda.wyniki.wspBTR;
 
                 if (!infiltracja)
                 {
@@ -285,28 +309,28 @@ namespace ALLARA.Kontroler
                     if (u.Zamurowanie == RodzajeZamurowanStolarki.Brak)
                     {
                         u.wyniki.powierzchniaZamurowania = 0;
-                        u.wyniki.powierzchniaPoZamurowaniu = bazowyOtwor.wyniki.powierzchniaLaczna;
-                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / bazowyOtwor.WspU_NUM * u.WspU_NUM;
-                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / bazowyOtwor.WspU_NUM * u.WspU_NUM;
+                        u.wyniki.powierzchniaPoZamurowaniu = powierzchnia;
+                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / wspU * u.WspU_NUM;
+                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / wspU * u.WspU_NUM;
                     }
                     else if (u.Zamurowanie == RodzajeZamurowanStolarki.Pelne)
                     {
-                        u.wyniki.powierzchniaZamurowania = bazowyOtwor.wyniki.powierzchniaLaczna;
+                        u.wyniki.powierzchniaZamurowania = powierzchnia;
                         u.wyniki.powierzchniaPoZamurowaniu = 0;
-                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / bazowyOtwor.WspU_NUM * przegroda.WspU;
-                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / bazowyOtwor.WspU_NUM * przegroda.WspU;
+                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / wspU * przegroda.WspU;
+                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / wspU * przegroda.WspU;
                     }
                     else if (u.Zamurowanie == RodzajeZamurowanStolarki.Czesciowe)
                     {
                         // This assumes Ilosc × Powierzchnia_NUM is at most the existing area. A
                         // larger product makes the bricked-up area negative.
-                        u.wyniki.powierzchniaZamurowania = bazowyOtwor.wyniki.powierzchniaLaczna - u.Ilosc * u.Powierzchnia_NUM;
+                        u.wyniki.powierzchniaZamurowania = powierzchnia - u.Ilosc * u.Powierzchnia_NUM;
                         u.wyniki.powierzchniaPoZamurowaniu = u.Ilosc * u.Powierzchnia_NUM;
                         // This is the area-weighted mix of the new U and the wall U. Example:
                         // baseline area 4, U 2, loss 80 gives 80/2/4 = 10 per U·m². One unit of 3
                         // m² at U 1 plus 1 m² of wall at U 0.5 gives 10*(3 + 0.5) = 35.
-                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / bazowyOtwor.WspU_NUM / bazowyOtwor.wyniki.powierzchniaLaczna * (u.WspU_NUM * u.wyniki.powierzchniaPoZamurowaniu + przegroda.WspU * u.wyniki.powierzchniaZamurowania);
-                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / bazowyOtwor.WspU_NUM / bazowyOtwor.wyniki.powierzchniaLaczna * (u.WspU_NUM * u.wyniki.powierzchniaPoZamurowaniu + przegroda.WspU * u.wyniki.powierzchniaZamurowania);
+                        u.wyniki.zapNaCieploPrzenikanie = otwor.wyniki.zapNaCieploPrzenikanie / wspU / powierzchnia * (u.WspU_NUM * u.wyniki.powierzchniaPoZamurowaniu + przegroda.WspU * u.wyniki.powierzchniaZamurowania);
+                        u.wyniki.zapNaMocPrzenikanie = otwor.wyniki.zapNaMocPrzenikanie / wspU / powierzchnia * (u.WspU_NUM * u.wyniki.powierzchniaPoZamurowaniu + przegroda.WspU * u.wyniki.powierzchniaZamurowania);
                     }
 
                     // Ventilation is used only when neither the existing opening nor the upgrade
@@ -380,6 +404,156 @@ namespace ALLARA.Kontroler
                 if (otwor.Usprawnienia.Count > 0)
                     OdnajdzOptymalneUsprawnienieOGO(otwor);
             }
+        }
+        /// <summary>
+        /// Grubości docieplenia sprawdzane w optymalizacji: od 1 cm do 50 cm co 1 cm (te same,
+        /// które pokazuje koszt scalony docieplenia).
+        /// </summary>
+        private const int LiczbaGrubosciDocieplenia = 50;
+
+        private void OptymalizujPrzegrodeNiezgrupowana(PrzegrodaOpt przegroda, CertyfikatEnergetyczny certyfikat)
+        {
+            OptymalizujPGP(przegroda, certyfikat);
+        }
+
+        private void OptymalizujGrupePrzegrod(GrupaPrzegrod grupa, CertyfikatEnergetyczny certyfikat)
+        {
+            OptymalizujPGP(grupa, certyfikat);
+        }
+
+        /// <summary>
+        /// Builds one variant per insulation thickness: the added resistance d/lambda (the wet
+        /// lambda for ground partitions), the new U, heat and power demand, the saving against the
+        /// current state, the price and SPBT. A group uses its first partition for temperatures
+        /// and the minimum resistance, and its U (area-weighted when CzyUsredniowazone).
+        /// </summary>
+        private void OptymalizujPGP(PGPopt pgp, CertyfikatEnergetyczny certyfikat)
+        {
+            if (pgp.CzyOptymalizowac != Bool3.Tak)
+            {
+                pgp.wyniki = null;
+                return;
+            }
+            pgp.wyniki = new WynikiOptymalizacjiPGP();
+
+            bool czyGrupa = pgp is GrupaPrzegrod;
+            GrupaPrzegrod grupa = pgp as GrupaPrzegrod;
+            Przegroda przegroda = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce(czyGrupa ? grupa.Przegrody[0] : (pgp as PrzegrodaOpt).Przegroda);
+            decimal wspU = !czyGrupa ? przegroda.WspU : (grupa.CzyUsredniowazone ? K_OptymalizacjaHelper.ObliczSredniowazoneU(grupa) : grupa.WspU_NUM);
+            decimal powierzchnia = czyGrupa ? PowierzchniaDociepleniaBezOtworow(pgp.PowDocieplenia_NUM, grupa) : PowierzchniaDociepleniaBezOtworow(pgp.PowDocieplenia_NUM, przegroda);
+
+            WynikiOptymalizacjiPGP w = pgp.wyniki;
+            w.czyPGPgruntowa = CzyPrzegrodaJestGruntowa(przegroda);
+            w.temperaturaWewnetrzna = czyGrupa ?
+                WyznaczTemperatureWewnetrznaGrupaPrzegrod(pgp.TempWewn, grupa, przegroda, certyfikat.budynek) :
+                WyznaczTemperatureWewnetrzna(pgp.TempWewn, pgp.TempWewnWartosc_NUM, przegroda, certyfikat.budynek);
+            w.liczbaStopniodni = ObliczStopniodni(czyGrupa, czyGrupa ? grupa.Nazwa : przegroda.Nazwa, w.temperaturaWewnetrzna, przegroda.wyniki.tempSasiedniejPrzestrzeniNieogrz, optymalizacja.wyniki.liczbyDniOgrzewania);
+            w.minimalnyOporCieplny = MinimalnyOporCieplny(przegroda, certyfikat.budynek.WarunkiTechniczne);
+            w.aktualnyOporCieplny = 1 / wspU;
+            w.aktualneZapotrzebowanieNaCieplo = ZapotrzebowanieNaCieplo(w.liczbaStopniodni, powierzchnia, w.aktualnyOporCieplny);
+            w.aktualneZapotrzebowanieNaMocCieplna = ZapotrzebowanieNaMocCieplnaPGP(w, powierzchnia, w.aktualnyOporCieplny, przegroda, certyfikat);
+
+            decimal lambda = w.czyPGPgruntowa ? pgp.WspLambdaMatDocWilgotne_NUM : pgp.WspLambdaMatDoc_NUM;
+            for (int i = 1; i <= LiczbaGrubosciDocieplenia; i++)
+            {
+                WektorOptymalizacjiPGP v = new WektorOptymalizacjiPGP();
+                v.gruboscDodatkowejIzolacji = (decimal)i / 100;
+                v.zwiekszenieOporuCieplnego = v.gruboscDodatkowejIzolacji / lambda;
+                v.oporCieplny = w.aktualnyOporCieplny + v.zwiekszenieOporuCieplnego;
+                v.wspolczynnikU = 1 / v.oporCieplny;
+                v.zapotrzebowanieNaCieplo = ZapotrzebowanieNaCieplo(w.liczbaStopniodni, powierzchnia, v.oporCieplny);
+                v.zapotrzebowanieNaMocCieplna = ZapotrzebowanieNaMocCieplnaPGP(w, powierzchnia, v.oporCieplny, przegroda, certyfikat);
+                v.oszczednoscKosztow = ObliczOszczednoscKosztow(w.aktualneZapotrzebowanieNaCieplo, w.aktualneZapotrzebowanieNaMocCieplna,
+                    v.zapotrzebowanieNaCieplo, v.zapotrzebowanieNaMocCieplna, optymalizacja.wynikiOplatyJednostkoweCOiWent, out v.kosztyPrzed, out v.kosztyPo);
+                v.jednostkowaCenaUsprawnienia = JednostkowaCenaUsprawnienia(pgp, v.gruboscDodatkowejIzolacji);
+                v.lacznaCenaUsprawnienia = v.jednostkowaCenaUsprawnienia * powierzchnia;
+                v.spbt = v.oszczednoscKosztow == 0 ? decimal.MaxValue : v.lacznaCenaUsprawnienia / v.oszczednoscKosztow;
+                w.macierzOptymalizacji.Add(v);
+            }
+
+            // The optimum is the variant with the shortest payback among those that reach the
+            // minimum thermal resistance; if none reaches it, the thickest one.
+            List<WektorOptymalizacjiPGP> m = w.macierzOptymalizacji;
+            List<int> spelniajace = Enumerable.Range(0, m.Count).Where(i => m[i].oporCieplny >= w.minimalnyOporCieplny).ToList();
+            w.indeksOptymalnegoDocieplenia = spelniajace.Count == 0 ? m.Count - 1 : spelniajace[IndeksOptymalnegoWariantu(
+                spelniajace.Select(i => m[i].spbt).ToList(), spelniajace.Select(i => m[i].oszczednoscKosztow).ToList())];
+            // The thickness the user chose when the optimisation is not automatic.
+            w.indeksWybranegoDocieplenia = Math.Min(Math.Max((int)Math.Round(pgp.GruboscDocieplenia * 100) - 1, 0), w.macierzOptymalizacji.Count - 1);
+        }
+
+        /// <summary>
+        /// Power demand of the partition: for ground partitions from the mean annual outdoor
+        /// temperature, otherwise 10⁻⁶ · A · (tempWewn − outdoor design temperature) / R · bTR, as
+        /// for openings.
+        /// </summary>
+        private decimal ZapotrzebowanieNaMocCieplnaPGP(WynikiOptymalizacjiPGP w, decimal powierzchnia, decimal oporCieplny, Przegroda przegroda, CertyfikatEnergetyczny certyfikat)
+        {
+            if (w.czyPGPgruntowa)
+                return ZapotrzebowanieNaMocCieplnaGrunt(w.temperaturaWewnetrzna, powierzchnia, oporCieplny, certyfikat.srodowisko.SredniaRocznaTemperaturaZewnetrzna);
+            return (decimal)Math.Pow(10, -6) * powierzchnia * (w.temperaturaWewnetrzna - certyfikat.srodowisko.TemperaturaZewnetrzna) / oporCieplny * przegroda.wyniki.wspBTR;
+        }
+
+        /// <summary>
+        /// Gross price of 1 m² of insulation of the given thickness [m]: labour, equipment and the
+        /// thickness-independent material per m², plus the insulation material per m³ times the
+        /// thickness, with VAT. Example: 40 + 10 + 200 · 0.1 + 15 at 8% gives 91.80.
+        /// </summary>
+        internal static decimal JednostkowaCenaUsprawnienia(PGPopt pgp, decimal gruboscDocieplenia)
+        {
+            return (pgp.KosztRobocizna_NUM + pgp.KosztSprzet_NUM + pgp.KosztMaterialDoc_NUM * gruboscDocieplenia + pgp.KosztMaterialNiezalezny_NUM)
+                * (100 + pgp.StawkaVAT_NUM) / 100;
+        }
+
+        /// <summary>
+        /// Annual costs before and after a change of heat and power demand, priced like the
+        /// ventilation variants: heat at the variable charge, power at the monthly fixed charge,
+        /// plus the monthly subscription. Returns the saving (before − after).
+        /// </summary>
+        private decimal ObliczOszczednoscKosztow(decimal zapNaCieploPrzed, decimal zapNaMocPrzed, decimal zapNaCieploPo, decimal zapNaMocPo,
+            WynikiOplatyJednostkowe oplaty, out decimal kosztyPrzed, out decimal kosztyPo)
+        {
+            kosztyPrzed = zapNaCieploPrzed * oplaty.oplataZmienna + 12 * zapNaMocPrzed * oplaty.oplataStala + 12 * oplaty.abonament;
+            kosztyPo = zapNaCieploPo * oplaty.oplataZmienna + 12 * zapNaMocPo * oplaty.oplataStala + 12 * oplaty.abonament;
+            return kosztyPrzed - kosztyPo;
+        }
+
+        /// <summary>
+        /// Index of the optimal variant: the shortest SPBT among the variants that save anything;
+        /// the first variant when none does. Ties keep the earlier variant.
+        /// </summary>
+        internal static int IndeksOptymalnegoWariantu(IList<decimal> spbt, IList<decimal> oszczednosci)
+        {
+            int indeks = -1;
+            for (int i = 0; i < spbt.Count; i++)
+            {
+                if (oszczednosci[i] > 0 && (indeks < 0 || spbt[i] < spbt[indeks]))
+                    indeks = i;
+            }
+            return indeks < 0 ? 0 : indeks;
+        }
+
+        private void OdnajdzOptymalneUsprawnienieOGO(OGOopt otwor)
+        {
+            otwor.wyniki.indeksOptymalnegoUsprawnienia = IndeksOptymalnegoWariantu(
+                otwor.Usprawnienia.Select(u => u.wyniki.spbt).ToList(), otwor.Usprawnienia.Select(u => u.wyniki.oszczednoscKosztow).ToList());
+        }
+
+        private void OdnajdzOptymalneUsprawnienieCO()
+        {
+            optymalizacja.wyniki.indeksOptymalnegoUsprawnieniaCO = IndeksOptymalnegoWariantu(
+                optymalizacja.UsprawnieniaCO.Select(u => u.wyniki.spbt).ToList(), optymalizacja.UsprawnieniaCO.Select(u => u.wyniki.oszczednoscKosztow).ToList());
+        }
+
+        private void OdnajdzOptymalneUsprawnienieCWU()
+        {
+            optymalizacja.wyniki.indeksOptymalnegoUsprawnieniaCWU = IndeksOptymalnegoWariantu(
+                optymalizacja.UsprawnieniaCWU.Select(u => u.wyniki.spbt).ToList(), optymalizacja.UsprawnieniaCWU.Select(u => u.wyniki.oszczednoscKosztow).ToList());
+        }
+
+        private void OdnajdzOptymalneUsprawnienieWM()
+        {
+            optymalizacja.wyniki.indeksOptymalnegoUsprawnieniaWM = IndeksOptymalnegoWariantu(
+                optymalizacja.UsprawnieniaWentMech.Select(u => u.wyniki.spbt).ToList(), optymalizacja.UsprawnieniaWentMech.Select(u => u.wyniki.oszczednoscKosztow).ToList());
         }
         #endregion
     }

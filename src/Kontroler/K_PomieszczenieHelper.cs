@@ -694,7 +694,7 @@ namespace ALLARA.Kontroler
                 przegroda.DodajOtwor(nowyOtwor);
 
                 //dodaj do nowego okna mostki z zdomyslnych wartosci
-                if (przegroda.RodzajPrzegrody != Model.RodzajePrzegrod.ScianaWewnetrzna)
+                if (przegroda.RodzajPrzegrody != RodzajePrzegrod.ScianaWewnetrzna)
                 {
                     Model.MostekLiniowy temp = null;
                     temp = new Model.MostekLiniowy();

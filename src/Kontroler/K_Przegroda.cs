@@ -1101,7 +1101,7 @@ namespace ALLARA.Kontroler
 
             if (!lokalPrzegrody.CzyLokalOgrzewany)
             {
-                if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.undefined || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
+                if (przegroda.Sasiedztwo == Model.Przegroda.Sasiedztwo_DOMYSLNA || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                 {
                     przegroda.Sasiedztwo = SasiedztwaPrzegrody.PrzestrzenNieogrzewana;
                     przegroda.WspRedukcyjny_Btr = 1;

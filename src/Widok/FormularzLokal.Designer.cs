@@ -19,6 +19,10 @@ namespace ALLARA.Widok
             this.DTP_DataWystawienia = new System.Windows.Forms.DateTimePicker();
             this.L_CelWykonania = new System.Windows.Forms.Label();
             this.CB_CelWykonania = new System.Windows.Forms.ComboBox();
+            this.GB_ZdjecieLokalu = new System.Windows.Forms.GroupBox();
+            this.PB_ZdjecieLokalu = new System.Windows.Forms.PictureBox();
+            this.B_WczytajZdjecie = new System.Windows.Forms.Button();
+            this.B_UsunZdjecie = new System.Windows.Forms.Button();
             this.GB_DaneFormalnoTechniczne = new System.Windows.Forms.GroupBox();
             this.L_NazwaLokalu = new System.Windows.Forms.Label();
             this.TB_NazwaLokalu = new System.Windows.Forms.TextBox();
@@ -54,10 +58,6 @@ namespace ALLARA.Widok
             this.RB_Podzial_Lokal = new System.Windows.Forms.RadioButton();
             this.RB_Podzial_Pomieszczenie = new System.Windows.Forms.RadioButton();
             this.RB_Podzial_Automatyczny = new System.Windows.Forms.RadioButton();
-            this.GB_ZdjecieLokalu = new System.Windows.Forms.GroupBox();
-            this.PB_ZdjecieLokalu = new System.Windows.Forms.PictureBox();
-            this.B_WczytajZdjecie = new System.Windows.Forms.Button();
-            this.B_UsunZdjecie = new System.Windows.Forms.Button();
             this.TP_Zyski = new System.Windows.Forms.TabPage();
             this.GB_MocWewnetrznychZyskow = new System.Windows.Forms.GroupBox();
             this.RB_MocWspolna = new System.Windows.Forms.RadioButton();
@@ -245,10 +245,10 @@ namespace ALLARA.Widok
             this.TC.SuspendLayout();
             this.TP_DaneOgolne.SuspendLayout();
             this.GB_Certyfikat.SuspendLayout();
+            this.GB_ZdjecieLokalu.SuspendLayout();
             this.GB_DaneFormalnoTechniczne.SuspendLayout();
             this.GB_KubaturaOgrzewana.SuspendLayout();
             this.GB_PodzialNaStrefy.SuspendLayout();
-            this.GB_ZdjecieLokalu.SuspendLayout();
             this.TP_Zyski.SuspendLayout();
             this.GB_MocWewnetrznychZyskow.SuspendLayout();
             this.GB_StrumienieCieplne.SuspendLayout();
@@ -299,19 +299,19 @@ namespace ALLARA.Widok
             this.TC.Controls.Add(this.TP_Uwagi);
             this.TC.Location = new System.Drawing.Point(6, 6);
             this.TC.Name = "TC";
-            this.TC.Size = new System.Drawing.Size(796, 907);
+            this.TC.Size = new System.Drawing.Size(796, 624);
             this.TC.TabIndex = 0;
             // 
             // TP_DaneOgolne
             // 
             this.TP_DaneOgolne.Controls.Add(this.GB_Certyfikat);
+            this.TP_DaneOgolne.Controls.Add(this.GB_ZdjecieLokalu);
             this.TP_DaneOgolne.Controls.Add(this.GB_DaneFormalnoTechniczne);
             this.TP_DaneOgolne.Controls.Add(this.GB_KubaturaOgrzewana);
             this.TP_DaneOgolne.Controls.Add(this.GB_PodzialNaStrefy);
-            this.TP_DaneOgolne.Controls.Add(this.GB_ZdjecieLokalu);
             this.TP_DaneOgolne.Name = "TP_DaneOgolne";
             this.TP_DaneOgolne.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_DaneOgolne.Size = new System.Drawing.Size(782, 881);
+            this.TP_DaneOgolne.Size = new System.Drawing.Size(782, 598);
             this.TP_DaneOgolne.TabIndex = 1;
             this.TP_DaneOgolne.Text = "Dane ogólne";
             this.TP_DaneOgolne.UseVisualStyleBackColor = true;
@@ -326,7 +326,7 @@ namespace ALLARA.Widok
             this.GB_Certyfikat.Controls.Add(this.CB_CelWykonania);
             this.GB_Certyfikat.Location = new System.Drawing.Point(6, 6);
             this.GB_Certyfikat.Name = "GB_Certyfikat";
-            this.GB_Certyfikat.Size = new System.Drawing.Size(770, 110);
+            this.GB_Certyfikat.Size = new System.Drawing.Size(380, 110);
             this.GB_Certyfikat.TabIndex = 2;
             this.GB_Certyfikat.Text = "Świadectwo";
             // 
@@ -341,7 +341,7 @@ namespace ALLARA.Widok
             // 
             // TB_NumerCertyfikatu
             // 
-            this.TB_NumerCertyfikatu.Location = new System.Drawing.Point(216, 19);
+            this.TB_NumerCertyfikatu.Location = new System.Drawing.Point(126, 19);
             this.TB_NumerCertyfikatu.Name = "TB_NumerCertyfikatu";
             this.TB_NumerCertyfikatu.Size = new System.Drawing.Size(200, 20);
             this.TB_NumerCertyfikatu.TabIndex = 4;
@@ -357,7 +357,7 @@ namespace ALLARA.Widok
             // 
             // DTP_DataWystawienia
             // 
-            this.DTP_DataWystawienia.Location = new System.Drawing.Point(216, 45);
+            this.DTP_DataWystawienia.Location = new System.Drawing.Point(126, 45);
             this.DTP_DataWystawienia.Name = "DTP_DataWystawienia";
             this.DTP_DataWystawienia.Size = new System.Drawing.Size(130, 20);
             this.DTP_DataWystawienia.TabIndex = 6;
@@ -373,12 +373,51 @@ namespace ALLARA.Widok
             // 
             // CB_CelWykonania
             // 
-            this.CB_CelWykonania.Location = new System.Drawing.Point(216, 71);
+            this.CB_CelWykonania.Location = new System.Drawing.Point(126, 71);
             this.CB_CelWykonania.Name = "CB_CelWykonania";
-            this.CB_CelWykonania.Size = new System.Drawing.Size(250, 21);
+            this.CB_CelWykonania.Size = new System.Drawing.Size(240, 21);
             this.CB_CelWykonania.TabIndex = 8;
             this.CB_CelWykonania.Items.AddRange(new object[] {"budynek sprzedawany", "budynek wynajmowany", "budynek oddawany do użytkowania", "lokal sprzedawany", "lokal wynajmowany", "inny"});
             this.CB_CelWykonania.FormattingEnabled = true;
+            // 
+            // GB_ZdjecieLokalu
+            // 
+            this.GB_ZdjecieLokalu.Controls.Add(this.PB_ZdjecieLokalu);
+            this.GB_ZdjecieLokalu.Controls.Add(this.B_WczytajZdjecie);
+            this.GB_ZdjecieLokalu.Controls.Add(this.B_UsunZdjecie);
+            this.GB_ZdjecieLokalu.Location = new System.Drawing.Point(392, 6);
+            this.GB_ZdjecieLokalu.Name = "GB_ZdjecieLokalu";
+            this.GB_ZdjecieLokalu.Size = new System.Drawing.Size(380, 127);
+            this.GB_ZdjecieLokalu.TabIndex = 9;
+            this.GB_ZdjecieLokalu.Text = "Zdjęcie lokalu";
+            // 
+            // PB_ZdjecieLokalu
+            // 
+            this.PB_ZdjecieLokalu.Location = new System.Drawing.Point(6, 19);
+            this.PB_ZdjecieLokalu.Name = "PB_ZdjecieLokalu";
+            this.PB_ZdjecieLokalu.Size = new System.Drawing.Size(150, 90);
+            this.PB_ZdjecieLokalu.TabIndex = 10;
+            this.PB_ZdjecieLokalu.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.PB_ZdjecieLokalu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.PB_ZdjecieLokalu.TabStop = false;
+            // 
+            // B_WczytajZdjecie
+            // 
+            this.B_WczytajZdjecie.Location = new System.Drawing.Point(162, 19);
+            this.B_WczytajZdjecie.Name = "B_WczytajZdjecie";
+            this.B_WczytajZdjecie.Size = new System.Drawing.Size(75, 23);
+            this.B_WczytajZdjecie.TabIndex = 11;
+            this.B_WczytajZdjecie.Text = "Wczytaj";
+            this.B_WczytajZdjecie.UseVisualStyleBackColor = true;
+            // 
+            // B_UsunZdjecie
+            // 
+            this.B_UsunZdjecie.Location = new System.Drawing.Point(243, 19);
+            this.B_UsunZdjecie.Name = "B_UsunZdjecie";
+            this.B_UsunZdjecie.Size = new System.Drawing.Size(75, 23);
+            this.B_UsunZdjecie.TabIndex = 12;
+            this.B_UsunZdjecie.Text = "Usuń";
+            this.B_UsunZdjecie.UseVisualStyleBackColor = true;
             // 
             // GB_DaneFormalnoTechniczne
             // 
@@ -401,10 +440,10 @@ namespace ALLARA.Widok
             this.GB_DaneFormalnoTechniczne.Controls.Add(this.TB_TemperaturaWewnetrznaChlodzenie);
             this.GB_DaneFormalnoTechniczne.Controls.Add(this.L_TemperaturaWewnetrznaChlodzenie_J);
             this.GB_DaneFormalnoTechniczne.Controls.Add(this.CHB_WentylacjaWg12831);
-            this.GB_DaneFormalnoTechniczne.Location = new System.Drawing.Point(6, 122);
+            this.GB_DaneFormalnoTechniczne.Location = new System.Drawing.Point(6, 139);
             this.GB_DaneFormalnoTechniczne.Name = "GB_DaneFormalnoTechniczne";
-            this.GB_DaneFormalnoTechniczne.Size = new System.Drawing.Size(770, 286);
-            this.GB_DaneFormalnoTechniczne.TabIndex = 9;
+            this.GB_DaneFormalnoTechniczne.Size = new System.Drawing.Size(770, 267);
+            this.GB_DaneFormalnoTechniczne.TabIndex = 13;
             this.GB_DaneFormalnoTechniczne.Text = "Dane lokalu";
             // 
             // L_NazwaLokalu
@@ -412,7 +451,7 @@ namespace ALLARA.Widok
             this.L_NazwaLokalu.Location = new System.Drawing.Point(6, 22);
             this.L_NazwaLokalu.Name = "L_NazwaLokalu";
             this.L_NazwaLokalu.Size = new System.Drawing.Size(84, 13);
-            this.L_NazwaLokalu.TabIndex = 10;
+            this.L_NazwaLokalu.TabIndex = 14;
             this.L_NazwaLokalu.Text = "Nazwa lokalu:";
             this.L_NazwaLokalu.AutoSize = true;
             // 
@@ -421,104 +460,104 @@ namespace ALLARA.Widok
             this.TB_NazwaLokalu.Location = new System.Drawing.Point(216, 19);
             this.TB_NazwaLokalu.Name = "TB_NazwaLokalu";
             this.TB_NazwaLokalu.Size = new System.Drawing.Size(300, 20);
-            this.TB_NazwaLokalu.TabIndex = 11;
+            this.TB_NazwaLokalu.TabIndex = 15;
             // 
             // L_Przeznaczenie
             // 
             this.L_Przeznaczenie.Location = new System.Drawing.Point(6, 48);
             this.L_Przeznaczenie.Name = "L_Przeznaczenie";
             this.L_Przeznaczenie.Size = new System.Drawing.Size(134, 13);
-            this.L_Przeznaczenie.TabIndex = 12;
+            this.L_Przeznaczenie.TabIndex = 16;
             this.L_Przeznaczenie.Text = "Przeznaczenie lokalu:";
             this.L_Przeznaczenie.AutoSize = true;
             // 
             // CHB_PrzeznaczenieLokaluZgodneZbudynkiem
             // 
-            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Location = new System.Drawing.Point(6, 64);
+            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Location = new System.Drawing.Point(216, 45);
             this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Name = "CHB_PrzeznaczenieLokaluZgodneZbudynkiem";
-            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Size = new System.Drawing.Size(48, 17);
-            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.TabIndex = 13;
-            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Text = "same";
+            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Size = new System.Drawing.Size(216, 17);
+            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.TabIndex = 17;
+            this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.Text = "zgodne z przeznaczeniem budynku";
             this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.AutoSize = true;
             this.CHB_PrzeznaczenieLokaluZgodneZbudynkiem.UseVisualStyleBackColor = true;
             // 
             // L_PrzeznaczenieBudynku
             // 
-            this.L_PrzeznaczenieBudynku.Location = new System.Drawing.Point(6, 90);
+            this.L_PrzeznaczenieBudynku.Location = new System.Drawing.Point(6, 71);
             this.L_PrzeznaczenieBudynku.Name = "L_PrzeznaczenieBudynku";
-            this.L_PrzeznaczenieBudynku.Size = new System.Drawing.Size(16, 13);
-            this.L_PrzeznaczenieBudynku.TabIndex = 14;
-            this.L_PrzeznaczenieBudynku.Text = "nl";
+            this.L_PrzeznaczenieBudynku.Size = new System.Drawing.Size(84, 13);
+            this.L_PrzeznaczenieBudynku.TabIndex = 18;
+            this.L_PrzeznaczenieBudynku.Text = "(brak danych)";
             this.L_PrzeznaczenieBudynku.AutoSize = true;
             // 
             // CB_Przeznaczenie
             // 
-            this.CB_Przeznaczenie.Location = new System.Drawing.Point(216, 87);
+            this.CB_Przeznaczenie.Location = new System.Drawing.Point(216, 68);
             this.CB_Przeznaczenie.Name = "CB_Przeznaczenie";
             this.CB_Przeznaczenie.Size = new System.Drawing.Size(380, 21);
-            this.CB_Przeznaczenie.TabIndex = 15;
+            this.CB_Przeznaczenie.TabIndex = 19;
             this.CB_Przeznaczenie.Items.AddRange(new object[] {"biurowy", "gastronomii", "mieszkalny jednorodzinny", "mieszkalno-usługowy jednorodzinny", "mieszkalny wielorodzinny", "mieszkalno-usługowy wielorodzinny", "opieki zdrowotnej", "użyteczności publicznej", "oświatowy, szkolnictwa wyższego, nauki", "oświatowy, szkolnictwa wyższego, nauki - szkolno-oświatowy", "oświatowy, szkolnictwa wyższego, nauki - przedszkolny", "sportu", "handlu i usług", "handlu i usług - dom kultury", "handlu i usług - kino", "handlu i usług - sklep", "zbiorowego zamieszkania", "zbiorowego zamieszkania - dom pomocy społecznej", "zbiorowego zamieszkania - hotel", "gospodarczy", "magazynowy", "produkcyjny", "NIEOGRZEWANY"});
             this.CB_Przeznaczenie.FormattingEnabled = true;
             this.CB_Przeznaczenie.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // L_Wlasciciel
             // 
-            this.L_Wlasciciel.Location = new System.Drawing.Point(6, 117);
+            this.L_Wlasciciel.Location = new System.Drawing.Point(6, 98);
             this.L_Wlasciciel.Name = "L_Wlasciciel";
             this.L_Wlasciciel.Size = new System.Drawing.Size(72, 13);
-            this.L_Wlasciciel.TabIndex = 16;
+            this.L_Wlasciciel.TabIndex = 20;
             this.L_Wlasciciel.Text = "Właściciel:";
             this.L_Wlasciciel.AutoSize = true;
             // 
             // TB_Wlasciciel
             // 
-            this.TB_Wlasciciel.Location = new System.Drawing.Point(216, 114);
+            this.TB_Wlasciciel.Location = new System.Drawing.Point(216, 95);
             this.TB_Wlasciciel.Name = "TB_Wlasciciel";
             this.TB_Wlasciciel.Size = new System.Drawing.Size(300, 20);
-            this.TB_Wlasciciel.TabIndex = 17;
+            this.TB_Wlasciciel.TabIndex = 21;
             // 
             // L_Usytuowanie
             // 
-            this.L_Usytuowanie.Location = new System.Drawing.Point(6, 143);
+            this.L_Usytuowanie.Location = new System.Drawing.Point(6, 124);
             this.L_Usytuowanie.Name = "L_Usytuowanie";
             this.L_Usytuowanie.Size = new System.Drawing.Size(140, 13);
-            this.L_Usytuowanie.TabIndex = 18;
+            this.L_Usytuowanie.TabIndex = 22;
             this.L_Usytuowanie.Text = "Usytuowanie w budynku:";
             this.L_Usytuowanie.AutoSize = true;
             // 
             // CB_Usytuowanie
             // 
-            this.CB_Usytuowanie.Location = new System.Drawing.Point(216, 140);
+            this.CB_Usytuowanie.Location = new System.Drawing.Point(216, 121);
             this.CB_Usytuowanie.Name = "CB_Usytuowanie";
             this.CB_Usytuowanie.Size = new System.Drawing.Size(300, 21);
-            this.CB_Usytuowanie.TabIndex = 19;
+            this.CB_Usytuowanie.TabIndex = 23;
             this.CB_Usytuowanie.FormattingEnabled = true;
             // 
             // CHB_PodstawowaCzescBudynku
             // 
-            this.CHB_PodstawowaCzescBudynku.Location = new System.Drawing.Point(6, 167);
+            this.CHB_PodstawowaCzescBudynku.Location = new System.Drawing.Point(6, 148);
             this.CHB_PodstawowaCzescBudynku.Name = "CHB_PodstawowaCzescBudynku";
             this.CHB_PodstawowaCzescBudynku.Size = new System.Drawing.Size(172, 17);
-            this.CHB_PodstawowaCzescBudynku.TabIndex = 20;
+            this.CHB_PodstawowaCzescBudynku.TabIndex = 24;
             this.CHB_PodstawowaCzescBudynku.Text = "podstawowa część budynku";
             this.CHB_PodstawowaCzescBudynku.AutoSize = true;
             this.CHB_PodstawowaCzescBudynku.UseVisualStyleBackColor = true;
             // 
             // L_TemperaturaWewnetrzna
             // 
-            this.L_TemperaturaWewnetrzna.Location = new System.Drawing.Point(6, 193);
+            this.L_TemperaturaWewnetrzna.Location = new System.Drawing.Point(6, 174);
             this.L_TemperaturaWewnetrzna.Name = "L_TemperaturaWewnetrzna";
             this.L_TemperaturaWewnetrzna.Size = new System.Drawing.Size(227, 13);
-            this.L_TemperaturaWewnetrzna.TabIndex = 21;
+            this.L_TemperaturaWewnetrzna.TabIndex = 25;
             this.L_TemperaturaWewnetrzna.Text = "Temperatura wewnętrzna (ogrzewanie):";
             this.L_TemperaturaWewnetrzna.AutoSize = true;
             // 
             // NUD_TemperaturaWewnetrzna
             // 
-            this.NUD_TemperaturaWewnetrzna.Location = new System.Drawing.Point(239, 190);
+            this.NUD_TemperaturaWewnetrzna.Location = new System.Drawing.Point(239, 171);
             this.NUD_TemperaturaWewnetrzna.Name = "NUD_TemperaturaWewnetrzna";
             this.NUD_TemperaturaWewnetrzna.Size = new System.Drawing.Size(70, 20);
-            this.NUD_TemperaturaWewnetrzna.TabIndex = 22;
+            this.NUD_TemperaturaWewnetrzna.TabIndex = 26;
             this.NUD_TemperaturaWewnetrzna.DecimalPlaces = 1;
             this.NUD_TemperaturaWewnetrzna.Increment = new decimal(new int[] {5, 0, 0, 65536});
             this.NUD_TemperaturaWewnetrzna.Maximum = new decimal(new int[] {100, 0, 0, 0});
@@ -526,53 +565,53 @@ namespace ALLARA.Widok
             // 
             // L_TemperaturaWewnetrzna_J
             // 
-            this.L_TemperaturaWewnetrzna_J.Location = new System.Drawing.Point(315, 193);
+            this.L_TemperaturaWewnetrzna_J.Location = new System.Drawing.Point(315, 174);
             this.L_TemperaturaWewnetrzna_J.Name = "L_TemperaturaWewnetrzna_J";
             this.L_TemperaturaWewnetrzna_J.Size = new System.Drawing.Size(16, 13);
-            this.L_TemperaturaWewnetrzna_J.TabIndex = 23;
+            this.L_TemperaturaWewnetrzna_J.TabIndex = 27;
             this.L_TemperaturaWewnetrzna_J.Text = "°C";
             this.L_TemperaturaWewnetrzna_J.AutoSize = true;
             // 
             // B_TemperaturaWewnetrzna
             // 
-            this.B_TemperaturaWewnetrzna.Location = new System.Drawing.Point(337, 190);
+            this.B_TemperaturaWewnetrzna.Location = new System.Drawing.Point(337, 171);
             this.B_TemperaturaWewnetrzna.Name = "B_TemperaturaWewnetrzna";
             this.B_TemperaturaWewnetrzna.Size = new System.Drawing.Size(23, 23);
-            this.B_TemperaturaWewnetrzna.TabIndex = 24;
+            this.B_TemperaturaWewnetrzna.TabIndex = 28;
             this.B_TemperaturaWewnetrzna.Text = "?";
             this.B_TemperaturaWewnetrzna.UseVisualStyleBackColor = true;
             // 
             // L_TemperaturaWewnetrznaChlodzenie
             // 
-            this.L_TemperaturaWewnetrznaChlodzenie.Location = new System.Drawing.Point(6, 222);
+            this.L_TemperaturaWewnetrznaChlodzenie.Location = new System.Drawing.Point(6, 203);
             this.L_TemperaturaWewnetrznaChlodzenie.Name = "L_TemperaturaWewnetrznaChlodzenie";
             this.L_TemperaturaWewnetrznaChlodzenie.Size = new System.Drawing.Size(227, 13);
-            this.L_TemperaturaWewnetrznaChlodzenie.TabIndex = 25;
+            this.L_TemperaturaWewnetrznaChlodzenie.TabIndex = 29;
             this.L_TemperaturaWewnetrznaChlodzenie.Text = "Temperatura wewnętrzna (chłodzenie):";
             this.L_TemperaturaWewnetrznaChlodzenie.AutoSize = true;
             // 
             // TB_TemperaturaWewnetrznaChlodzenie
             // 
-            this.TB_TemperaturaWewnetrznaChlodzenie.Location = new System.Drawing.Point(239, 219);
+            this.TB_TemperaturaWewnetrznaChlodzenie.Location = new System.Drawing.Point(239, 200);
             this.TB_TemperaturaWewnetrznaChlodzenie.Name = "TB_TemperaturaWewnetrznaChlodzenie";
             this.TB_TemperaturaWewnetrznaChlodzenie.Size = new System.Drawing.Size(100, 20);
-            this.TB_TemperaturaWewnetrznaChlodzenie.TabIndex = 26;
+            this.TB_TemperaturaWewnetrznaChlodzenie.TabIndex = 30;
             // 
             // L_TemperaturaWewnetrznaChlodzenie_J
             // 
-            this.L_TemperaturaWewnetrznaChlodzenie_J.Location = new System.Drawing.Point(345, 222);
+            this.L_TemperaturaWewnetrznaChlodzenie_J.Location = new System.Drawing.Point(345, 203);
             this.L_TemperaturaWewnetrznaChlodzenie_J.Name = "L_TemperaturaWewnetrznaChlodzenie_J";
             this.L_TemperaturaWewnetrznaChlodzenie_J.Size = new System.Drawing.Size(16, 13);
-            this.L_TemperaturaWewnetrznaChlodzenie_J.TabIndex = 27;
+            this.L_TemperaturaWewnetrznaChlodzenie_J.TabIndex = 31;
             this.L_TemperaturaWewnetrznaChlodzenie_J.Text = "°C";
             this.L_TemperaturaWewnetrznaChlodzenie_J.AutoSize = true;
             // 
             // CHB_WentylacjaWg12831
             // 
-            this.CHB_WentylacjaWg12831.Location = new System.Drawing.Point(6, 245);
+            this.CHB_WentylacjaWg12831.Location = new System.Drawing.Point(6, 226);
             this.CHB_WentylacjaWg12831.Name = "CHB_WentylacjaWg12831";
             this.CHB_WentylacjaWg12831.Size = new System.Drawing.Size(216, 17);
-            this.CHB_WentylacjaWg12831.TabIndex = 28;
+            this.CHB_WentylacjaWg12831.TabIndex = 32;
             this.CHB_WentylacjaWg12831.Text = "wentylacja wg PN-EN 15251/12831";
             this.CHB_WentylacjaWg12831.AutoSize = true;
             this.CHB_WentylacjaWg12831.UseVisualStyleBackColor = true;
@@ -589,10 +628,10 @@ namespace ALLARA.Widok
             this.GB_KubaturaOgrzewana.Controls.Add(this.L_WspEpsilon);
             this.GB_KubaturaOgrzewana.Controls.Add(this.NUD_WspEpsilon);
             this.GB_KubaturaOgrzewana.Controls.Add(this.B_WspEpsilon);
-            this.GB_KubaturaOgrzewana.Location = new System.Drawing.Point(6, 414);
+            this.GB_KubaturaOgrzewana.Location = new System.Drawing.Point(6, 412);
             this.GB_KubaturaOgrzewana.Name = "GB_KubaturaOgrzewana";
-            this.GB_KubaturaOgrzewana.Size = new System.Drawing.Size(770, 115);
-            this.GB_KubaturaOgrzewana.TabIndex = 29;
+            this.GB_KubaturaOgrzewana.Size = new System.Drawing.Size(380, 115);
+            this.GB_KubaturaOgrzewana.TabIndex = 33;
             this.GB_KubaturaOgrzewana.Text = "Kubatura ogrzewana";
             // 
             // L_Kubatura
@@ -600,32 +639,32 @@ namespace ALLARA.Widok
             this.L_Kubatura.Location = new System.Drawing.Point(6, 22);
             this.L_Kubatura.Name = "L_Kubatura";
             this.L_Kubatura.Size = new System.Drawing.Size(140, 13);
-            this.L_Kubatura.TabIndex = 30;
+            this.L_Kubatura.TabIndex = 34;
             this.L_Kubatura.Text = "Kubatura ogrzewana Ve:";
             this.L_Kubatura.AutoSize = true;
             // 
             // TB_Kubatura
             // 
-            this.TB_Kubatura.Location = new System.Drawing.Point(216, 19);
+            this.TB_Kubatura.Location = new System.Drawing.Point(156, 19);
             this.TB_Kubatura.Name = "TB_Kubatura";
             this.TB_Kubatura.Size = new System.Drawing.Size(100, 20);
-            this.TB_Kubatura.TabIndex = 31;
+            this.TB_Kubatura.TabIndex = 35;
             // 
             // L_Kubatura_J
             // 
-            this.L_Kubatura_J.Location = new System.Drawing.Point(322, 22);
+            this.L_Kubatura_J.Location = new System.Drawing.Point(262, 22);
             this.L_Kubatura_J.Name = "L_Kubatura_J";
             this.L_Kubatura_J.Size = new System.Drawing.Size(16, 13);
-            this.L_Kubatura_J.TabIndex = 32;
+            this.L_Kubatura_J.TabIndex = 36;
             this.L_Kubatura_J.Text = "m³";
             this.L_Kubatura_J.AutoSize = true;
             // 
             // B_Kubatura_KALK
             // 
-            this.B_Kubatura_KALK.Location = new System.Drawing.Point(344, 19);
+            this.B_Kubatura_KALK.Location = new System.Drawing.Point(284, 19);
             this.B_Kubatura_KALK.Name = "B_Kubatura_KALK";
             this.B_Kubatura_KALK.Size = new System.Drawing.Size(23, 23);
-            this.B_Kubatura_KALK.TabIndex = 33;
+            this.B_Kubatura_KALK.TabIndex = 37;
             this.B_Kubatura_KALK.Text = "...";
             this.B_Kubatura_KALK.UseVisualStyleBackColor = true;
             // 
@@ -634,23 +673,23 @@ namespace ALLARA.Widok
             this.L_Wysokosc.Location = new System.Drawing.Point(6, 51);
             this.L_Wysokosc.Name = "L_Wysokosc";
             this.L_Wysokosc.Size = new System.Drawing.Size(59, 13);
-            this.L_Wysokosc.TabIndex = 34;
+            this.L_Wysokosc.TabIndex = 38;
             this.L_Wysokosc.Text = "Wysokość:";
             this.L_Wysokosc.AutoSize = true;
             // 
             // TB_Wysokosc
             // 
-            this.TB_Wysokosc.Location = new System.Drawing.Point(216, 48);
+            this.TB_Wysokosc.Location = new System.Drawing.Point(156, 48);
             this.TB_Wysokosc.Name = "TB_Wysokosc";
             this.TB_Wysokosc.Size = new System.Drawing.Size(100, 20);
-            this.TB_Wysokosc.TabIndex = 35;
+            this.TB_Wysokosc.TabIndex = 39;
             // 
             // L_Wysokosc_J
             // 
-            this.L_Wysokosc_J.Location = new System.Drawing.Point(322, 51);
+            this.L_Wysokosc_J.Location = new System.Drawing.Point(262, 51);
             this.L_Wysokosc_J.Name = "L_Wysokosc_J";
             this.L_Wysokosc_J.Size = new System.Drawing.Size(10, 13);
-            this.L_Wysokosc_J.TabIndex = 36;
+            this.L_Wysokosc_J.TabIndex = 40;
             this.L_Wysokosc_J.Text = "m";
             this.L_Wysokosc_J.AutoSize = true;
             // 
@@ -659,16 +698,16 @@ namespace ALLARA.Widok
             this.L_WspEpsilon.Location = new System.Drawing.Point(6, 77);
             this.L_WspEpsilon.Name = "L_WspEpsilon";
             this.L_WspEpsilon.Size = new System.Drawing.Size(134, 13);
-            this.L_WspEpsilon.TabIndex = 37;
+            this.L_WspEpsilon.TabIndex = 41;
             this.L_WspEpsilon.Text = "Współczynnik epsilon:";
             this.L_WspEpsilon.AutoSize = true;
             // 
             // NUD_WspEpsilon
             // 
-            this.NUD_WspEpsilon.Location = new System.Drawing.Point(216, 74);
+            this.NUD_WspEpsilon.Location = new System.Drawing.Point(156, 74);
             this.NUD_WspEpsilon.Name = "NUD_WspEpsilon";
             this.NUD_WspEpsilon.Size = new System.Drawing.Size(70, 20);
-            this.NUD_WspEpsilon.TabIndex = 38;
+            this.NUD_WspEpsilon.TabIndex = 42;
             this.NUD_WspEpsilon.DecimalPlaces = 2;
             this.NUD_WspEpsilon.Increment = new decimal(new int[] {1, 0, 0, 131072});
             this.NUD_WspEpsilon.Maximum = new decimal(new int[] {10, 0, 0, 0});
@@ -676,10 +715,10 @@ namespace ALLARA.Widok
             // 
             // B_WspEpsilon
             // 
-            this.B_WspEpsilon.Location = new System.Drawing.Point(292, 74);
+            this.B_WspEpsilon.Location = new System.Drawing.Point(232, 74);
             this.B_WspEpsilon.Name = "B_WspEpsilon";
             this.B_WspEpsilon.Size = new System.Drawing.Size(23, 23);
-            this.B_WspEpsilon.TabIndex = 39;
+            this.B_WspEpsilon.TabIndex = 43;
             this.B_WspEpsilon.Text = "?";
             this.B_WspEpsilon.UseVisualStyleBackColor = true;
             // 
@@ -688,19 +727,19 @@ namespace ALLARA.Widok
             this.GB_PodzialNaStrefy.Controls.Add(this.RB_Podzial_Lokal);
             this.GB_PodzialNaStrefy.Controls.Add(this.RB_Podzial_Pomieszczenie);
             this.GB_PodzialNaStrefy.Controls.Add(this.RB_Podzial_Automatyczny);
-            this.GB_PodzialNaStrefy.Location = new System.Drawing.Point(6, 535);
+            this.GB_PodzialNaStrefy.Location = new System.Drawing.Point(392, 412);
             this.GB_PodzialNaStrefy.Name = "GB_PodzialNaStrefy";
-            this.GB_PodzialNaStrefy.Size = new System.Drawing.Size(770, 106);
-            this.GB_PodzialNaStrefy.TabIndex = 40;
+            this.GB_PodzialNaStrefy.Size = new System.Drawing.Size(380, 100);
+            this.GB_PodzialNaStrefy.TabIndex = 44;
             this.GB_PodzialNaStrefy.Text = "Podział na strefy";
             // 
             // RB_Podzial_Lokal
             // 
             this.RB_Podzial_Lokal.Location = new System.Drawing.Point(6, 19);
             this.RB_Podzial_Lokal.Name = "RB_Podzial_Lokal";
-            this.RB_Podzial_Lokal.Size = new System.Drawing.Size(48, 17);
-            this.RB_Podzial_Lokal.TabIndex = 41;
-            this.RB_Podzial_Lokal.Text = "keep";
+            this.RB_Podzial_Lokal.Size = new System.Drawing.Size(129, 17);
+            this.RB_Podzial_Lokal.TabIndex = 45;
+            this.RB_Podzial_Lokal.Text = "lokal jest strefą";
             this.RB_Podzial_Lokal.AutoSize = true;
             this.RB_Podzial_Lokal.UseVisualStyleBackColor = true;
             // 
@@ -708,9 +747,9 @@ namespace ALLARA.Widok
             // 
             this.RB_Podzial_Pomieszczenie.Location = new System.Drawing.Point(6, 42);
             this.RB_Podzial_Pomieszczenie.Name = "RB_Podzial_Pomieszczenie";
-            this.RB_Podzial_Pomieszczenie.Size = new System.Drawing.Size(48, 17);
-            this.RB_Podzial_Pomieszczenie.TabIndex = 42;
-            this.RB_Podzial_Pomieszczenie.Text = "keep";
+            this.RB_Podzial_Pomieszczenie.Size = new System.Drawing.Size(179, 17);
+            this.RB_Podzial_Pomieszczenie.TabIndex = 46;
+            this.RB_Podzial_Pomieszczenie.Text = "pomieszczenie jest strefą";
             this.RB_Podzial_Pomieszczenie.AutoSize = true;
             this.RB_Podzial_Pomieszczenie.UseVisualStyleBackColor = true;
             // 
@@ -718,50 +757,11 @@ namespace ALLARA.Widok
             // 
             this.RB_Podzial_Automatyczny.Location = new System.Drawing.Point(6, 65);
             this.RB_Podzial_Automatyczny.Name = "RB_Podzial_Automatyczny";
-            this.RB_Podzial_Automatyczny.Size = new System.Drawing.Size(48, 17);
-            this.RB_Podzial_Automatyczny.TabIndex = 43;
-            this.RB_Podzial_Automatyczny.Text = "keep";
+            this.RB_Podzial_Automatyczny.Size = new System.Drawing.Size(148, 17);
+            this.RB_Podzial_Automatyczny.TabIndex = 47;
+            this.RB_Podzial_Automatyczny.Text = "podział automatyczny";
             this.RB_Podzial_Automatyczny.AutoSize = true;
             this.RB_Podzial_Automatyczny.UseVisualStyleBackColor = true;
-            // 
-            // GB_ZdjecieLokalu
-            // 
-            this.GB_ZdjecieLokalu.Controls.Add(this.PB_ZdjecieLokalu);
-            this.GB_ZdjecieLokalu.Controls.Add(this.B_WczytajZdjecie);
-            this.GB_ZdjecieLokalu.Controls.Add(this.B_UsunZdjecie);
-            this.GB_ZdjecieLokalu.Location = new System.Drawing.Point(6, 647);
-            this.GB_ZdjecieLokalu.Name = "GB_ZdjecieLokalu";
-            this.GB_ZdjecieLokalu.Size = new System.Drawing.Size(770, 216);
-            this.GB_ZdjecieLokalu.TabIndex = 44;
-            this.GB_ZdjecieLokalu.Text = "Zdjęcie lokalu";
-            // 
-            // PB_ZdjecieLokalu
-            // 
-            this.PB_ZdjecieLokalu.Location = new System.Drawing.Point(6, 19);
-            this.PB_ZdjecieLokalu.Name = "PB_ZdjecieLokalu";
-            this.PB_ZdjecieLokalu.Size = new System.Drawing.Size(200, 150);
-            this.PB_ZdjecieLokalu.TabIndex = 45;
-            this.PB_ZdjecieLokalu.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.PB_ZdjecieLokalu.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.PB_ZdjecieLokalu.TabStop = false;
-            // 
-            // B_WczytajZdjecie
-            // 
-            this.B_WczytajZdjecie.Location = new System.Drawing.Point(6, 175);
-            this.B_WczytajZdjecie.Name = "B_WczytajZdjecie";
-            this.B_WczytajZdjecie.Size = new System.Drawing.Size(75, 23);
-            this.B_WczytajZdjecie.TabIndex = 46;
-            this.B_WczytajZdjecie.Text = "Wczytaj";
-            this.B_WczytajZdjecie.UseVisualStyleBackColor = true;
-            // 
-            // B_UsunZdjecie
-            // 
-            this.B_UsunZdjecie.Location = new System.Drawing.Point(87, 175);
-            this.B_UsunZdjecie.Name = "B_UsunZdjecie";
-            this.B_UsunZdjecie.Size = new System.Drawing.Size(75, 23);
-            this.B_UsunZdjecie.TabIndex = 47;
-            this.B_UsunZdjecie.Text = "Usuń";
-            this.B_UsunZdjecie.UseVisualStyleBackColor = true;
             // 
             // TP_Zyski
             // 
@@ -769,7 +769,7 @@ namespace ALLARA.Widok
             this.TP_Zyski.Controls.Add(this.GB_StrumienieCieplne);
             this.TP_Zyski.Name = "TP_Zyski";
             this.TP_Zyski.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Zyski.Size = new System.Drawing.Size(782, 881);
+            this.TP_Zyski.Size = new System.Drawing.Size(782, 598);
             this.TP_Zyski.TabIndex = 48;
             this.TP_Zyski.Text = "Zyski wewnętrzne";
             this.TP_Zyski.UseVisualStyleBackColor = true;
@@ -784,7 +784,7 @@ namespace ALLARA.Widok
             this.GB_MocWewnetrznychZyskow.Controls.Add(this.RB_MocObliczeniowa);
             this.GB_MocWewnetrznychZyskow.Location = new System.Drawing.Point(6, 6);
             this.GB_MocWewnetrznychZyskow.Name = "GB_MocWewnetrznychZyskow";
-            this.GB_MocWewnetrznychZyskow.Size = new System.Drawing.Size(770, 135);
+            this.GB_MocWewnetrznychZyskow.Size = new System.Drawing.Size(770, 112);
             this.GB_MocWewnetrznychZyskow.TabIndex = 49;
             this.GB_MocWewnetrznychZyskow.Text = "Moc wewnętrznych zysków ciepła";
             // 
@@ -802,22 +802,22 @@ namespace ALLARA.Widok
             // 
             this.RB_MocIndywidualna.Location = new System.Drawing.Point(6, 42);
             this.RB_MocIndywidualna.Name = "RB_MocIndywidualna";
-            this.RB_MocIndywidualna.Size = new System.Drawing.Size(48, 17);
+            this.RB_MocIndywidualna.Size = new System.Drawing.Size(166, 17);
             this.RB_MocIndywidualna.TabIndex = 51;
-            this.RB_MocIndywidualna.Text = "keep";
+            this.RB_MocIndywidualna.Text = "indywidualna dla lokalu";
             this.RB_MocIndywidualna.AutoSize = true;
             this.RB_MocIndywidualna.UseVisualStyleBackColor = true;
             // 
             // TB_MocIndywidualna
             // 
-            this.TB_MocIndywidualna.Location = new System.Drawing.Point(6, 65);
+            this.TB_MocIndywidualna.Location = new System.Drawing.Point(178, 42);
             this.TB_MocIndywidualna.Name = "TB_MocIndywidualna";
             this.TB_MocIndywidualna.Size = new System.Drawing.Size(100, 20);
             this.TB_MocIndywidualna.TabIndex = 52;
             // 
             // L_MocIndywidualna_J
             // 
-            this.L_MocIndywidualna_J.Location = new System.Drawing.Point(112, 68);
+            this.L_MocIndywidualna_J.Location = new System.Drawing.Point(284, 45);
             this.L_MocIndywidualna_J.Name = "L_MocIndywidualna_J";
             this.L_MocIndywidualna_J.Size = new System.Drawing.Size(28, 13);
             this.L_MocIndywidualna_J.TabIndex = 53;
@@ -826,7 +826,7 @@ namespace ALLARA.Widok
             // 
             // B_MocIndywidualna
             // 
-            this.B_MocIndywidualna.Location = new System.Drawing.Point(146, 65);
+            this.B_MocIndywidualna.Location = new System.Drawing.Point(318, 42);
             this.B_MocIndywidualna.Name = "B_MocIndywidualna";
             this.B_MocIndywidualna.Size = new System.Drawing.Size(23, 23);
             this.B_MocIndywidualna.TabIndex = 54;
@@ -835,7 +835,7 @@ namespace ALLARA.Widok
             // 
             // RB_MocObliczeniowa
             // 
-            this.RB_MocObliczeniowa.Location = new System.Drawing.Point(6, 94);
+            this.RB_MocObliczeniowa.Location = new System.Drawing.Point(6, 71);
             this.RB_MocObliczeniowa.Name = "RB_MocObliczeniowa";
             this.RB_MocObliczeniowa.Size = new System.Drawing.Size(98, 17);
             this.RB_MocObliczeniowa.TabIndex = 55;
@@ -864,7 +864,7 @@ namespace ALLARA.Widok
             this.GB_StrumienieCieplne.Controls.Add(this.L_StrumienOdUrzadzenElektrNaMieszkanie);
             this.GB_StrumienieCieplne.Controls.Add(this.TB_StrumienOdUrzadzenElektrNaMieszkanie);
             this.GB_StrumienieCieplne.Controls.Add(this.L_StrumienOdUrzadzenElektrNaMieszkanie_J);
-            this.GB_StrumienieCieplne.Location = new System.Drawing.Point(6, 147);
+            this.GB_StrumienieCieplne.Location = new System.Drawing.Point(6, 124);
             this.GB_StrumienieCieplne.Name = "GB_StrumienieCieplne";
             this.GB_StrumienieCieplne.Size = new System.Drawing.Size(770, 190);
             this.GB_StrumienieCieplne.TabIndex = 56;
@@ -1037,7 +1037,7 @@ namespace ALLARA.Widok
             this.TP_Ogrzewanie.Controls.Add(this.GB_InstalacjaChlodzenia);
             this.TP_Ogrzewanie.Name = "TP_Ogrzewanie";
             this.TP_Ogrzewanie.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Ogrzewanie.Size = new System.Drawing.Size(782, 881);
+            this.TP_Ogrzewanie.Size = new System.Drawing.Size(782, 598);
             this.TP_Ogrzewanie.TabIndex = 76;
             this.TP_Ogrzewanie.Text = "Ogrzewanie i chłodzenie";
             this.TP_Ogrzewanie.UseVisualStyleBackColor = true;
@@ -1096,7 +1096,7 @@ namespace ALLARA.Widok
             this.GB_Ogrzewanie.Controls.Add(this.CB_Ogrzewanie);
             this.GB_Ogrzewanie.Location = new System.Drawing.Point(6, 138);
             this.GB_Ogrzewanie.Name = "GB_Ogrzewanie";
-            this.GB_Ogrzewanie.Size = new System.Drawing.Size(770, 81);
+            this.GB_Ogrzewanie.Size = new System.Drawing.Size(770, 58);
             this.GB_Ogrzewanie.TabIndex = 82;
             this.GB_Ogrzewanie.Text = "Sposób ogrzewania";
             // 
@@ -1104,15 +1104,15 @@ namespace ALLARA.Widok
             // 
             this.CHB_OgrzewanieInneNizDlaBudynku.Location = new System.Drawing.Point(6, 19);
             this.CHB_OgrzewanieInneNizDlaBudynku.Name = "CHB_OgrzewanieInneNizDlaBudynku";
-            this.CHB_OgrzewanieInneNizDlaBudynku.Size = new System.Drawing.Size(48, 17);
+            this.CHB_OgrzewanieInneNizDlaBudynku.Size = new System.Drawing.Size(216, 17);
             this.CHB_OgrzewanieInneNizDlaBudynku.TabIndex = 83;
-            this.CHB_OgrzewanieInneNizDlaBudynku.Text = "keep";
+            this.CHB_OgrzewanieInneNizDlaBudynku.Text = "ogrzewanie inne niż dla budynku";
             this.CHB_OgrzewanieInneNizDlaBudynku.AutoSize = true;
             this.CHB_OgrzewanieInneNizDlaBudynku.UseVisualStyleBackColor = true;
             // 
             // CB_Ogrzewanie
             // 
-            this.CB_Ogrzewanie.Location = new System.Drawing.Point(6, 42);
+            this.CB_Ogrzewanie.Location = new System.Drawing.Point(228, 19);
             this.CB_Ogrzewanie.Name = "CB_Ogrzewanie";
             this.CB_Ogrzewanie.Size = new System.Drawing.Size(400, 21);
             this.CB_Ogrzewanie.TabIndex = 84;
@@ -1122,7 +1122,7 @@ namespace ALLARA.Widok
             // 
             this.GB_ZrodlaCieplaCO.Controls.Add(this.LV_ZrodlaCieplaCO);
             this.GB_ZrodlaCieplaCO.Controls.Add(this.P_PrzyciskiCO);
-            this.GB_ZrodlaCieplaCO.Location = new System.Drawing.Point(6, 225);
+            this.GB_ZrodlaCieplaCO.Location = new System.Drawing.Point(6, 202);
             this.GB_ZrodlaCieplaCO.Name = "GB_ZrodlaCieplaCO";
             this.GB_ZrodlaCieplaCO.Size = new System.Drawing.Size(770, 240);
             this.GB_ZrodlaCieplaCO.TabIndex = 85;
@@ -1230,7 +1230,7 @@ namespace ALLARA.Widok
             this.GB_InstalacjaChlodzenia.Controls.Add(this.B_KopiujOpisChlodzenie);
             this.GB_InstalacjaChlodzenia.Controls.Add(this.B_OpisyBD_Chlodzenie);
             this.GB_InstalacjaChlodzenia.Controls.Add(this.B_ZapamietajOpis_Chlodzenie);
-            this.GB_InstalacjaChlodzenia.Location = new System.Drawing.Point(6, 471);
+            this.GB_InstalacjaChlodzenia.Location = new System.Drawing.Point(6, 448);
             this.GB_InstalacjaChlodzenia.Name = "GB_InstalacjaChlodzenia";
             this.GB_InstalacjaChlodzenia.Size = new System.Drawing.Size(770, 126);
             this.GB_InstalacjaChlodzenia.TabIndex = 92;
@@ -1278,7 +1278,7 @@ namespace ALLARA.Widok
             this.TP_Wentylacja.Controls.Add(this.GB_ZrodlaCieplaWent);
             this.TP_Wentylacja.Name = "TP_Wentylacja";
             this.TP_Wentylacja.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Wentylacja.Size = new System.Drawing.Size(782, 881);
+            this.TP_Wentylacja.Size = new System.Drawing.Size(782, 598);
             this.TP_Wentylacja.TabIndex = 97;
             this.TP_Wentylacja.Text = "Wentylacja";
             this.TP_Wentylacja.UseVisualStyleBackColor = true;
@@ -1454,7 +1454,7 @@ namespace ALLARA.Widok
             this.TP_Woda.Controls.Add(this.GB_ZrodlaCieplaCWU);
             this.TP_Woda.Name = "TP_Woda";
             this.TP_Woda.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Woda.Size = new System.Drawing.Size(782, 881);
+            this.TP_Woda.Size = new System.Drawing.Size(782, 598);
             this.TP_Woda.TabIndex = 111;
             this.TP_Woda.Text = "Ciepła woda";
             this.TP_Woda.UseVisualStyleBackColor = true;
@@ -1808,7 +1808,7 @@ namespace ALLARA.Widok
             this.TP_Urzadzenia.Controls.Add(this.P_PrzyciskiUrzadzeniaPomocnicze);
             this.TP_Urzadzenia.Name = "TP_Urzadzenia";
             this.TP_Urzadzenia.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Urzadzenia.Size = new System.Drawing.Size(782, 881);
+            this.TP_Urzadzenia.Size = new System.Drawing.Size(782, 598);
             this.TP_Urzadzenia.TabIndex = 144;
             this.TP_Urzadzenia.Text = "Urządzenia pomocnicze";
             this.TP_Urzadzenia.UseVisualStyleBackColor = true;
@@ -1910,7 +1910,7 @@ namespace ALLARA.Widok
             this.TP_Oswietlenie.Controls.Add(this.GB_ParametryOswietlenia);
             this.TP_Oswietlenie.Name = "TP_Oswietlenie";
             this.TP_Oswietlenie.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Oswietlenie.Size = new System.Drawing.Size(782, 881);
+            this.TP_Oswietlenie.Size = new System.Drawing.Size(782, 598);
             this.TP_Oswietlenie.TabIndex = 151;
             this.TP_Oswietlenie.Text = "Oświetlenie";
             this.TP_Oswietlenie.UseVisualStyleBackColor = true;
@@ -2249,7 +2249,7 @@ namespace ALLARA.Widok
             this.TP_Uwagi.Controls.Add(this.B_ZapamietajZmiane_Inne);
             this.TP_Uwagi.Name = "TP_Uwagi";
             this.TP_Uwagi.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Uwagi.Size = new System.Drawing.Size(782, 881);
+            this.TP_Uwagi.Size = new System.Drawing.Size(782, 598);
             this.TP_Uwagi.TabIndex = 184;
             this.TP_Uwagi.Text = "Zalecenia";
             this.TP_Uwagi.UseVisualStyleBackColor = true;
@@ -2438,7 +2438,7 @@ namespace ALLARA.Widok
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(820, 1010);
+            this.ClientSize = new System.Drawing.Size(820, 727);
             this.Controls.Add(this.SS_PasekStatusu);
             this.Controls.Add(this.P_OKanuluj);
             this.Controls.Add(this.TC);
@@ -2505,14 +2505,14 @@ namespace ALLARA.Widok
             this.GB_MocWewnetrznychZyskow.PerformLayout();
             this.TP_Zyski.ResumeLayout(false);
             this.TP_Zyski.PerformLayout();
-            this.GB_ZdjecieLokalu.ResumeLayout(false);
-            this.GB_ZdjecieLokalu.PerformLayout();
             this.GB_PodzialNaStrefy.ResumeLayout(false);
             this.GB_PodzialNaStrefy.PerformLayout();
             this.GB_KubaturaOgrzewana.ResumeLayout(false);
             this.GB_KubaturaOgrzewana.PerformLayout();
             this.GB_DaneFormalnoTechniczne.ResumeLayout(false);
             this.GB_DaneFormalnoTechniczne.PerformLayout();
+            this.GB_ZdjecieLokalu.ResumeLayout(false);
+            this.GB_ZdjecieLokalu.PerformLayout();
             this.GB_Certyfikat.ResumeLayout(false);
             this.GB_Certyfikat.PerformLayout();
             this.TP_DaneOgolne.ResumeLayout(false);

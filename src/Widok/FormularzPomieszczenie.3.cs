@@ -220,7 +220,7 @@ namespace ALLARA.Widok
         // the climate zone are all set. If any of them is undetermined, the row keeps its default
         // colour. Column 3 is the U value.
         if (kBN != KlasaBudynkuNFOS.Nieokreslona)
-          if (Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos != RodzajBudynkuMieszkalnegoNfos.Nieokreslony)
+          if (Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos != RodzajBudynkuMieszkalnegoNFOS.Nieokreslony)
             if (Program.certyfikat.srodowisko.StrefaKlimatyczna != StrefyKlimatyczne.Nieokreslona)
             {
               Umax = FormularzPrzegroda.Umax(kBN, Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos, Program.certyfikat.srodowisko.StrefaKlimatyczna, przegroda.RodzajPrzegrody, przegroda.Sasiedztwo);
@@ -456,7 +456,7 @@ namespace ALLARA.Widok
           // Openings follow the same three preconditions as partitions. Column 1 is the opening's
           // U value.
           if (kBN != KlasaBudynkuNFOS.Nieokreslona)
-            if (Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos != RodzajBudynkuMieszkalnegoNfos.Nieokreslony)
+            if (Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos != RodzajBudynkuMieszkalnegoNFOS.Nieokreslony)
               if (Program.certyfikat.srodowisko.StrefaKlimatyczna != StrefyKlimatyczne.Nieokreslona)
               {
                 // Exterior and garage doors get their own limit, distinct from other openings.

@@ -195,6 +195,7 @@ namespace ALLARA.Widok
             this.TB_UdzialCzasuWlaczeniaWent = new System.Windows.Forms.TextBox();
             this.L_UdzialCzasuWlaczeniaWent_J = new System.Windows.Forms.Label();
             this.CHB_UrzadzeniaDoOdzyskuCiepla = new System.Windows.Forms.CheckBox();
+            this.CHB_LiczZwymianyNaOsobe = new System.Windows.Forms.CheckBox();
             this.GB_UrzadzeniaDoOdzyskuCiepla = new System.Windows.Forms.GroupBox();
             this.L_SkutecznoscWymiennika = new System.Windows.Forms.Label();
             this.NUD_SkutecznoscWymiennika = new System.Windows.Forms.NumericUpDown();
@@ -208,7 +209,6 @@ namespace ALLARA.Widok
             this.NUD_TemperaturowaSprawnoscOdzysku = new System.Windows.Forms.NumericUpDown();
             this.B_SkutecznoscWymiennikaTemperaturowa = new System.Windows.Forms.Button();
             this.L_MinTempSprOdzyskuNFOS = new System.Windows.Forms.Label();
-            this.CHB_LiczZwymianyNaOsobe = new System.Windows.Forms.CheckBox();
             this.GB_LiczZwymianyNaOsobe = new System.Windows.Forms.GroupBox();
             this.L_LiczbaOsob = new System.Windows.Forms.Label();
             this.NUD_LiczbaOsob = new System.Windows.Forms.NumericUpDown();
@@ -418,7 +418,7 @@ namespace ALLARA.Widok
             this.TC.Controls.Add(this.TP_Przerwy);
             this.TC.Location = new System.Drawing.Point(6, 6);
             this.TC.Name = "TC";
-            this.TC.Size = new System.Drawing.Size(876, 1044);
+            this.TC.Size = new System.Drawing.Size(876, 734);
             this.TC.TabIndex = 0;
             // 
             // TP_DaneOgolne
@@ -429,7 +429,7 @@ namespace ALLARA.Widok
             this.TP_DaneOgolne.Controls.Add(this.GB_PomieszczeniaTypowe);
             this.TP_DaneOgolne.Name = "TP_DaneOgolne";
             this.TP_DaneOgolne.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_DaneOgolne.Size = new System.Drawing.Size(862, 1018);
+            this.TP_DaneOgolne.Size = new System.Drawing.Size(862, 708);
             this.TP_DaneOgolne.TabIndex = 1;
             this.TP_DaneOgolne.Text = "Dane ogólne";
             this.TP_DaneOgolne.UseVisualStyleBackColor = true;
@@ -642,7 +642,7 @@ namespace ALLARA.Widok
             this.GB_Wymiary.Controls.Add(this.B_Kubatura_KALK);
             this.GB_Wymiary.Location = new System.Drawing.Point(6, 232);
             this.GB_Wymiary.Name = "GB_Wymiary";
-            this.GB_Wymiary.Size = new System.Drawing.Size(850, 186);
+            this.GB_Wymiary.Size = new System.Drawing.Size(420, 186);
             this.GB_Wymiary.TabIndex = 21;
             this.GB_Wymiary.Text = "Wymiary";
             // 
@@ -657,14 +657,14 @@ namespace ALLARA.Widok
             // 
             // TB_WymiarA
             // 
-            this.TB_WymiarA.Location = new System.Drawing.Point(216, 19);
+            this.TB_WymiarA.Location = new System.Drawing.Point(116, 19);
             this.TB_WymiarA.Name = "TB_WymiarA";
             this.TB_WymiarA.Size = new System.Drawing.Size(100, 20);
             this.TB_WymiarA.TabIndex = 23;
             // 
             // L_WymiarA_J
             // 
-            this.L_WymiarA_J.Location = new System.Drawing.Point(322, 22);
+            this.L_WymiarA_J.Location = new System.Drawing.Point(222, 22);
             this.L_WymiarA_J.Name = "L_WymiarA_J";
             this.L_WymiarA_J.Size = new System.Drawing.Size(10, 13);
             this.L_WymiarA_J.TabIndex = 24;
@@ -682,14 +682,14 @@ namespace ALLARA.Widok
             // 
             // TB_WymiarB
             // 
-            this.TB_WymiarB.Location = new System.Drawing.Point(216, 45);
+            this.TB_WymiarB.Location = new System.Drawing.Point(116, 45);
             this.TB_WymiarB.Name = "TB_WymiarB";
             this.TB_WymiarB.Size = new System.Drawing.Size(100, 20);
             this.TB_WymiarB.TabIndex = 26;
             // 
             // L_WymiarB_J
             // 
-            this.L_WymiarB_J.Location = new System.Drawing.Point(322, 48);
+            this.L_WymiarB_J.Location = new System.Drawing.Point(222, 48);
             this.L_WymiarB_J.Name = "L_WymiarB_J";
             this.L_WymiarB_J.Size = new System.Drawing.Size(10, 13);
             this.L_WymiarB_J.TabIndex = 27;
@@ -707,7 +707,7 @@ namespace ALLARA.Widok
             // 
             // TB_Powierzchnia
             // 
-            this.TB_Powierzchnia.Location = new System.Drawing.Point(216, 71);
+            this.TB_Powierzchnia.Location = new System.Drawing.Point(116, 71);
             this.TB_Powierzchnia.Name = "TB_Powierzchnia";
             this.TB_Powierzchnia.Size = new System.Drawing.Size(100, 20);
             this.TB_Powierzchnia.TabIndex = 29;
@@ -717,7 +717,7 @@ namespace ALLARA.Widok
             // 
             // L_Powierzchnia_J
             // 
-            this.L_Powierzchnia_J.Location = new System.Drawing.Point(322, 74);
+            this.L_Powierzchnia_J.Location = new System.Drawing.Point(222, 74);
             this.L_Powierzchnia_J.Name = "L_Powierzchnia_J";
             this.L_Powierzchnia_J.Size = new System.Drawing.Size(16, 13);
             this.L_Powierzchnia_J.TabIndex = 30;
@@ -726,7 +726,7 @@ namespace ALLARA.Widok
             // 
             // B_Powierzchnia_KALK
             // 
-            this.B_Powierzchnia_KALK.Location = new System.Drawing.Point(344, 71);
+            this.B_Powierzchnia_KALK.Location = new System.Drawing.Point(244, 71);
             this.B_Powierzchnia_KALK.Name = "B_Powierzchnia_KALK";
             this.B_Powierzchnia_KALK.Size = new System.Drawing.Size(23, 23);
             this.B_Powierzchnia_KALK.TabIndex = 31;
@@ -737,9 +737,9 @@ namespace ALLARA.Widok
             // 
             this.L_TTpowierzchniaNFOS.Location = new System.Drawing.Point(6, 103);
             this.L_TTpowierzchniaNFOS.Name = "L_TTpowierzchniaNFOS";
-            this.L_TTpowierzchniaNFOS.Size = new System.Drawing.Size(28, 13);
+            this.L_TTpowierzchniaNFOS.Size = new System.Drawing.Size(183, 13);
             this.L_TTpowierzchniaNFOS.TabIndex = 32;
-            this.L_TTpowierzchniaNFOS.Text = "same";
+            this.L_TTpowierzchniaNFOS.Text = "powierzchnia wg zasad NFOŚiGW";
             this.L_TTpowierzchniaNFOS.AutoSize = true;
             this.L_TTpowierzchniaNFOS.Visible = false;
             // 
@@ -754,14 +754,14 @@ namespace ALLARA.Widok
             // 
             // TB_Wysokosc
             // 
-            this.TB_Wysokosc.Location = new System.Drawing.Point(216, 119);
+            this.TB_Wysokosc.Location = new System.Drawing.Point(116, 119);
             this.TB_Wysokosc.Name = "TB_Wysokosc";
             this.TB_Wysokosc.Size = new System.Drawing.Size(100, 20);
             this.TB_Wysokosc.TabIndex = 34;
             // 
             // L_Wysokosc_J
             // 
-            this.L_Wysokosc_J.Location = new System.Drawing.Point(322, 122);
+            this.L_Wysokosc_J.Location = new System.Drawing.Point(222, 122);
             this.L_Wysokosc_J.Name = "L_Wysokosc_J";
             this.L_Wysokosc_J.Size = new System.Drawing.Size(10, 13);
             this.L_Wysokosc_J.TabIndex = 35;
@@ -779,14 +779,14 @@ namespace ALLARA.Widok
             // 
             // TB_Kubatura
             // 
-            this.TB_Kubatura.Location = new System.Drawing.Point(216, 145);
+            this.TB_Kubatura.Location = new System.Drawing.Point(116, 145);
             this.TB_Kubatura.Name = "TB_Kubatura";
             this.TB_Kubatura.Size = new System.Drawing.Size(100, 20);
             this.TB_Kubatura.TabIndex = 37;
             // 
             // L_Kubatura_J
             // 
-            this.L_Kubatura_J.Location = new System.Drawing.Point(322, 148);
+            this.L_Kubatura_J.Location = new System.Drawing.Point(222, 148);
             this.L_Kubatura_J.Name = "L_Kubatura_J";
             this.L_Kubatura_J.Size = new System.Drawing.Size(16, 13);
             this.L_Kubatura_J.TabIndex = 38;
@@ -795,7 +795,7 @@ namespace ALLARA.Widok
             // 
             // B_Kubatura_KALK
             // 
-            this.B_Kubatura_KALK.Location = new System.Drawing.Point(344, 145);
+            this.B_Kubatura_KALK.Location = new System.Drawing.Point(244, 145);
             this.B_Kubatura_KALK.Name = "B_Kubatura_KALK";
             this.B_Kubatura_KALK.Size = new System.Drawing.Size(23, 23);
             this.B_Kubatura_KALK.TabIndex = 39;
@@ -814,9 +814,9 @@ namespace ALLARA.Widok
             this.GB_WentylacjaNieogrz.Controls.Add(this.L_StrumienViu);
             this.GB_WentylacjaNieogrz.Controls.Add(this.TB_StrumienViu);
             this.GB_WentylacjaNieogrz.Controls.Add(this.L_StrumienViu_J);
-            this.GB_WentylacjaNieogrz.Location = new System.Drawing.Point(6, 424);
+            this.GB_WentylacjaNieogrz.Location = new System.Drawing.Point(432, 232);
             this.GB_WentylacjaNieogrz.Name = "GB_WentylacjaNieogrz";
-            this.GB_WentylacjaNieogrz.Size = new System.Drawing.Size(850, 158);
+            this.GB_WentylacjaNieogrz.Size = new System.Drawing.Size(420, 139);
             this.GB_WentylacjaNieogrz.TabIndex = 40;
             this.GB_WentylacjaNieogrz.Text = "Wentylacja przestrzeni nieogrzewanej";
             // 
@@ -832,14 +832,14 @@ namespace ALLARA.Widok
             // 
             // TB_StrumienVue
             // 
-            this.TB_StrumienVue.Location = new System.Drawing.Point(6, 42);
+            this.TB_StrumienVue.Location = new System.Drawing.Point(178, 19);
             this.TB_StrumienVue.Name = "TB_StrumienVue";
             this.TB_StrumienVue.Size = new System.Drawing.Size(100, 20);
             this.TB_StrumienVue.TabIndex = 42;
             // 
             // L_StrumienVue_J
             // 
-            this.L_StrumienVue_J.Location = new System.Drawing.Point(112, 45);
+            this.L_StrumienVue_J.Location = new System.Drawing.Point(284, 22);
             this.L_StrumienVue_J.Name = "L_StrumienVue_J";
             this.L_StrumienVue_J.Size = new System.Drawing.Size(28, 13);
             this.L_StrumienVue_J.TabIndex = 43;
@@ -848,7 +848,7 @@ namespace ALLARA.Widok
             // 
             // RB_Krotnosc_nue
             // 
-            this.RB_Krotnosc_nue.Location = new System.Drawing.Point(6, 68);
+            this.RB_Krotnosc_nue.Location = new System.Drawing.Point(6, 45);
             this.RB_Krotnosc_nue.Name = "RB_Krotnosc_nue";
             this.RB_Krotnosc_nue.Size = new System.Drawing.Size(197, 17);
             this.RB_Krotnosc_nue.TabIndex = 44;
@@ -858,7 +858,7 @@ namespace ALLARA.Widok
             // 
             // CB_Krotnosc_nue
             // 
-            this.CB_Krotnosc_nue.Location = new System.Drawing.Point(6, 91);
+            this.CB_Krotnosc_nue.Location = new System.Drawing.Point(209, 45);
             this.CB_Krotnosc_nue.Name = "CB_Krotnosc_nue";
             this.CB_Krotnosc_nue.Size = new System.Drawing.Size(180, 21);
             this.CB_Krotnosc_nue.TabIndex = 45;
@@ -867,7 +867,7 @@ namespace ALLARA.Widok
             // 
             // L_Krotnosc_nue_J
             // 
-            this.L_Krotnosc_nue_J.Location = new System.Drawing.Point(192, 94);
+            this.L_Krotnosc_nue_J.Location = new System.Drawing.Point(6, 75);
             this.L_Krotnosc_nue_J.Name = "L_Krotnosc_nue_J";
             this.L_Krotnosc_nue_J.Size = new System.Drawing.Size(22, 13);
             this.L_Krotnosc_nue_J.TabIndex = 46;
@@ -876,7 +876,7 @@ namespace ALLARA.Widok
             // 
             // B_Krotnosc_nue
             // 
-            this.B_Krotnosc_nue.Location = new System.Drawing.Point(220, 91);
+            this.B_Krotnosc_nue.Location = new System.Drawing.Point(34, 72);
             this.B_Krotnosc_nue.Name = "B_Krotnosc_nue";
             this.B_Krotnosc_nue.Size = new System.Drawing.Size(23, 23);
             this.B_Krotnosc_nue.TabIndex = 47;
@@ -885,7 +885,7 @@ namespace ALLARA.Widok
             // 
             // L_StrumienViu
             // 
-            this.L_StrumienViu.Location = new System.Drawing.Point(6, 123);
+            this.L_StrumienViu.Location = new System.Drawing.Point(6, 104);
             this.L_StrumienViu.Name = "L_StrumienViu";
             this.L_StrumienViu.Size = new System.Drawing.Size(146, 13);
             this.L_StrumienViu.TabIndex = 48;
@@ -894,14 +894,14 @@ namespace ALLARA.Widok
             // 
             // TB_StrumienViu
             // 
-            this.TB_StrumienViu.Location = new System.Drawing.Point(216, 120);
+            this.TB_StrumienViu.Location = new System.Drawing.Point(158, 101);
             this.TB_StrumienViu.Name = "TB_StrumienViu";
             this.TB_StrumienViu.Size = new System.Drawing.Size(100, 20);
             this.TB_StrumienViu.TabIndex = 49;
             // 
             // L_StrumienViu_J
             // 
-            this.L_StrumienViu_J.Location = new System.Drawing.Point(322, 123);
+            this.L_StrumienViu_J.Location = new System.Drawing.Point(264, 104);
             this.L_StrumienViu_J.Name = "L_StrumienViu_J";
             this.L_StrumienViu_J.Size = new System.Drawing.Size(28, 13);
             this.L_StrumienViu_J.TabIndex = 50;
@@ -911,7 +911,7 @@ namespace ALLARA.Widok
             // GB_PomieszczeniaTypowe
             // 
             this.GB_PomieszczeniaTypowe.Controls.Add(this.LV_PomieszczeniaTypowe);
-            this.GB_PomieszczeniaTypowe.Location = new System.Drawing.Point(6, 588);
+            this.GB_PomieszczeniaTypowe.Location = new System.Drawing.Point(6, 424);
             this.GB_PomieszczeniaTypowe.Name = "GB_PomieszczeniaTypowe";
             this.GB_PomieszczeniaTypowe.Size = new System.Drawing.Size(850, 163);
             this.GB_PomieszczeniaTypowe.TabIndex = 51;
@@ -979,7 +979,7 @@ namespace ALLARA.Widok
             this.TP_Przegrody.Controls.Add(this.GB_MostkiOtworu);
             this.TP_Przegrody.Name = "TP_Przegrody";
             this.TP_Przegrody.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Przegrody.Size = new System.Drawing.Size(862, 1018);
+            this.TP_Przegrody.Size = new System.Drawing.Size(862, 708);
             this.TP_Przegrody.TabIndex = 53;
             this.TP_Przegrody.Text = "Przegrody";
             this.TP_Przegrody.UseVisualStyleBackColor = true;
@@ -1045,7 +1045,7 @@ namespace ALLARA.Widok
             this.B_Przegroda_W_Gore.Name = "B_Przegroda_W_Gore";
             this.B_Przegroda_W_Gore.Size = new System.Drawing.Size(30, 23);
             this.B_Przegroda_W_Gore.TabIndex = 56;
-            this.B_Przegroda_W_Gore.Text = "nl";
+            this.B_Przegroda_W_Gore.Text = "▲";
             this.B_Przegroda_W_Gore.UseVisualStyleBackColor = true;
             // 
             // B_Przegroda_W_Dol
@@ -1196,7 +1196,7 @@ namespace ALLARA.Widok
             this.GB_MostkiPrzegrody.Controls.Add(this.B_UsunMLP);
             this.GB_MostkiPrzegrody.Location = new System.Drawing.Point(6, 380);
             this.GB_MostkiPrzegrody.Name = "GB_MostkiPrzegrody";
-            this.GB_MostkiPrzegrody.Size = new System.Drawing.Size(850, 156);
+            this.GB_MostkiPrzegrody.Size = new System.Drawing.Size(420, 156);
             this.GB_MostkiPrzegrody.TabIndex = 68;
             this.GB_MostkiPrzegrody.Text = "Mostki liniowe zaznaczonej przegrody";
             // 
@@ -1204,7 +1204,7 @@ namespace ALLARA.Widok
             // 
             this.LV_MostkiLiniowePrzegrody.Location = new System.Drawing.Point(6, 19);
             this.LV_MostkiLiniowePrzegrody.Name = "LV_MostkiLiniowePrzegrody";
-            this.LV_MostkiLiniowePrzegrody.Size = new System.Drawing.Size(640, 90);
+            this.LV_MostkiLiniowePrzegrody.Size = new System.Drawing.Size(400, 90);
             this.LV_MostkiLiniowePrzegrody.TabIndex = 69;
             this.LV_MostkiLiniowePrzegrody.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.CH_MostkiLiniowePrzegrody_0, this.CH_MostkiLiniowePrzegrody_1, this.CH_MostkiLiniowePrzegrody_2, this.CH_MostkiLiniowePrzegrody_3, this.CH_MostkiLiniowePrzegrody_4});
             this.LV_MostkiLiniowePrzegrody.FullRowSelect = true;
@@ -1281,9 +1281,9 @@ namespace ALLARA.Widok
             this.GB_MostkiOtworu.Controls.Add(this.B_DodajMLO);
             this.GB_MostkiOtworu.Controls.Add(this.B_KopiujZaznaczonyMLO);
             this.GB_MostkiOtworu.Controls.Add(this.B_UsunMLO);
-            this.GB_MostkiOtworu.Location = new System.Drawing.Point(6, 542);
+            this.GB_MostkiOtworu.Location = new System.Drawing.Point(432, 380);
             this.GB_MostkiOtworu.Name = "GB_MostkiOtworu";
-            this.GB_MostkiOtworu.Size = new System.Drawing.Size(850, 156);
+            this.GB_MostkiOtworu.Size = new System.Drawing.Size(420, 156);
             this.GB_MostkiOtworu.TabIndex = 74;
             this.GB_MostkiOtworu.Text = "Mostki liniowe zaznaczonego otworu";
             // 
@@ -1291,7 +1291,7 @@ namespace ALLARA.Widok
             // 
             this.LV_MostkiLinioweOtworu.Location = new System.Drawing.Point(6, 19);
             this.LV_MostkiLinioweOtworu.Name = "LV_MostkiLinioweOtworu";
-            this.LV_MostkiLinioweOtworu.Size = new System.Drawing.Size(640, 90);
+            this.LV_MostkiLinioweOtworu.Size = new System.Drawing.Size(400, 90);
             this.LV_MostkiLinioweOtworu.TabIndex = 75;
             this.LV_MostkiLinioweOtworu.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.CH_MostkiLinioweOtworu_0, this.CH_MostkiLinioweOtworu_1, this.CH_MostkiLinioweOtworu_2, this.CH_MostkiLinioweOtworu_3, this.CH_MostkiLinioweOtworu_4});
             this.LV_MostkiLinioweOtworu.FullRowSelect = true;
@@ -1363,7 +1363,7 @@ namespace ALLARA.Widok
             this.TP_Zyski.Controls.Add(this.GB_ParametryOswietlenia);
             this.TP_Zyski.Name = "TP_Zyski";
             this.TP_Zyski.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Zyski.Size = new System.Drawing.Size(862, 1018);
+            this.TP_Zyski.Size = new System.Drawing.Size(862, 708);
             this.TP_Zyski.TabIndex = 79;
             this.TP_Zyski.Text = "Zyski wewnętrzne";
             this.TP_Zyski.UseVisualStyleBackColor = true;
@@ -1378,7 +1378,7 @@ namespace ALLARA.Widok
             this.GB_MocWewnetrznychZyskow.Controls.Add(this.RB_MocObliczeniowa);
             this.GB_MocWewnetrznychZyskow.Location = new System.Drawing.Point(6, 6);
             this.GB_MocWewnetrznychZyskow.Name = "GB_MocWewnetrznychZyskow";
-            this.GB_MocWewnetrznychZyskow.Size = new System.Drawing.Size(850, 135);
+            this.GB_MocWewnetrznychZyskow.Size = new System.Drawing.Size(420, 112);
             this.GB_MocWewnetrznychZyskow.TabIndex = 80;
             this.GB_MocWewnetrznychZyskow.Text = "Moc wewnętrznych zysków ciepła";
             // 
@@ -1396,22 +1396,22 @@ namespace ALLARA.Widok
             // 
             this.RB_MocIndywidualna.Location = new System.Drawing.Point(6, 42);
             this.RB_MocIndywidualna.Name = "RB_MocIndywidualna";
-            this.RB_MocIndywidualna.Size = new System.Drawing.Size(48, 17);
+            this.RB_MocIndywidualna.Size = new System.Drawing.Size(210, 17);
             this.RB_MocIndywidualna.TabIndex = 82;
-            this.RB_MocIndywidualna.Text = "keep";
+            this.RB_MocIndywidualna.Text = "indywidualna dla pomieszczenia";
             this.RB_MocIndywidualna.AutoSize = true;
             this.RB_MocIndywidualna.UseVisualStyleBackColor = true;
             // 
             // TB_MocIndywidualna
             // 
-            this.TB_MocIndywidualna.Location = new System.Drawing.Point(6, 65);
+            this.TB_MocIndywidualna.Location = new System.Drawing.Point(222, 42);
             this.TB_MocIndywidualna.Name = "TB_MocIndywidualna";
             this.TB_MocIndywidualna.Size = new System.Drawing.Size(100, 20);
             this.TB_MocIndywidualna.TabIndex = 83;
             // 
             // L_MocIndywidualna_J
             // 
-            this.L_MocIndywidualna_J.Location = new System.Drawing.Point(112, 68);
+            this.L_MocIndywidualna_J.Location = new System.Drawing.Point(328, 45);
             this.L_MocIndywidualna_J.Name = "L_MocIndywidualna_J";
             this.L_MocIndywidualna_J.Size = new System.Drawing.Size(28, 13);
             this.L_MocIndywidualna_J.TabIndex = 84;
@@ -1420,7 +1420,7 @@ namespace ALLARA.Widok
             // 
             // B_MocIndywidualna
             // 
-            this.B_MocIndywidualna.Location = new System.Drawing.Point(146, 65);
+            this.B_MocIndywidualna.Location = new System.Drawing.Point(362, 42);
             this.B_MocIndywidualna.Name = "B_MocIndywidualna";
             this.B_MocIndywidualna.Size = new System.Drawing.Size(23, 23);
             this.B_MocIndywidualna.TabIndex = 85;
@@ -1429,7 +1429,7 @@ namespace ALLARA.Widok
             // 
             // RB_MocObliczeniowa
             // 
-            this.RB_MocObliczeniowa.Location = new System.Drawing.Point(6, 94);
+            this.RB_MocObliczeniowa.Location = new System.Drawing.Point(6, 71);
             this.RB_MocObliczeniowa.Name = "RB_MocObliczeniowa";
             this.RB_MocObliczeniowa.Size = new System.Drawing.Size(98, 17);
             this.RB_MocObliczeniowa.TabIndex = 86;
@@ -1444,9 +1444,9 @@ namespace ALLARA.Widok
             this.GB_ZyskiMieszkalny.Controls.Add(this.CHB_ZyskiGotowanie);
             this.GB_ZyskiMieszkalny.Controls.Add(this.CHB_ZyskiOswietlenie);
             this.GB_ZyskiMieszkalny.Controls.Add(this.CHB_ZyskiUrzadzeniaElektr);
-            this.GB_ZyskiMieszkalny.Location = new System.Drawing.Point(6, 147);
+            this.GB_ZyskiMieszkalny.Location = new System.Drawing.Point(432, 6);
             this.GB_ZyskiMieszkalny.Name = "GB_ZyskiMieszkalny";
-            this.GB_ZyskiMieszkalny.Size = new System.Drawing.Size(850, 152);
+            this.GB_ZyskiMieszkalny.Size = new System.Drawing.Size(420, 146);
             this.GB_ZyskiMieszkalny.TabIndex = 87;
             this.GB_ZyskiMieszkalny.Text = "Uwzględniane zyski";
             // 
@@ -1454,9 +1454,9 @@ namespace ALLARA.Widok
             // 
             this.CHB_ZyskiMieszkancy.Location = new System.Drawing.Point(6, 19);
             this.CHB_ZyskiMieszkancy.Name = "CHB_ZyskiMieszkancy";
-            this.CHB_ZyskiMieszkancy.Size = new System.Drawing.Size(48, 17);
+            this.CHB_ZyskiMieszkancy.Size = new System.Drawing.Size(110, 17);
             this.CHB_ZyskiMieszkancy.TabIndex = 88;
-            this.CHB_ZyskiMieszkancy.Text = "keep";
+            this.CHB_ZyskiMieszkancy.Text = "od mieszkańców";
             this.CHB_ZyskiMieszkancy.AutoSize = true;
             this.CHB_ZyskiMieszkancy.UseVisualStyleBackColor = true;
             // 
@@ -1464,9 +1464,9 @@ namespace ALLARA.Widok
             // 
             this.CHB_ZyskiCWU.Location = new System.Drawing.Point(6, 42);
             this.CHB_ZyskiCWU.Name = "CHB_ZyskiCWU";
-            this.CHB_ZyskiCWU.Size = new System.Drawing.Size(48, 17);
+            this.CHB_ZyskiCWU.Size = new System.Drawing.Size(79, 17);
             this.CHB_ZyskiCWU.TabIndex = 89;
-            this.CHB_ZyskiCWU.Text = "keep";
+            this.CHB_ZyskiCWU.Text = "od c.w.u.";
             this.CHB_ZyskiCWU.AutoSize = true;
             this.CHB_ZyskiCWU.UseVisualStyleBackColor = true;
             // 
@@ -1474,9 +1474,9 @@ namespace ALLARA.Widok
             // 
             this.CHB_ZyskiGotowanie.Location = new System.Drawing.Point(6, 65);
             this.CHB_ZyskiGotowanie.Name = "CHB_ZyskiGotowanie";
-            this.CHB_ZyskiGotowanie.Size = new System.Drawing.Size(48, 17);
+            this.CHB_ZyskiGotowanie.Size = new System.Drawing.Size(98, 17);
             this.CHB_ZyskiGotowanie.TabIndex = 90;
-            this.CHB_ZyskiGotowanie.Text = "keep";
+            this.CHB_ZyskiGotowanie.Text = "od gotowania";
             this.CHB_ZyskiGotowanie.AutoSize = true;
             this.CHB_ZyskiGotowanie.UseVisualStyleBackColor = true;
             // 
@@ -1484,9 +1484,9 @@ namespace ALLARA.Widok
             // 
             this.CHB_ZyskiOswietlenie.Location = new System.Drawing.Point(6, 88);
             this.CHB_ZyskiOswietlenie.Name = "CHB_ZyskiOswietlenie";
-            this.CHB_ZyskiOswietlenie.Size = new System.Drawing.Size(48, 17);
+            this.CHB_ZyskiOswietlenie.Size = new System.Drawing.Size(110, 17);
             this.CHB_ZyskiOswietlenie.TabIndex = 91;
-            this.CHB_ZyskiOswietlenie.Text = "keep";
+            this.CHB_ZyskiOswietlenie.Text = "od oświetlenia";
             this.CHB_ZyskiOswietlenie.AutoSize = true;
             this.CHB_ZyskiOswietlenie.UseVisualStyleBackColor = true;
             // 
@@ -1494,18 +1494,18 @@ namespace ALLARA.Widok
             // 
             this.CHB_ZyskiUrzadzeniaElektr.Location = new System.Drawing.Point(6, 111);
             this.CHB_ZyskiUrzadzeniaElektr.Name = "CHB_ZyskiUrzadzeniaElektr";
-            this.CHB_ZyskiUrzadzeniaElektr.Size = new System.Drawing.Size(48, 17);
+            this.CHB_ZyskiUrzadzeniaElektr.Size = new System.Drawing.Size(179, 17);
             this.CHB_ZyskiUrzadzeniaElektr.TabIndex = 92;
-            this.CHB_ZyskiUrzadzeniaElektr.Text = "keep";
+            this.CHB_ZyskiUrzadzeniaElektr.Text = "od urządzeń elektrycznych";
             this.CHB_ZyskiUrzadzeniaElektr.AutoSize = true;
             this.CHB_ZyskiUrzadzeniaElektr.UseVisualStyleBackColor = true;
             // 
             // GB_KategorieZyskow
             // 
             this.GB_KategorieZyskow.Controls.Add(this.LV_KategorieZyskow);
-            this.GB_KategorieZyskow.Location = new System.Drawing.Point(6, 305);
+            this.GB_KategorieZyskow.Location = new System.Drawing.Point(6, 158);
             this.GB_KategorieZyskow.Name = "GB_KategorieZyskow";
-            this.GB_KategorieZyskow.Size = new System.Drawing.Size(850, 213);
+            this.GB_KategorieZyskow.Size = new System.Drawing.Size(420, 213);
             this.GB_KategorieZyskow.TabIndex = 93;
             this.GB_KategorieZyskow.Text = "Kategorie zysków";
             // 
@@ -1513,7 +1513,7 @@ namespace ALLARA.Widok
             // 
             this.LV_KategorieZyskow.Location = new System.Drawing.Point(6, 19);
             this.LV_KategorieZyskow.Name = "LV_KategorieZyskow";
-            this.LV_KategorieZyskow.Size = new System.Drawing.Size(640, 170);
+            this.LV_KategorieZyskow.Size = new System.Drawing.Size(400, 170);
             this.LV_KategorieZyskow.TabIndex = 94;
             this.LV_KategorieZyskow.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.CH_KategorieZyskow_0, this.CH_KategorieZyskow_1, this.CH_KategorieZyskow_2});
             this.LV_KategorieZyskow.FullRowSelect = true;
@@ -1535,26 +1535,26 @@ namespace ALLARA.Widok
             // CH_KategorieZyskow_0
             // 
             this.CH_KategorieZyskow_0.Text = "Kategoria";
-            this.CH_KategorieZyskow_0.Width = 250;
+            this.CH_KategorieZyskow_0.Width = 200;
             // 
             // CH_KategorieZyskow_1
             // 
             this.CH_KategorieZyskow_1.Text = "Ciepło [W]";
-            this.CH_KategorieZyskow_1.Width = 120;
+            this.CH_KategorieZyskow_1.Width = 90;
             // 
             // CH_KategorieZyskow_2
             // 
             this.CH_KategorieZyskow_2.Text = "Zyski [kWh/rok]";
-            this.CH_KategorieZyskow_2.Width = 120;
+            this.CH_KategorieZyskow_2.Width = 100;
             // 
             // GB_ZrodlaZyskow
             // 
             this.GB_ZrodlaZyskow.Controls.Add(this.LV_ZrodlaZyskow);
             this.GB_ZrodlaZyskow.Controls.Add(this.B_DodajZrodloZyskow);
             this.GB_ZrodlaZyskow.Controls.Add(this.B_UsunZrodloZyskow);
-            this.GB_ZrodlaZyskow.Location = new System.Drawing.Point(6, 524);
+            this.GB_ZrodlaZyskow.Location = new System.Drawing.Point(432, 158);
             this.GB_ZrodlaZyskow.Name = "GB_ZrodlaZyskow";
-            this.GB_ZrodlaZyskow.Size = new System.Drawing.Size(850, 176);
+            this.GB_ZrodlaZyskow.Size = new System.Drawing.Size(420, 206);
             this.GB_ZrodlaZyskow.TabIndex = 95;
             this.GB_ZrodlaZyskow.Text = "Źródła zysków w zaznaczonej kategorii";
             // 
@@ -1562,7 +1562,7 @@ namespace ALLARA.Widok
             // 
             this.LV_ZrodlaZyskow.Location = new System.Drawing.Point(6, 19);
             this.LV_ZrodlaZyskow.Name = "LV_ZrodlaZyskow";
-            this.LV_ZrodlaZyskow.Size = new System.Drawing.Size(640, 110);
+            this.LV_ZrodlaZyskow.Size = new System.Drawing.Size(400, 140);
             this.LV_ZrodlaZyskow.TabIndex = 96;
             this.LV_ZrodlaZyskow.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.CH_ZrodlaZyskow_0, this.CH_ZrodlaZyskow_1, this.CH_ZrodlaZyskow_2, this.CH_ZrodlaZyskow_3});
             this.LV_ZrodlaZyskow.FullRowSelect = true;
@@ -1594,7 +1594,7 @@ namespace ALLARA.Widok
             // 
             // B_DodajZrodloZyskow
             // 
-            this.B_DodajZrodloZyskow.Location = new System.Drawing.Point(6, 135);
+            this.B_DodajZrodloZyskow.Location = new System.Drawing.Point(6, 165);
             this.B_DodajZrodloZyskow.Name = "B_DodajZrodloZyskow";
             this.B_DodajZrodloZyskow.Size = new System.Drawing.Size(75, 23);
             this.B_DodajZrodloZyskow.TabIndex = 97;
@@ -1603,7 +1603,7 @@ namespace ALLARA.Widok
             // 
             // B_UsunZrodloZyskow
             // 
-            this.B_UsunZrodloZyskow.Location = new System.Drawing.Point(87, 135);
+            this.B_UsunZrodloZyskow.Location = new System.Drawing.Point(87, 165);
             this.B_UsunZrodloZyskow.Name = "B_UsunZrodloZyskow";
             this.B_UsunZrodloZyskow.Size = new System.Drawing.Size(75, 23);
             this.B_UsunZrodloZyskow.TabIndex = 98;
@@ -1614,7 +1614,7 @@ namespace ALLARA.Widok
             // 
             this.GB_ParametryOswietleniaZzyskow.Controls.Add(this.CHB_ParametryOswietleniaZzyskow);
             this.GB_ParametryOswietleniaZzyskow.Controls.Add(this.CHB_OswietlenieWbudowaneWspolne);
-            this.GB_ParametryOswietleniaZzyskow.Location = new System.Drawing.Point(6, 706);
+            this.GB_ParametryOswietleniaZzyskow.Location = new System.Drawing.Point(6, 377);
             this.GB_ParametryOswietleniaZzyskow.Name = "GB_ParametryOswietleniaZzyskow";
             this.GB_ParametryOswietleniaZzyskow.Size = new System.Drawing.Size(850, 83);
             this.GB_ParametryOswietleniaZzyskow.TabIndex = 99;
@@ -1663,7 +1663,7 @@ namespace ALLARA.Widok
             this.GB_ParametryOswietlenia.Controls.Add(this.L_WspUwzgSwiatloDzienne);
             this.GB_ParametryOswietlenia.Controls.Add(this.NUD_WspUwzgSwiatloDzienne);
             this.GB_ParametryOswietlenia.Controls.Add(this.B_WspUwzgSwiatloDzienne);
-            this.GB_ParametryOswietlenia.Location = new System.Drawing.Point(6, 795);
+            this.GB_ParametryOswietlenia.Location = new System.Drawing.Point(6, 466);
             this.GB_ParametryOswietlenia.Name = "GB_ParametryOswietlenia";
             this.GB_ParametryOswietlenia.Size = new System.Drawing.Size(850, 205);
             this.GB_ParametryOswietlenia.TabIndex = 102;
@@ -1862,8 +1862,8 @@ namespace ALLARA.Widok
             // 
             this.TP_Wentylacja.Controls.Add(this.GB_KrotnoscWymian);
             this.TP_Wentylacja.Controls.Add(this.CHB_UrzadzeniaDoOdzyskuCiepla);
-            this.TP_Wentylacja.Controls.Add(this.GB_UrzadzeniaDoOdzyskuCiepla);
             this.TP_Wentylacja.Controls.Add(this.CHB_LiczZwymianyNaOsobe);
+            this.TP_Wentylacja.Controls.Add(this.GB_UrzadzeniaDoOdzyskuCiepla);
             this.TP_Wentylacja.Controls.Add(this.GB_LiczZwymianyNaOsobe);
             this.TP_Wentylacja.Controls.Add(this.CHB_PomieszczenieBrudne);
             this.TP_Wentylacja.Controls.Add(this.GB_WentylacjaBrudnego);
@@ -1871,7 +1871,7 @@ namespace ALLARA.Widok
             this.TP_Wentylacja.Controls.Add(this.GB_ZrodlaCieplaWent);
             this.TP_Wentylacja.Name = "TP_Wentylacja";
             this.TP_Wentylacja.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Wentylacja.Size = new System.Drawing.Size(862, 1018);
+            this.TP_Wentylacja.Size = new System.Drawing.Size(862, 708);
             this.TP_Wentylacja.TabIndex = 124;
             this.TP_Wentylacja.Text = "Wentylacja";
             this.TP_Wentylacja.UseVisualStyleBackColor = true;
@@ -2092,6 +2092,16 @@ namespace ALLARA.Widok
             this.CHB_UrzadzeniaDoOdzyskuCiepla.AutoSize = true;
             this.CHB_UrzadzeniaDoOdzyskuCiepla.UseVisualStyleBackColor = true;
             // 
+            // CHB_LiczZwymianyNaOsobe
+            // 
+            this.CHB_LiczZwymianyNaOsobe.Location = new System.Drawing.Point(209, 211);
+            this.CHB_LiczZwymianyNaOsobe.Name = "CHB_LiczZwymianyNaOsobe";
+            this.CHB_LiczZwymianyNaOsobe.Size = new System.Drawing.Size(166, 17);
+            this.CHB_LiczZwymianyNaOsobe.TabIndex = 148;
+            this.CHB_LiczZwymianyNaOsobe.Text = "licz z wymiany na osobę";
+            this.CHB_LiczZwymianyNaOsobe.AutoSize = true;
+            this.CHB_LiczZwymianyNaOsobe.UseVisualStyleBackColor = true;
+            // 
             // GB_UrzadzeniaDoOdzyskuCiepla
             // 
             this.GB_UrzadzeniaDoOdzyskuCiepla.Controls.Add(this.L_SkutecznoscWymiennika);
@@ -2104,8 +2114,8 @@ namespace ALLARA.Widok
             this.GB_UrzadzeniaDoOdzyskuCiepla.Controls.Add(this.P_TemperaturowaSprawnoscOdzysku);
             this.GB_UrzadzeniaDoOdzyskuCiepla.Location = new System.Drawing.Point(6, 234);
             this.GB_UrzadzeniaDoOdzyskuCiepla.Name = "GB_UrzadzeniaDoOdzyskuCiepla";
-            this.GB_UrzadzeniaDoOdzyskuCiepla.Size = new System.Drawing.Size(850, 158);
-            this.GB_UrzadzeniaDoOdzyskuCiepla.TabIndex = 148;
+            this.GB_UrzadzeniaDoOdzyskuCiepla.Size = new System.Drawing.Size(420, 158);
+            this.GB_UrzadzeniaDoOdzyskuCiepla.TabIndex = 149;
             this.GB_UrzadzeniaDoOdzyskuCiepla.Text = "Odzysk ciepła";
             // 
             // L_SkutecznoscWymiennika
@@ -2113,35 +2123,34 @@ namespace ALLARA.Widok
             this.L_SkutecznoscWymiennika.Location = new System.Drawing.Point(6, 22);
             this.L_SkutecznoscWymiennika.Name = "L_SkutecznoscWymiennika";
             this.L_SkutecznoscWymiennika.Size = new System.Drawing.Size(146, 13);
-            this.L_SkutecznoscWymiennika.TabIndex = 149;
+            this.L_SkutecznoscWymiennika.TabIndex = 150;
             this.L_SkutecznoscWymiennika.Text = "Skuteczność wymiennika:";
             this.L_SkutecznoscWymiennika.AutoSize = true;
             // 
             // NUD_SkutecznoscWymiennika
             // 
-            this.NUD_SkutecznoscWymiennika.Location = new System.Drawing.Point(216, 19);
+            this.NUD_SkutecznoscWymiennika.Location = new System.Drawing.Point(176, 19);
             this.NUD_SkutecznoscWymiennika.Name = "NUD_SkutecznoscWymiennika";
             this.NUD_SkutecznoscWymiennika.Size = new System.Drawing.Size(70, 20);
-            this.NUD_SkutecznoscWymiennika.TabIndex = 150;
-            this.NUD_SkutecznoscWymiennika.DecimalPlaces = 1;
-            this.NUD_SkutecznoscWymiennika.Maximum = new decimal(new int[] {100, 0, 0, 0});
+            this.NUD_SkutecznoscWymiennika.TabIndex = 151;
+            this.NUD_SkutecznoscWymiennika.Maximum = new decimal(new int[] {500, 0, 0, 0});
             this.NUD_SkutecznoscWymiennika.Minimum = new decimal(new int[] {0, 0, 0, 0});
             // 
             // L_SkutecznoscWymiennika_J
             // 
-            this.L_SkutecznoscWymiennika_J.Location = new System.Drawing.Point(292, 22);
+            this.L_SkutecznoscWymiennika_J.Location = new System.Drawing.Point(252, 22);
             this.L_SkutecznoscWymiennika_J.Name = "L_SkutecznoscWymiennika_J";
             this.L_SkutecznoscWymiennika_J.Size = new System.Drawing.Size(10, 13);
-            this.L_SkutecznoscWymiennika_J.TabIndex = 151;
+            this.L_SkutecznoscWymiennika_J.TabIndex = 152;
             this.L_SkutecznoscWymiennika_J.Text = "%";
             this.L_SkutecznoscWymiennika_J.AutoSize = true;
             // 
             // B_SkutecznoscWymiennikaSrednioroczna
             // 
-            this.B_SkutecznoscWymiennikaSrednioroczna.Location = new System.Drawing.Point(308, 19);
+            this.B_SkutecznoscWymiennikaSrednioroczna.Location = new System.Drawing.Point(268, 19);
             this.B_SkutecznoscWymiennikaSrednioroczna.Name = "B_SkutecznoscWymiennikaSrednioroczna";
             this.B_SkutecznoscWymiennikaSrednioroczna.Size = new System.Drawing.Size(23, 23);
-            this.B_SkutecznoscWymiennikaSrednioroczna.TabIndex = 152;
+            this.B_SkutecznoscWymiennikaSrednioroczna.TabIndex = 153;
             this.B_SkutecznoscWymiennikaSrednioroczna.Text = "?";
             this.B_SkutecznoscWymiennikaSrednioroczna.UseVisualStyleBackColor = true;
             // 
@@ -2150,7 +2159,7 @@ namespace ALLARA.Widok
             this.L_SkutecznoscGruntowegoWymiennika.Location = new System.Drawing.Point(6, 51);
             this.L_SkutecznoscGruntowegoWymiennika.Name = "L_SkutecznoscGruntowegoWymiennika";
             this.L_SkutecznoscGruntowegoWymiennika.Size = new System.Drawing.Size(214, 13);
-            this.L_SkutecznoscGruntowegoWymiennika.TabIndex = 153;
+            this.L_SkutecznoscGruntowegoWymiennika.TabIndex = 154;
             this.L_SkutecznoscGruntowegoWymiennika.Text = "Skuteczność gruntowego wymiennika:";
             this.L_SkutecznoscGruntowegoWymiennika.AutoSize = true;
             // 
@@ -2159,9 +2168,8 @@ namespace ALLARA.Widok
             this.NUD_SkutecznoscGruntowegoWymiennika.Location = new System.Drawing.Point(226, 48);
             this.NUD_SkutecznoscGruntowegoWymiennika.Name = "NUD_SkutecznoscGruntowegoWymiennika";
             this.NUD_SkutecznoscGruntowegoWymiennika.Size = new System.Drawing.Size(70, 20);
-            this.NUD_SkutecznoscGruntowegoWymiennika.TabIndex = 154;
-            this.NUD_SkutecznoscGruntowegoWymiennika.DecimalPlaces = 1;
-            this.NUD_SkutecznoscGruntowegoWymiennika.Maximum = new decimal(new int[] {100, 0, 0, 0});
+            this.NUD_SkutecznoscGruntowegoWymiennika.TabIndex = 155;
+            this.NUD_SkutecznoscGruntowegoWymiennika.Maximum = new decimal(new int[] {500, 0, 0, 0});
             this.NUD_SkutecznoscGruntowegoWymiennika.Minimum = new decimal(new int[] {0, 0, 0, 0});
             // 
             // L_SkutecznoscGruntowegoWymiennika_J
@@ -2169,7 +2177,7 @@ namespace ALLARA.Widok
             this.L_SkutecznoscGruntowegoWymiennika_J.Location = new System.Drawing.Point(302, 51);
             this.L_SkutecznoscGruntowegoWymiennika_J.Name = "L_SkutecznoscGruntowegoWymiennika_J";
             this.L_SkutecznoscGruntowegoWymiennika_J.Size = new System.Drawing.Size(10, 13);
-            this.L_SkutecznoscGruntowegoWymiennika_J.TabIndex = 155;
+            this.L_SkutecznoscGruntowegoWymiennika_J.TabIndex = 156;
             this.L_SkutecznoscGruntowegoWymiennika_J.Text = "%";
             this.L_SkutecznoscGruntowegoWymiennika_J.AutoSize = true;
             // 
@@ -2181,35 +2189,35 @@ namespace ALLARA.Widok
             this.P_TemperaturowaSprawnoscOdzysku.Controls.Add(this.L_MinTempSprOdzyskuNFOS);
             this.P_TemperaturowaSprawnoscOdzysku.Location = new System.Drawing.Point(6, 74);
             this.P_TemperaturowaSprawnoscOdzysku.Name = "P_TemperaturowaSprawnoscOdzysku";
-            this.P_TemperaturowaSprawnoscOdzysku.Size = new System.Drawing.Size(826, 60);
-            this.P_TemperaturowaSprawnoscOdzysku.TabIndex = 156;
+            this.P_TemperaturowaSprawnoscOdzysku.Size = new System.Drawing.Size(396, 60);
+            this.P_TemperaturowaSprawnoscOdzysku.TabIndex = 157;
             // 
             // L_TemperaturowaSprawnoscOdzysku
             // 
             this.L_TemperaturowaSprawnoscOdzysku.Location = new System.Drawing.Point(3, 6);
             this.L_TemperaturowaSprawnoscOdzysku.Name = "L_TemperaturowaSprawnoscOdzysku";
-            this.L_TemperaturowaSprawnoscOdzysku.Size = new System.Drawing.Size(28, 13);
-            this.L_TemperaturowaSprawnoscOdzysku.TabIndex = 157;
-            this.L_TemperaturowaSprawnoscOdzysku.Text = "same";
+            this.L_TemperaturowaSprawnoscOdzysku.Size = new System.Drawing.Size(202, 13);
+            this.L_TemperaturowaSprawnoscOdzysku.TabIndex = 158;
+            this.L_TemperaturowaSprawnoscOdzysku.Text = "Temperaturowa sprawność odzysku:";
             this.L_TemperaturowaSprawnoscOdzysku.AutoSize = true;
             // 
             // NUD_TemperaturowaSprawnoscOdzysku
             // 
-            this.NUD_TemperaturowaSprawnoscOdzysku.Location = new System.Drawing.Point(37, 3);
+            this.NUD_TemperaturowaSprawnoscOdzysku.Location = new System.Drawing.Point(211, 3);
             this.NUD_TemperaturowaSprawnoscOdzysku.Name = "NUD_TemperaturowaSprawnoscOdzysku";
             this.NUD_TemperaturowaSprawnoscOdzysku.Size = new System.Drawing.Size(70, 20);
-            this.NUD_TemperaturowaSprawnoscOdzysku.TabIndex = 158;
+            this.NUD_TemperaturowaSprawnoscOdzysku.TabIndex = 159;
             this.NUD_TemperaturowaSprawnoscOdzysku.DecimalPlaces = 1;
             this.NUD_TemperaturowaSprawnoscOdzysku.Maximum = new decimal(new int[] {100, 0, 0, 0});
             this.NUD_TemperaturowaSprawnoscOdzysku.Minimum = new decimal(new int[] {0, 0, 0, 0});
             // 
             // B_SkutecznoscWymiennikaTemperaturowa
             // 
-            this.B_SkutecznoscWymiennikaTemperaturowa.Location = new System.Drawing.Point(113, 3);
+            this.B_SkutecznoscWymiennikaTemperaturowa.Location = new System.Drawing.Point(287, 3);
             this.B_SkutecznoscWymiennikaTemperaturowa.Name = "B_SkutecznoscWymiennikaTemperaturowa";
-            this.B_SkutecznoscWymiennikaTemperaturowa.Size = new System.Drawing.Size(75, 23);
-            this.B_SkutecznoscWymiennikaTemperaturowa.TabIndex = 159;
-            this.B_SkutecznoscWymiennikaTemperaturowa.Text = "same";
+            this.B_SkutecznoscWymiennikaTemperaturowa.Size = new System.Drawing.Size(23, 23);
+            this.B_SkutecznoscWymiennikaTemperaturowa.TabIndex = 160;
+            this.B_SkutecznoscWymiennikaTemperaturowa.Text = "?";
             this.B_SkutecznoscWymiennikaTemperaturowa.UseVisualStyleBackColor = true;
             // 
             // L_MinTempSprOdzyskuNFOS
@@ -2217,19 +2225,9 @@ namespace ALLARA.Widok
             this.L_MinTempSprOdzyskuNFOS.Location = new System.Drawing.Point(3, 35);
             this.L_MinTempSprOdzyskuNFOS.Name = "L_MinTempSprOdzyskuNFOS";
             this.L_MinTempSprOdzyskuNFOS.Size = new System.Drawing.Size(200, 13);
-            this.L_MinTempSprOdzyskuNFOS.TabIndex = 160;
-            this.L_MinTempSprOdzyskuNFOS.Text = "same";
+            this.L_MinTempSprOdzyskuNFOS.TabIndex = 161;
+            this.L_MinTempSprOdzyskuNFOS.Text = "";
             this.L_MinTempSprOdzyskuNFOS.AutoSize = true;
-            // 
-            // CHB_LiczZwymianyNaOsobe
-            // 
-            this.CHB_LiczZwymianyNaOsobe.Location = new System.Drawing.Point(6, 398);
-            this.CHB_LiczZwymianyNaOsobe.Name = "CHB_LiczZwymianyNaOsobe";
-            this.CHB_LiczZwymianyNaOsobe.Size = new System.Drawing.Size(166, 17);
-            this.CHB_LiczZwymianyNaOsobe.TabIndex = 161;
-            this.CHB_LiczZwymianyNaOsobe.Text = "licz z wymiany na osobę";
-            this.CHB_LiczZwymianyNaOsobe.AutoSize = true;
-            this.CHB_LiczZwymianyNaOsobe.UseVisualStyleBackColor = true;
             // 
             // GB_LiczZwymianyNaOsobe
             // 
@@ -2238,9 +2236,9 @@ namespace ALLARA.Widok
             this.GB_LiczZwymianyNaOsobe.Controls.Add(this.L_WymianaNaOsobe);
             this.GB_LiczZwymianyNaOsobe.Controls.Add(this.TB_WymianaNaOsobe);
             this.GB_LiczZwymianyNaOsobe.Controls.Add(this.L_WymianaNaOsobe_J);
-            this.GB_LiczZwymianyNaOsobe.Location = new System.Drawing.Point(6, 421);
+            this.GB_LiczZwymianyNaOsobe.Location = new System.Drawing.Point(432, 234);
             this.GB_LiczZwymianyNaOsobe.Name = "GB_LiczZwymianyNaOsobe";
-            this.GB_LiczZwymianyNaOsobe.Size = new System.Drawing.Size(850, 83);
+            this.GB_LiczZwymianyNaOsobe.Size = new System.Drawing.Size(420, 83);
             this.GB_LiczZwymianyNaOsobe.TabIndex = 162;
             this.GB_LiczZwymianyNaOsobe.Text = "Wymiana na osobę";
             // 
@@ -2255,12 +2253,12 @@ namespace ALLARA.Widok
             // 
             // NUD_LiczbaOsob
             // 
-            this.NUD_LiczbaOsob.Location = new System.Drawing.Point(216, 19);
+            this.NUD_LiczbaOsob.Location = new System.Drawing.Point(136, 19);
             this.NUD_LiczbaOsob.Name = "NUD_LiczbaOsob";
             this.NUD_LiczbaOsob.Size = new System.Drawing.Size(70, 20);
             this.NUD_LiczbaOsob.TabIndex = 164;
-            this.NUD_LiczbaOsob.Maximum = new decimal(new int[] {100000, 0, 0, 0});
-            this.NUD_LiczbaOsob.Minimum = new decimal(new int[] {0, 0, 0, 0});
+            this.NUD_LiczbaOsob.Maximum = new decimal(new int[] {10000, 0, 0, 0});
+            this.NUD_LiczbaOsob.Minimum = new decimal(new int[] {1, 0, 0, 0});
             // 
             // L_WymianaNaOsobe
             // 
@@ -2273,14 +2271,14 @@ namespace ALLARA.Widok
             // 
             // TB_WymianaNaOsobe
             // 
-            this.TB_WymianaNaOsobe.Location = new System.Drawing.Point(216, 45);
+            this.TB_WymianaNaOsobe.Location = new System.Drawing.Point(136, 45);
             this.TB_WymianaNaOsobe.Name = "TB_WymianaNaOsobe";
             this.TB_WymianaNaOsobe.Size = new System.Drawing.Size(100, 20);
             this.TB_WymianaNaOsobe.TabIndex = 166;
             // 
             // L_WymianaNaOsobe_J
             // 
-            this.L_WymianaNaOsobe_J.Location = new System.Drawing.Point(322, 48);
+            this.L_WymianaNaOsobe_J.Location = new System.Drawing.Point(242, 48);
             this.L_WymianaNaOsobe_J.Name = "L_WymianaNaOsobe_J";
             this.L_WymianaNaOsobe_J.Size = new System.Drawing.Size(66, 13);
             this.L_WymianaNaOsobe_J.TabIndex = 167;
@@ -2289,7 +2287,7 @@ namespace ALLARA.Widok
             // 
             // CHB_PomieszczenieBrudne
             // 
-            this.CHB_PomieszczenieBrudne.Location = new System.Drawing.Point(6, 510);
+            this.CHB_PomieszczenieBrudne.Location = new System.Drawing.Point(6, 398);
             this.CHB_PomieszczenieBrudne.Name = "CHB_PomieszczenieBrudne";
             this.CHB_PomieszczenieBrudne.Size = new System.Drawing.Size(148, 17);
             this.CHB_PomieszczenieBrudne.TabIndex = 168;
@@ -2304,7 +2302,7 @@ namespace ALLARA.Widok
             this.GB_WentylacjaBrudnego.Controls.Add(this.L_WymaganaWymiana);
             this.GB_WentylacjaBrudnego.Controls.Add(this.TB_WymaganaWymiana);
             this.GB_WentylacjaBrudnego.Controls.Add(this.L_WymaganaWymiana_J);
-            this.GB_WentylacjaBrudnego.Location = new System.Drawing.Point(6, 533);
+            this.GB_WentylacjaBrudnego.Location = new System.Drawing.Point(6, 421);
             this.GB_WentylacjaBrudnego.Name = "GB_WentylacjaBrudnego";
             this.GB_WentylacjaBrudnego.Size = new System.Drawing.Size(850, 84);
             this.GB_WentylacjaBrudnego.TabIndex = 169;
@@ -2356,7 +2354,7 @@ namespace ALLARA.Widok
             // 
             // CHB_IndywidualneZrodlaCieplaNaWent
             // 
-            this.CHB_IndywidualneZrodlaCieplaNaWent.Location = new System.Drawing.Point(6, 623);
+            this.CHB_IndywidualneZrodlaCieplaNaWent.Location = new System.Drawing.Point(6, 511);
             this.CHB_IndywidualneZrodlaCieplaNaWent.Name = "CHB_IndywidualneZrodlaCieplaNaWent";
             this.CHB_IndywidualneZrodlaCieplaNaWent.Size = new System.Drawing.Size(272, 17);
             this.CHB_IndywidualneZrodlaCieplaNaWent.TabIndex = 175;
@@ -2373,7 +2371,7 @@ namespace ALLARA.Widok
             this.GB_ZrodlaCieplaWent.Controls.Add(this.B_KopiujWszystkieZrodlaWent_Went);
             this.GB_ZrodlaCieplaWent.Controls.Add(this.B_KopiujWszystkieZrodlaCO_Went);
             this.GB_ZrodlaCieplaWent.Controls.Add(this.B_UsunZrodloWent);
-            this.GB_ZrodlaCieplaWent.Location = new System.Drawing.Point(6, 646);
+            this.GB_ZrodlaCieplaWent.Location = new System.Drawing.Point(6, 534);
             this.GB_ZrodlaCieplaWent.Name = "GB_ZrodlaCieplaWent";
             this.GB_ZrodlaCieplaWent.Size = new System.Drawing.Size(850, 156);
             this.GB_ZrodlaCieplaWent.TabIndex = 176;
@@ -2496,7 +2494,7 @@ namespace ALLARA.Widok
             this.TP_COiChlodzenie.Controls.Add(this.GB_ZrodlaChlodu);
             this.TP_COiChlodzenie.Name = "TP_COiChlodzenie";
             this.TP_COiChlodzenie.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_COiChlodzenie.Size = new System.Drawing.Size(862, 1018);
+            this.TP_COiChlodzenie.Size = new System.Drawing.Size(862, 708);
             this.TP_COiChlodzenie.TabIndex = 184;
             this.TP_COiChlodzenie.Text = "Ogrzewanie i chłodzenie";
             this.TP_COiChlodzenie.UseVisualStyleBackColor = true;
@@ -2505,15 +2503,15 @@ namespace ALLARA.Widok
             // 
             this.CHB_OgrzewanieInneNizDlaLokalu.Location = new System.Drawing.Point(6, 6);
             this.CHB_OgrzewanieInneNizDlaLokalu.Name = "CHB_OgrzewanieInneNizDlaLokalu";
-            this.CHB_OgrzewanieInneNizDlaLokalu.Size = new System.Drawing.Size(48, 17);
+            this.CHB_OgrzewanieInneNizDlaLokalu.Size = new System.Drawing.Size(210, 17);
             this.CHB_OgrzewanieInneNizDlaLokalu.TabIndex = 185;
-            this.CHB_OgrzewanieInneNizDlaLokalu.Text = "keep";
+            this.CHB_OgrzewanieInneNizDlaLokalu.Text = "ogrzewanie inne niż dla lokalu";
             this.CHB_OgrzewanieInneNizDlaLokalu.AutoSize = true;
             this.CHB_OgrzewanieInneNizDlaLokalu.UseVisualStyleBackColor = true;
             // 
             // CB_Ogrzewanie
             // 
-            this.CB_Ogrzewanie.Location = new System.Drawing.Point(6, 29);
+            this.CB_Ogrzewanie.Location = new System.Drawing.Point(222, 6);
             this.CB_Ogrzewanie.Name = "CB_Ogrzewanie";
             this.CB_Ogrzewanie.Size = new System.Drawing.Size(400, 21);
             this.CB_Ogrzewanie.TabIndex = 186;
@@ -2521,7 +2519,7 @@ namespace ALLARA.Widok
             // 
             // CHB_IndywidualneZrodlaCieplaNaCO
             // 
-            this.CHB_IndywidualneZrodlaCieplaNaCO.Location = new System.Drawing.Point(6, 56);
+            this.CHB_IndywidualneZrodlaCieplaNaCO.Location = new System.Drawing.Point(6, 33);
             this.CHB_IndywidualneZrodlaCieplaNaCO.Name = "CHB_IndywidualneZrodlaCieplaNaCO";
             this.CHB_IndywidualneZrodlaCieplaNaCO.Size = new System.Drawing.Size(234, 17);
             this.CHB_IndywidualneZrodlaCieplaNaCO.TabIndex = 187;
@@ -2538,7 +2536,7 @@ namespace ALLARA.Widok
             this.GB_ZrodlaCieplaCO.Controls.Add(this.B_KopiujWszystkieZrodlaCO_CO);
             this.GB_ZrodlaCieplaCO.Controls.Add(this.B_KopiujWszystkieZrodlaWent_CO);
             this.GB_ZrodlaCieplaCO.Controls.Add(this.B_UsunZrodloCO);
-            this.GB_ZrodlaCieplaCO.Location = new System.Drawing.Point(6, 79);
+            this.GB_ZrodlaCieplaCO.Location = new System.Drawing.Point(6, 56);
             this.GB_ZrodlaCieplaCO.Name = "GB_ZrodlaCieplaCO";
             this.GB_ZrodlaCieplaCO.Size = new System.Drawing.Size(850, 156);
             this.GB_ZrodlaCieplaCO.TabIndex = 188;
@@ -2659,7 +2657,7 @@ namespace ALLARA.Widok
             this.GB_ZrodlaChlodu.Controls.Add(this.B_KopiujZaznaczoneZrodloChlodzenie);
             this.GB_ZrodlaChlodu.Controls.Add(this.B_KopiujZrodloChlodzenie);
             this.GB_ZrodlaChlodu.Controls.Add(this.B_UsunZrodloChlodzenie);
-            this.GB_ZrodlaChlodu.Location = new System.Drawing.Point(6, 241);
+            this.GB_ZrodlaChlodu.Location = new System.Drawing.Point(6, 218);
             this.GB_ZrodlaChlodu.Name = "GB_ZrodlaChlodu";
             this.GB_ZrodlaChlodu.Size = new System.Drawing.Size(850, 156);
             this.GB_ZrodlaChlodu.TabIndex = 196;
@@ -2761,7 +2759,7 @@ namespace ALLARA.Widok
             this.TP_CWU.Controls.Add(this.GB_ElementyPojemnosciowe);
             this.TP_CWU.Name = "TP_CWU";
             this.TP_CWU.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_CWU.Size = new System.Drawing.Size(862, 1018);
+            this.TP_CWU.Size = new System.Drawing.Size(862, 708);
             this.TP_CWU.TabIndex = 202;
             this.TP_CWU.Text = "Sieci i zasobniki";
             this.TP_CWU.UseVisualStyleBackColor = true;
@@ -2810,7 +2808,7 @@ namespace ALLARA.Widok
             // 
             // CH_OdcinkiSieci_3
             // 
-            this.CH_OdcinkiSieci_3.Text = "Straty [W]";
+            this.CH_OdcinkiSieci_3.Text = "Straty";
             this.CH_OdcinkiSieci_3.Width = 90;
             // 
             // CH_OdcinkiSieci_4
@@ -2898,7 +2896,7 @@ namespace ALLARA.Widok
             // 
             // CH_ElementyPojemnosciowe_3
             // 
-            this.CH_ElementyPojemnosciowe_3.Text = "Straty [W]";
+            this.CH_ElementyPojemnosciowe_3.Text = "Straty";
             this.CH_ElementyPojemnosciowe_3.Width = 90;
             // 
             // CH_ElementyPojemnosciowe_4
@@ -2947,7 +2945,7 @@ namespace ALLARA.Widok
             this.TP_Przerwy.Controls.Add(this.GB_Przerwy);
             this.TP_Przerwy.Name = "TP_Przerwy";
             this.TP_Przerwy.Padding = new System.Windows.Forms.Padding(3);
-            this.TP_Przerwy.Size = new System.Drawing.Size(862, 1018);
+            this.TP_Przerwy.Size = new System.Drawing.Size(862, 708);
             this.TP_Przerwy.TabIndex = 215;
             this.TP_Przerwy.Text = "Przerwy";
             this.TP_Przerwy.UseVisualStyleBackColor = true;
@@ -3017,7 +3015,7 @@ namespace ALLARA.Widok
             this.GB_Przerwy.Controls.Add(this.B_KopiujPrzerwy);
             this.GB_Przerwy.Location = new System.Drawing.Point(6, 6);
             this.GB_Przerwy.Name = "GB_Przerwy";
-            this.GB_Przerwy.Size = new System.Drawing.Size(850, 965);
+            this.GB_Przerwy.Size = new System.Drawing.Size(850, 408);
             this.GB_Przerwy.TabIndex = 216;
             this.GB_Przerwy.Text = "Przerwy w ogrzewaniu i chłodzeniu (udział miesiąca z przerwami)";
             // 
@@ -3041,16 +3039,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_1
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Location = new System.Drawing.Point(6, 51);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Location = new System.Drawing.Point(262, 22);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_1";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.TabIndex = 219;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_1.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_1
             // 
-            this.B_PrzerwyWchlodzeniu_1.Location = new System.Drawing.Point(106, 48);
+            this.B_PrzerwyWchlodzeniu_1.Location = new System.Drawing.Point(308, 19);
             this.B_PrzerwyWchlodzeniu_1.Name = "B_PrzerwyWchlodzeniu_1";
             this.B_PrzerwyWchlodzeniu_1.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_1.TabIndex = 220;
@@ -3059,16 +3057,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_1
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Location = new System.Drawing.Point(6, 80);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Location = new System.Drawing.Point(464, 22);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_1";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.TabIndex = 221;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_1.AutoSize = true;
             // 
             // L_Miesiac_2
             // 
-            this.L_Miesiac_2.Location = new System.Drawing.Point(6, 99);
+            this.L_Miesiac_2.Location = new System.Drawing.Point(6, 51);
             this.L_Miesiac_2.Name = "L_Miesiac_2";
             this.L_Miesiac_2.Size = new System.Drawing.Size(35, 13);
             this.L_Miesiac_2.TabIndex = 222;
@@ -3077,7 +3075,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_2
             // 
-            this.B_PrzerwyWogrzewaniu_2.Location = new System.Drawing.Point(106, 96);
+            this.B_PrzerwyWogrzewaniu_2.Location = new System.Drawing.Point(106, 48);
             this.B_PrzerwyWogrzewaniu_2.Name = "B_PrzerwyWogrzewaniu_2";
             this.B_PrzerwyWogrzewaniu_2.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_2.TabIndex = 223;
@@ -3086,16 +3084,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_2
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Location = new System.Drawing.Point(6, 128);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Location = new System.Drawing.Point(262, 51);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_2";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.TabIndex = 224;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_2.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_2
             // 
-            this.B_PrzerwyWchlodzeniu_2.Location = new System.Drawing.Point(106, 125);
+            this.B_PrzerwyWchlodzeniu_2.Location = new System.Drawing.Point(308, 48);
             this.B_PrzerwyWchlodzeniu_2.Name = "B_PrzerwyWchlodzeniu_2";
             this.B_PrzerwyWchlodzeniu_2.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_2.TabIndex = 225;
@@ -3104,16 +3102,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_2
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Location = new System.Drawing.Point(6, 157);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Location = new System.Drawing.Point(464, 51);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_2";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.TabIndex = 226;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_2.AutoSize = true;
             // 
             // L_Miesiac_3
             // 
-            this.L_Miesiac_3.Location = new System.Drawing.Point(6, 176);
+            this.L_Miesiac_3.Location = new System.Drawing.Point(6, 80);
             this.L_Miesiac_3.Name = "L_Miesiac_3";
             this.L_Miesiac_3.Size = new System.Drawing.Size(47, 13);
             this.L_Miesiac_3.TabIndex = 227;
@@ -3122,7 +3120,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_3
             // 
-            this.B_PrzerwyWogrzewaniu_3.Location = new System.Drawing.Point(106, 173);
+            this.B_PrzerwyWogrzewaniu_3.Location = new System.Drawing.Point(106, 77);
             this.B_PrzerwyWogrzewaniu_3.Name = "B_PrzerwyWogrzewaniu_3";
             this.B_PrzerwyWogrzewaniu_3.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_3.TabIndex = 228;
@@ -3131,16 +3129,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_3
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Location = new System.Drawing.Point(6, 205);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Location = new System.Drawing.Point(262, 80);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_3";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.TabIndex = 229;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_3.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_3
             // 
-            this.B_PrzerwyWchlodzeniu_3.Location = new System.Drawing.Point(106, 202);
+            this.B_PrzerwyWchlodzeniu_3.Location = new System.Drawing.Point(308, 77);
             this.B_PrzerwyWchlodzeniu_3.Name = "B_PrzerwyWchlodzeniu_3";
             this.B_PrzerwyWchlodzeniu_3.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_3.TabIndex = 230;
@@ -3149,16 +3147,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_3
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Location = new System.Drawing.Point(6, 234);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Location = new System.Drawing.Point(464, 80);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_3";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.TabIndex = 231;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_3.AutoSize = true;
             // 
             // L_Miesiac_4
             // 
-            this.L_Miesiac_4.Location = new System.Drawing.Point(6, 253);
+            this.L_Miesiac_4.Location = new System.Drawing.Point(6, 109);
             this.L_Miesiac_4.Name = "L_Miesiac_4";
             this.L_Miesiac_4.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_4.TabIndex = 232;
@@ -3167,7 +3165,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_4
             // 
-            this.B_PrzerwyWogrzewaniu_4.Location = new System.Drawing.Point(106, 250);
+            this.B_PrzerwyWogrzewaniu_4.Location = new System.Drawing.Point(106, 106);
             this.B_PrzerwyWogrzewaniu_4.Name = "B_PrzerwyWogrzewaniu_4";
             this.B_PrzerwyWogrzewaniu_4.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_4.TabIndex = 233;
@@ -3176,16 +3174,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_4
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Location = new System.Drawing.Point(6, 282);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Location = new System.Drawing.Point(262, 109);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_4";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.TabIndex = 234;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_4.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_4
             // 
-            this.B_PrzerwyWchlodzeniu_4.Location = new System.Drawing.Point(106, 279);
+            this.B_PrzerwyWchlodzeniu_4.Location = new System.Drawing.Point(308, 106);
             this.B_PrzerwyWchlodzeniu_4.Name = "B_PrzerwyWchlodzeniu_4";
             this.B_PrzerwyWchlodzeniu_4.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_4.TabIndex = 235;
@@ -3194,16 +3192,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_4
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Location = new System.Drawing.Point(6, 311);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Location = new System.Drawing.Point(464, 109);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_4";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.TabIndex = 236;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_4.AutoSize = true;
             // 
             // L_Miesiac_5
             // 
-            this.L_Miesiac_5.Location = new System.Drawing.Point(6, 330);
+            this.L_Miesiac_5.Location = new System.Drawing.Point(6, 138);
             this.L_Miesiac_5.Name = "L_Miesiac_5";
             this.L_Miesiac_5.Size = new System.Drawing.Size(28, 13);
             this.L_Miesiac_5.TabIndex = 237;
@@ -3212,7 +3210,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_5
             // 
-            this.B_PrzerwyWogrzewaniu_5.Location = new System.Drawing.Point(106, 327);
+            this.B_PrzerwyWogrzewaniu_5.Location = new System.Drawing.Point(106, 135);
             this.B_PrzerwyWogrzewaniu_5.Name = "B_PrzerwyWogrzewaniu_5";
             this.B_PrzerwyWogrzewaniu_5.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_5.TabIndex = 238;
@@ -3221,16 +3219,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_5
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Location = new System.Drawing.Point(6, 359);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Location = new System.Drawing.Point(262, 138);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_5";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.TabIndex = 239;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_5.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_5
             // 
-            this.B_PrzerwyWchlodzeniu_5.Location = new System.Drawing.Point(106, 356);
+            this.B_PrzerwyWchlodzeniu_5.Location = new System.Drawing.Point(308, 135);
             this.B_PrzerwyWchlodzeniu_5.Name = "B_PrzerwyWchlodzeniu_5";
             this.B_PrzerwyWchlodzeniu_5.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_5.TabIndex = 240;
@@ -3239,16 +3237,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_5
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Location = new System.Drawing.Point(6, 388);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Location = new System.Drawing.Point(464, 138);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_5";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.TabIndex = 241;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_5.AutoSize = true;
             // 
             // L_Miesiac_6
             // 
-            this.L_Miesiac_6.Location = new System.Drawing.Point(6, 407);
+            this.L_Miesiac_6.Location = new System.Drawing.Point(6, 167);
             this.L_Miesiac_6.Name = "L_Miesiac_6";
             this.L_Miesiac_6.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_6.TabIndex = 242;
@@ -3257,7 +3255,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_6
             // 
-            this.B_PrzerwyWogrzewaniu_6.Location = new System.Drawing.Point(106, 404);
+            this.B_PrzerwyWogrzewaniu_6.Location = new System.Drawing.Point(106, 164);
             this.B_PrzerwyWogrzewaniu_6.Name = "B_PrzerwyWogrzewaniu_6";
             this.B_PrzerwyWogrzewaniu_6.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_6.TabIndex = 243;
@@ -3266,16 +3264,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_6
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Location = new System.Drawing.Point(6, 436);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Location = new System.Drawing.Point(262, 167);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_6";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.TabIndex = 244;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_6.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_6
             // 
-            this.B_PrzerwyWchlodzeniu_6.Location = new System.Drawing.Point(106, 433);
+            this.B_PrzerwyWchlodzeniu_6.Location = new System.Drawing.Point(308, 164);
             this.B_PrzerwyWchlodzeniu_6.Name = "B_PrzerwyWchlodzeniu_6";
             this.B_PrzerwyWchlodzeniu_6.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_6.TabIndex = 245;
@@ -3284,16 +3282,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_6
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Location = new System.Drawing.Point(6, 465);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Location = new System.Drawing.Point(464, 167);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_6";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.TabIndex = 246;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_6.AutoSize = true;
             // 
             // L_Miesiac_7
             // 
-            this.L_Miesiac_7.Location = new System.Drawing.Point(6, 484);
+            this.L_Miesiac_7.Location = new System.Drawing.Point(6, 196);
             this.L_Miesiac_7.Name = "L_Miesiac_7";
             this.L_Miesiac_7.Size = new System.Drawing.Size(47, 13);
             this.L_Miesiac_7.TabIndex = 247;
@@ -3302,7 +3300,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_7
             // 
-            this.B_PrzerwyWogrzewaniu_7.Location = new System.Drawing.Point(106, 481);
+            this.B_PrzerwyWogrzewaniu_7.Location = new System.Drawing.Point(106, 193);
             this.B_PrzerwyWogrzewaniu_7.Name = "B_PrzerwyWogrzewaniu_7";
             this.B_PrzerwyWogrzewaniu_7.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_7.TabIndex = 248;
@@ -3311,16 +3309,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_7
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Location = new System.Drawing.Point(6, 513);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Location = new System.Drawing.Point(262, 196);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_7";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.TabIndex = 249;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_7.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_7
             // 
-            this.B_PrzerwyWchlodzeniu_7.Location = new System.Drawing.Point(106, 510);
+            this.B_PrzerwyWchlodzeniu_7.Location = new System.Drawing.Point(308, 193);
             this.B_PrzerwyWchlodzeniu_7.Name = "B_PrzerwyWchlodzeniu_7";
             this.B_PrzerwyWchlodzeniu_7.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_7.TabIndex = 250;
@@ -3329,16 +3327,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_7
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Location = new System.Drawing.Point(6, 542);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Location = new System.Drawing.Point(464, 196);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_7";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.TabIndex = 251;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_7.AutoSize = true;
             // 
             // L_Miesiac_8
             // 
-            this.L_Miesiac_8.Location = new System.Drawing.Point(6, 561);
+            this.L_Miesiac_8.Location = new System.Drawing.Point(6, 225);
             this.L_Miesiac_8.Name = "L_Miesiac_8";
             this.L_Miesiac_8.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_8.TabIndex = 252;
@@ -3347,7 +3345,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_8
             // 
-            this.B_PrzerwyWogrzewaniu_8.Location = new System.Drawing.Point(106, 558);
+            this.B_PrzerwyWogrzewaniu_8.Location = new System.Drawing.Point(106, 222);
             this.B_PrzerwyWogrzewaniu_8.Name = "B_PrzerwyWogrzewaniu_8";
             this.B_PrzerwyWogrzewaniu_8.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_8.TabIndex = 253;
@@ -3356,16 +3354,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_8
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Location = new System.Drawing.Point(6, 590);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Location = new System.Drawing.Point(262, 225);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_8";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.TabIndex = 254;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_8.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_8
             // 
-            this.B_PrzerwyWchlodzeniu_8.Location = new System.Drawing.Point(106, 587);
+            this.B_PrzerwyWchlodzeniu_8.Location = new System.Drawing.Point(308, 222);
             this.B_PrzerwyWchlodzeniu_8.Name = "B_PrzerwyWchlodzeniu_8";
             this.B_PrzerwyWchlodzeniu_8.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_8.TabIndex = 255;
@@ -3374,16 +3372,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_8
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Location = new System.Drawing.Point(6, 619);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Location = new System.Drawing.Point(464, 225);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_8";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.TabIndex = 256;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_8.AutoSize = true;
             // 
             // L_Miesiac_9
             // 
-            this.L_Miesiac_9.Location = new System.Drawing.Point(6, 638);
+            this.L_Miesiac_9.Location = new System.Drawing.Point(6, 254);
             this.L_Miesiac_9.Name = "L_Miesiac_9";
             this.L_Miesiac_9.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_9.TabIndex = 257;
@@ -3392,7 +3390,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_9
             // 
-            this.B_PrzerwyWogrzewaniu_9.Location = new System.Drawing.Point(106, 635);
+            this.B_PrzerwyWogrzewaniu_9.Location = new System.Drawing.Point(106, 251);
             this.B_PrzerwyWogrzewaniu_9.Name = "B_PrzerwyWogrzewaniu_9";
             this.B_PrzerwyWogrzewaniu_9.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_9.TabIndex = 258;
@@ -3401,16 +3399,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_9
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Location = new System.Drawing.Point(6, 667);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Location = new System.Drawing.Point(262, 254);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_9";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.TabIndex = 259;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_9.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_9
             // 
-            this.B_PrzerwyWchlodzeniu_9.Location = new System.Drawing.Point(106, 664);
+            this.B_PrzerwyWchlodzeniu_9.Location = new System.Drawing.Point(308, 251);
             this.B_PrzerwyWchlodzeniu_9.Name = "B_PrzerwyWchlodzeniu_9";
             this.B_PrzerwyWchlodzeniu_9.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_9.TabIndex = 260;
@@ -3419,16 +3417,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_9
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Location = new System.Drawing.Point(6, 696);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Location = new System.Drawing.Point(464, 254);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_9";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.TabIndex = 261;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_9.AutoSize = true;
             // 
             // L_Miesiac_10
             // 
-            this.L_Miesiac_10.Location = new System.Drawing.Point(6, 715);
+            this.L_Miesiac_10.Location = new System.Drawing.Point(6, 283);
             this.L_Miesiac_10.Name = "L_Miesiac_10";
             this.L_Miesiac_10.Size = new System.Drawing.Size(78, 13);
             this.L_Miesiac_10.TabIndex = 262;
@@ -3437,7 +3435,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_10
             // 
-            this.B_PrzerwyWogrzewaniu_10.Location = new System.Drawing.Point(106, 712);
+            this.B_PrzerwyWogrzewaniu_10.Location = new System.Drawing.Point(106, 280);
             this.B_PrzerwyWogrzewaniu_10.Name = "B_PrzerwyWogrzewaniu_10";
             this.B_PrzerwyWogrzewaniu_10.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_10.TabIndex = 263;
@@ -3446,16 +3444,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_10
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Location = new System.Drawing.Point(6, 744);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Location = new System.Drawing.Point(262, 283);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_10";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.TabIndex = 264;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_10.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_10
             // 
-            this.B_PrzerwyWchlodzeniu_10.Location = new System.Drawing.Point(106, 741);
+            this.B_PrzerwyWchlodzeniu_10.Location = new System.Drawing.Point(308, 280);
             this.B_PrzerwyWchlodzeniu_10.Name = "B_PrzerwyWchlodzeniu_10";
             this.B_PrzerwyWchlodzeniu_10.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_10.TabIndex = 265;
@@ -3464,16 +3462,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_10
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Location = new System.Drawing.Point(6, 773);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Location = new System.Drawing.Point(464, 283);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_10";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.TabIndex = 266;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_10.AutoSize = true;
             // 
             // L_Miesiac_11
             // 
-            this.L_Miesiac_11.Location = new System.Drawing.Point(6, 792);
+            this.L_Miesiac_11.Location = new System.Drawing.Point(6, 312);
             this.L_Miesiac_11.Name = "L_Miesiac_11";
             this.L_Miesiac_11.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_11.TabIndex = 267;
@@ -3482,7 +3480,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_11
             // 
-            this.B_PrzerwyWogrzewaniu_11.Location = new System.Drawing.Point(106, 789);
+            this.B_PrzerwyWogrzewaniu_11.Location = new System.Drawing.Point(106, 309);
             this.B_PrzerwyWogrzewaniu_11.Name = "B_PrzerwyWogrzewaniu_11";
             this.B_PrzerwyWogrzewaniu_11.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_11.TabIndex = 268;
@@ -3491,16 +3489,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_11
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Location = new System.Drawing.Point(6, 821);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Location = new System.Drawing.Point(262, 312);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_11";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.TabIndex = 269;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_11.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_11
             // 
-            this.B_PrzerwyWchlodzeniu_11.Location = new System.Drawing.Point(106, 818);
+            this.B_PrzerwyWchlodzeniu_11.Location = new System.Drawing.Point(308, 309);
             this.B_PrzerwyWchlodzeniu_11.Name = "B_PrzerwyWchlodzeniu_11";
             this.B_PrzerwyWchlodzeniu_11.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_11.TabIndex = 270;
@@ -3509,16 +3507,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_11
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Location = new System.Drawing.Point(6, 850);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Location = new System.Drawing.Point(464, 312);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_11";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.TabIndex = 271;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_11.AutoSize = true;
             // 
             // L_Miesiac_12
             // 
-            this.L_Miesiac_12.Location = new System.Drawing.Point(6, 869);
+            this.L_Miesiac_12.Location = new System.Drawing.Point(6, 341);
             this.L_Miesiac_12.Name = "L_Miesiac_12";
             this.L_Miesiac_12.Size = new System.Drawing.Size(59, 13);
             this.L_Miesiac_12.TabIndex = 272;
@@ -3527,7 +3525,7 @@ namespace ALLARA.Widok
             // 
             // B_PrzerwyWogrzewaniu_12
             // 
-            this.B_PrzerwyWogrzewaniu_12.Location = new System.Drawing.Point(106, 866);
+            this.B_PrzerwyWogrzewaniu_12.Location = new System.Drawing.Point(106, 338);
             this.B_PrzerwyWogrzewaniu_12.Name = "B_PrzerwyWogrzewaniu_12";
             this.B_PrzerwyWogrzewaniu_12.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWogrzewaniu_12.TabIndex = 273;
@@ -3536,16 +3534,16 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWogrzewaniu_12
             // 
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Location = new System.Drawing.Point(6, 898);
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Location = new System.Drawing.Point(262, 341);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Name = "L_CzescMiesiacaZprzerwamiWogrzewaniu_12";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.TabIndex = 274;
-            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWogrzewaniu_12.AutoSize = true;
             // 
             // B_PrzerwyWchlodzeniu_12
             // 
-            this.B_PrzerwyWchlodzeniu_12.Location = new System.Drawing.Point(106, 895);
+            this.B_PrzerwyWchlodzeniu_12.Location = new System.Drawing.Point(308, 338);
             this.B_PrzerwyWchlodzeniu_12.Name = "B_PrzerwyWchlodzeniu_12";
             this.B_PrzerwyWchlodzeniu_12.Size = new System.Drawing.Size(150, 23);
             this.B_PrzerwyWchlodzeniu_12.TabIndex = 275;
@@ -3554,20 +3552,20 @@ namespace ALLARA.Widok
             // 
             // L_CzescMiesiacaZprzerwamiWchlodzeniu_12
             // 
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Location = new System.Drawing.Point(6, 927);
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Location = new System.Drawing.Point(464, 341);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Name = "L_CzescMiesiacaZprzerwamiWchlodzeniu_12";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Size = new System.Drawing.Size(40, 13);
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.TabIndex = 276;
-            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Text = "same";
+            this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.Text = "0.00";
             this.L_CzescMiesiacaZprzerwamiWchlodzeniu_12.AutoSize = true;
             // 
             // B_KopiujPrzerwy
             // 
-            this.B_KopiujPrzerwy.Location = new System.Drawing.Point(106, 924);
+            this.B_KopiujPrzerwy.Location = new System.Drawing.Point(6, 367);
             this.B_KopiujPrzerwy.Name = "B_KopiujPrzerwy";
             this.B_KopiujPrzerwy.Size = new System.Drawing.Size(150, 23);
             this.B_KopiujPrzerwy.TabIndex = 277;
-            this.B_KopiujPrzerwy.Text = "nl";
+            this.B_KopiujPrzerwy.Text = "Kopiuj przerwy z...";
             this.B_KopiujPrzerwy.UseVisualStyleBackColor = true;
             // 
             // P_OKanuluj
@@ -3615,7 +3613,7 @@ namespace ALLARA.Widok
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 1147);
+            this.ClientSize = new System.Drawing.Size(900, 837);
             this.Controls.Add(this.SS_PasekStatusu);
             this.Controls.Add(this.P_OKanuluj);
             this.Controls.Add(this.TC);
@@ -3889,6 +3887,7 @@ namespace ALLARA.Widok
         internal System.Windows.Forms.TextBox TB_UdzialCzasuWlaczeniaWent;
         internal System.Windows.Forms.Label L_UdzialCzasuWlaczeniaWent_J;
         internal System.Windows.Forms.CheckBox CHB_UrzadzeniaDoOdzyskuCiepla;
+        internal System.Windows.Forms.CheckBox CHB_LiczZwymianyNaOsobe;
         internal System.Windows.Forms.GroupBox GB_UrzadzeniaDoOdzyskuCiepla;
         internal System.Windows.Forms.Label L_SkutecznoscWymiennika;
         internal System.Windows.Forms.NumericUpDown NUD_SkutecznoscWymiennika;
@@ -3902,7 +3901,6 @@ namespace ALLARA.Widok
         internal System.Windows.Forms.NumericUpDown NUD_TemperaturowaSprawnoscOdzysku;
         internal System.Windows.Forms.Button B_SkutecznoscWymiennikaTemperaturowa;
         internal System.Windows.Forms.Label L_MinTempSprOdzyskuNFOS;
-        internal System.Windows.Forms.CheckBox CHB_LiczZwymianyNaOsobe;
         internal System.Windows.Forms.GroupBox GB_LiczZwymianyNaOsobe;
         internal System.Windows.Forms.Label L_LiczbaOsob;
         internal System.Windows.Forms.NumericUpDown NUD_LiczbaOsob;
