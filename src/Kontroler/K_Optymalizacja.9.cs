@@ -225,10 +225,6 @@ namespace ALLARA.Kontroler
                 return stacjaCertyfikat; // np. Kasprowy Wierch
         }
 
-        /// <summary>
-        /// If the opening is not to be optimised, its results and those of every upgrade are
-        /// cleared, so values from an earlier run do not remain.
-        /// </summary>
         private void OptymalizujStolarkeNiezgrupowana(OtworOpt otwor, CertyfikatEnergetyczny certyfikat)
         {
             OptymalizujStolarke(otwor, certyfikat);
@@ -243,6 +239,10 @@ namespace ALLARA.Kontroler
             OptymalizujStolarke(grupa, certyfikat);
         }
 
+        /// <summary>
+        /// If the opening is not to be optimised, its results and those of every upgrade are
+        /// cleared, so values from an earlier run do not remain.
+        /// </summary>
         private void OptymalizujStolarke(OGOopt otwor, CertyfikatEnergetyczny certyfikat)
         {
             if (!(otwor.CzyOptymalizowac == Bool3.Tak))

@@ -590,8 +590,9 @@ namespace ALLARA.Widok
             this.CB_IloscOdslonietychOtworow.Name = "CB_IloscOdslonietychOtworow";
             this.CB_IloscOdslonietychOtworow.Size = new System.Drawing.Size(180, 21);
             this.CB_IloscOdslonietychOtworow.TabIndex = 17;
-            this.CB_IloscOdslonietychOtworow.Items.AddRange(new object[] {"0", "1", "2"});
+            this.CB_IloscOdslonietychOtworow.Items.AddRange(new object[] {"0", "1", ">1"});
             this.CB_IloscOdslonietychOtworow.FormattingEnabled = true;
+            this.CB_IloscOdslonietychOtworow.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // L_CzasNagrzewania
             // 
@@ -862,7 +863,6 @@ namespace ALLARA.Widok
             this.CB_Krotnosc_nue.Name = "CB_Krotnosc_nue";
             this.CB_Krotnosc_nue.Size = new System.Drawing.Size(180, 21);
             this.CB_Krotnosc_nue.TabIndex = 45;
-            this.CB_Krotnosc_nue.Items.AddRange(new object[] {"0", "0.1", "0.5", "1", "3", "10"});
             this.CB_Krotnosc_nue.FormattingEnabled = true;
             // 
             // L_Krotnosc_nue_J

@@ -13,7 +13,6 @@ namespace ALLARA.Widok {
 			this.components = new System.ComponentModel.Container();
 			this.P_OKanuluj = new System.Windows.Forms.Panel();
 			this.B_OK = new System.Windows.Forms.Button();
-			this.B_Anuluj = new System.Windows.Forms.Button();
 			this.L_Nazwa = new System.Windows.Forms.Label();
 			this.TB_Nazwa = new System.Windows.Forms.TextBox();
 			this.L_Ilosc = new System.Windows.Forms.Label();
@@ -296,7 +295,6 @@ namespace ALLARA.Widok {
 			// 
 			// P_OKanuluj
 			// 
-			this.P_OKanuluj.Controls.Add(this.B_Anuluj);
 			this.P_OKanuluj.Controls.Add(this.B_OK);
 			this.P_OKanuluj.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.P_OKanuluj.Location = new System.Drawing.Point(0, 323);
@@ -306,28 +304,17 @@ namespace ALLARA.Widok {
 			// 
 			// B_OK
 			// 
-			this.B_OK.Location = new System.Drawing.Point(392, 6);
+			this.B_OK.Location = new System.Drawing.Point(473, 6);
 			this.B_OK.Name = "B_OK";
 			this.B_OK.Size = new System.Drawing.Size(75, 25);
 			this.B_OK.TabIndex = 1;
 			this.B_OK.Text = "OK";
 			this.B_OK.UseVisualStyleBackColor = true;
 			// 
-			// B_Anuluj
-			// 
-			this.B_Anuluj.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.B_Anuluj.Location = new System.Drawing.Point(473, 6);
-			this.B_Anuluj.Name = "B_Anuluj";
-			this.B_Anuluj.Size = new System.Drawing.Size(75, 25);
-			this.B_Anuluj.TabIndex = 2;
-			this.B_Anuluj.Text = "Anuluj";
-			this.B_Anuluj.UseVisualStyleBackColor = true;
-			// 
 			// FormularzZZoswietlenie
 			// 
 			this.AcceptButton = this.B_OK;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.CancelButton = this.B_Anuluj;
 			this.ClientSize = new System.Drawing.Size(560, 360);
 			this.Controls.Add(this.B_Dodaj);
 			this.Controls.Add(this.TB_WspAkumulacji);
@@ -370,7 +357,6 @@ namespace ALLARA.Widok {
 
 		private System.Windows.Forms.Panel P_OKanuluj;
 		internal System.Windows.Forms.Button B_OK;
-		internal System.Windows.Forms.Button B_Anuluj;
 		private System.Windows.Forms.Label L_Nazwa;
 		internal System.Windows.Forms.TextBox TB_Nazwa;
 		private System.Windows.Forms.Label L_Ilosc;

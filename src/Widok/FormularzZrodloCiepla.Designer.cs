@@ -58,13 +58,13 @@ namespace ALLARA.Widok {
 			this.TB_EER50 = new System.Windows.Forms.TextBox();
 			this.TB_EER25 = new System.Windows.Forms.TextBox();
 			this.L_OdcinkiSieci = new System.Windows.Forms.Label();
+			this.L_ElementyPojemnosciowe = new System.Windows.Forms.Label();
 			this.LV_OdcinkiSieci = new System.Windows.Forms.ListView();
+			this.LV_ElementyPojemnosciowe = new System.Windows.Forms.ListView();
 			this.B_DodajOdcinek = new System.Windows.Forms.Button();
 			this.B_UsunOdcinek = new System.Windows.Forms.Button();
 			this.B_Odcinek_W_Gore = new System.Windows.Forms.Button();
 			this.B_Odcinek_W_Dol = new System.Windows.Forms.Button();
-			this.L_ElementyPojemnosciowe = new System.Windows.Forms.Label();
-			this.LV_ElementyPojemnosciowe = new System.Windows.Forms.ListView();
 			this.B_DodajElement = new System.Windows.Forms.Button();
 			this.B_UsunElement = new System.Windows.Forms.Button();
 			this.B_Element_W_Gore = new System.Windows.Forms.Button();
@@ -554,9 +554,18 @@ namespace ALLARA.Widok {
 			this.L_OdcinkiSieci.AutoSize = true;
 			this.L_OdcinkiSieci.Location = new System.Drawing.Point(12, 457);
 			this.L_OdcinkiSieci.Name = "L_OdcinkiSieci";
-			this.L_OdcinkiSieci.Size = new System.Drawing.Size(250, 13);
+			this.L_OdcinkiSieci.Size = new System.Drawing.Size(298, 13);
 			this.L_OdcinkiSieci.TabIndex = 0;
 			this.L_OdcinkiSieci.Text = "Odcinki sieci:";
+			// 
+			// L_ElementyPojemnosciowe
+			// 
+			this.L_ElementyPojemnosciowe.AutoSize = true;
+			this.L_ElementyPojemnosciowe.Location = new System.Drawing.Point(316, 457);
+			this.L_ElementyPojemnosciowe.Name = "L_ElementyPojemnosciowe";
+			this.L_ElementyPojemnosciowe.Size = new System.Drawing.Size(298, 13);
+			this.L_ElementyPojemnosciowe.TabIndex = 0;
+			this.L_ElementyPojemnosciowe.Text = "Elementy pojemnościowe:";
 			// 
 			// LV_OdcinkiSieci
 			// 
@@ -566,105 +575,96 @@ namespace ALLARA.Widok {
 			this.LV_OdcinkiSieci.MultiSelect = false;
 			this.LV_OdcinkiSieci.UseCompatibleStateImageBehavior = false;
 			this.LV_OdcinkiSieci.View = System.Windows.Forms.View.Details;
-			this.LV_OdcinkiSieci.Columns.Add("opis", 300);
-			this.LV_OdcinkiSieci.Columns.Add("długość [m]", 120);
-			this.LV_OdcinkiSieci.Columns.Add("straty ciepła [W/m]", 160);
+			this.LV_OdcinkiSieci.Columns.Add("opis", 140);
+			this.LV_OdcinkiSieci.Columns.Add("długość [m]", 70);
+			this.LV_OdcinkiSieci.Columns.Add("straty [W/m]", 80);
 			this.LV_OdcinkiSieci.Name = "LV_OdcinkiSieci";
-			this.LV_OdcinkiSieci.Size = new System.Drawing.Size(600, 90);
+			this.LV_OdcinkiSieci.Size = new System.Drawing.Size(298, 90);
 			this.LV_OdcinkiSieci.TabIndex = 27;
-			// 
-			// B_DodajOdcinek
-			// 
-			this.B_DodajOdcinek.Location = new System.Drawing.Point(12, 576);
-			this.B_DodajOdcinek.Name = "B_DodajOdcinek";
-			this.B_DodajOdcinek.Size = new System.Drawing.Size(75, 23);
-			this.B_DodajOdcinek.TabIndex = 28;
-			this.B_DodajOdcinek.Text = "Dodaj";
-			this.B_DodajOdcinek.UseVisualStyleBackColor = true;
-			// 
-			// B_UsunOdcinek
-			// 
-			this.B_UsunOdcinek.Location = new System.Drawing.Point(93, 576);
-			this.B_UsunOdcinek.Name = "B_UsunOdcinek";
-			this.B_UsunOdcinek.Size = new System.Drawing.Size(75, 23);
-			this.B_UsunOdcinek.TabIndex = 29;
-			this.B_UsunOdcinek.Text = "Usuń";
-			this.B_UsunOdcinek.UseVisualStyleBackColor = true;
-			// 
-			// B_Odcinek_W_Gore
-			// 
-			this.B_Odcinek_W_Gore.Location = new System.Drawing.Point(174, 576);
-			this.B_Odcinek_W_Gore.Name = "B_Odcinek_W_Gore";
-			this.B_Odcinek_W_Gore.Size = new System.Drawing.Size(75, 23);
-			this.B_Odcinek_W_Gore.TabIndex = 30;
-			this.B_Odcinek_W_Gore.Text = "W górę";
-			this.B_Odcinek_W_Gore.UseVisualStyleBackColor = true;
-			// 
-			// B_Odcinek_W_Dol
-			// 
-			this.B_Odcinek_W_Dol.Location = new System.Drawing.Point(255, 576);
-			this.B_Odcinek_W_Dol.Name = "B_Odcinek_W_Dol";
-			this.B_Odcinek_W_Dol.Size = new System.Drawing.Size(75, 23);
-			this.B_Odcinek_W_Dol.TabIndex = 31;
-			this.B_Odcinek_W_Dol.Text = "W dół";
-			this.B_Odcinek_W_Dol.UseVisualStyleBackColor = true;
-			// 
-			// L_ElementyPojemnosciowe
-			// 
-			this.L_ElementyPojemnosciowe.AutoSize = true;
-			this.L_ElementyPojemnosciowe.Location = new System.Drawing.Point(12, 609);
-			this.L_ElementyPojemnosciowe.Name = "L_ElementyPojemnosciowe";
-			this.L_ElementyPojemnosciowe.Size = new System.Drawing.Size(250, 13);
-			this.L_ElementyPojemnosciowe.TabIndex = 0;
-			this.L_ElementyPojemnosciowe.Text = "Elementy pojemnościowe:";
 			// 
 			// LV_ElementyPojemnosciowe
 			// 
-			this.LV_ElementyPojemnosciowe.Location = new System.Drawing.Point(12, 633);
+			this.LV_ElementyPojemnosciowe.Location = new System.Drawing.Point(316, 481);
 			this.LV_ElementyPojemnosciowe.FullRowSelect = true;
 			this.LV_ElementyPojemnosciowe.HideSelection = false;
 			this.LV_ElementyPojemnosciowe.MultiSelect = false;
 			this.LV_ElementyPojemnosciowe.UseCompatibleStateImageBehavior = false;
 			this.LV_ElementyPojemnosciowe.View = System.Windows.Forms.View.Details;
-			this.LV_ElementyPojemnosciowe.Columns.Add("opis", 300);
-			this.LV_ElementyPojemnosciowe.Columns.Add("pojemność [l]", 120);
-			this.LV_ElementyPojemnosciowe.Columns.Add("straty ciepła [W]", 160);
+			this.LV_ElementyPojemnosciowe.Columns.Add("opis", 140);
+			this.LV_ElementyPojemnosciowe.Columns.Add("pojemność [l]", 70);
+			this.LV_ElementyPojemnosciowe.Columns.Add("straty [W]", 80);
 			this.LV_ElementyPojemnosciowe.Name = "LV_ElementyPojemnosciowe";
-			this.LV_ElementyPojemnosciowe.Size = new System.Drawing.Size(600, 90);
-			this.LV_ElementyPojemnosciowe.TabIndex = 32;
+			this.LV_ElementyPojemnosciowe.Size = new System.Drawing.Size(298, 90);
+			this.LV_ElementyPojemnosciowe.TabIndex = 28;
+			// 
+			// B_DodajOdcinek
+			// 
+			this.B_DodajOdcinek.Location = new System.Drawing.Point(12, 576);
+			this.B_DodajOdcinek.Name = "B_DodajOdcinek";
+			this.B_DodajOdcinek.Size = new System.Drawing.Size(70, 23);
+			this.B_DodajOdcinek.TabIndex = 29;
+			this.B_DodajOdcinek.Text = "Dodaj";
+			this.B_DodajOdcinek.UseVisualStyleBackColor = true;
+			// 
+			// B_UsunOdcinek
+			// 
+			this.B_UsunOdcinek.Location = new System.Drawing.Point(88, 576);
+			this.B_UsunOdcinek.Name = "B_UsunOdcinek";
+			this.B_UsunOdcinek.Size = new System.Drawing.Size(70, 23);
+			this.B_UsunOdcinek.TabIndex = 30;
+			this.B_UsunOdcinek.Text = "Usuń";
+			this.B_UsunOdcinek.UseVisualStyleBackColor = true;
+			// 
+			// B_Odcinek_W_Gore
+			// 
+			this.B_Odcinek_W_Gore.Location = new System.Drawing.Point(164, 576);
+			this.B_Odcinek_W_Gore.Name = "B_Odcinek_W_Gore";
+			this.B_Odcinek_W_Gore.Size = new System.Drawing.Size(70, 23);
+			this.B_Odcinek_W_Gore.TabIndex = 31;
+			this.B_Odcinek_W_Gore.Text = "W górę";
+			this.B_Odcinek_W_Gore.UseVisualStyleBackColor = true;
+			// 
+			// B_Odcinek_W_Dol
+			// 
+			this.B_Odcinek_W_Dol.Location = new System.Drawing.Point(240, 576);
+			this.B_Odcinek_W_Dol.Name = "B_Odcinek_W_Dol";
+			this.B_Odcinek_W_Dol.Size = new System.Drawing.Size(70, 23);
+			this.B_Odcinek_W_Dol.TabIndex = 32;
+			this.B_Odcinek_W_Dol.Text = "W dół";
+			this.B_Odcinek_W_Dol.UseVisualStyleBackColor = true;
 			// 
 			// B_DodajElement
 			// 
-			this.B_DodajElement.Location = new System.Drawing.Point(12, 728);
+			this.B_DodajElement.Location = new System.Drawing.Point(316, 576);
 			this.B_DodajElement.Name = "B_DodajElement";
-			this.B_DodajElement.Size = new System.Drawing.Size(75, 23);
+			this.B_DodajElement.Size = new System.Drawing.Size(70, 23);
 			this.B_DodajElement.TabIndex = 33;
 			this.B_DodajElement.Text = "Dodaj";
 			this.B_DodajElement.UseVisualStyleBackColor = true;
 			// 
 			// B_UsunElement
 			// 
-			this.B_UsunElement.Location = new System.Drawing.Point(93, 728);
+			this.B_UsunElement.Location = new System.Drawing.Point(392, 576);
 			this.B_UsunElement.Name = "B_UsunElement";
-			this.B_UsunElement.Size = new System.Drawing.Size(75, 23);
+			this.B_UsunElement.Size = new System.Drawing.Size(70, 23);
 			this.B_UsunElement.TabIndex = 34;
 			this.B_UsunElement.Text = "Usuń";
 			this.B_UsunElement.UseVisualStyleBackColor = true;
 			// 
 			// B_Element_W_Gore
 			// 
-			this.B_Element_W_Gore.Location = new System.Drawing.Point(174, 728);
+			this.B_Element_W_Gore.Location = new System.Drawing.Point(468, 576);
 			this.B_Element_W_Gore.Name = "B_Element_W_Gore";
-			this.B_Element_W_Gore.Size = new System.Drawing.Size(75, 23);
+			this.B_Element_W_Gore.Size = new System.Drawing.Size(70, 23);
 			this.B_Element_W_Gore.TabIndex = 35;
 			this.B_Element_W_Gore.Text = "W górę";
 			this.B_Element_W_Gore.UseVisualStyleBackColor = true;
 			// 
 			// B_Element_W_Dol
 			// 
-			this.B_Element_W_Dol.Location = new System.Drawing.Point(255, 728);
+			this.B_Element_W_Dol.Location = new System.Drawing.Point(544, 576);
 			this.B_Element_W_Dol.Name = "B_Element_W_Dol";
-			this.B_Element_W_Dol.Size = new System.Drawing.Size(75, 23);
+			this.B_Element_W_Dol.Size = new System.Drawing.Size(70, 23);
 			this.B_Element_W_Dol.TabIndex = 36;
 			this.B_Element_W_Dol.Text = "W dół";
 			this.B_Element_W_Dol.UseVisualStyleBackColor = true;
@@ -674,7 +674,7 @@ namespace ALLARA.Widok {
 			this.P_OKanuluj.Controls.Add(this.B_Anuluj);
 			this.P_OKanuluj.Controls.Add(this.B_OK);
 			this.P_OKanuluj.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.P_OKanuluj.Location = new System.Drawing.Point(0, 764);
+			this.P_OKanuluj.Location = new System.Drawing.Point(0, 612);
 			this.P_OKanuluj.Name = "P_OKanuluj";
 			this.P_OKanuluj.Size = new System.Drawing.Size(624, 37);
 			this.P_OKanuluj.TabIndex = 37;
@@ -703,18 +703,18 @@ namespace ALLARA.Widok {
 			this.AcceptButton = this.B_OK;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.CancelButton = this.B_Anuluj;
-			this.ClientSize = new System.Drawing.Size(624, 801);
+			this.ClientSize = new System.Drawing.Size(624, 649);
 			this.Controls.Add(this.B_Element_W_Dol);
 			this.Controls.Add(this.B_Element_W_Gore);
 			this.Controls.Add(this.B_UsunElement);
 			this.Controls.Add(this.B_DodajElement);
-			this.Controls.Add(this.LV_ElementyPojemnosciowe);
-			this.Controls.Add(this.L_ElementyPojemnosciowe);
 			this.Controls.Add(this.B_Odcinek_W_Dol);
 			this.Controls.Add(this.B_Odcinek_W_Gore);
 			this.Controls.Add(this.B_UsunOdcinek);
 			this.Controls.Add(this.B_DodajOdcinek);
+			this.Controls.Add(this.LV_ElementyPojemnosciowe);
 			this.Controls.Add(this.LV_OdcinkiSieci);
+			this.Controls.Add(this.L_ElementyPojemnosciowe);
 			this.Controls.Add(this.L_OdcinkiSieci);
 			this.Controls.Add(this.TB_EER25);
 			this.Controls.Add(this.TB_EER50);
@@ -824,13 +824,13 @@ namespace ALLARA.Widok {
 		internal System.Windows.Forms.TextBox TB_EER50;
 		internal System.Windows.Forms.TextBox TB_EER25;
 		internal System.Windows.Forms.Label L_OdcinkiSieci;
+		internal System.Windows.Forms.Label L_ElementyPojemnosciowe;
 		internal System.Windows.Forms.ListView LV_OdcinkiSieci;
+		internal System.Windows.Forms.ListView LV_ElementyPojemnosciowe;
 		internal System.Windows.Forms.Button B_DodajOdcinek;
 		internal System.Windows.Forms.Button B_UsunOdcinek;
 		internal System.Windows.Forms.Button B_Odcinek_W_Gore;
 		internal System.Windows.Forms.Button B_Odcinek_W_Dol;
-		internal System.Windows.Forms.Label L_ElementyPojemnosciowe;
-		internal System.Windows.Forms.ListView LV_ElementyPojemnosciowe;
 		internal System.Windows.Forms.Button B_DodajElement;
 		internal System.Windows.Forms.Button B_UsunElement;
 		internal System.Windows.Forms.Button B_Element_W_Gore;

@@ -31,6 +31,8 @@ namespace ALLARA.Tests
                 try
                 {
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    // The sources' checks read the open project's NFOŚ class, as in the program.
+                    if (Program.certyfikat == null) Program.certyfikat = new CertyfikatEnergetyczny();
                     test();
                 }
                 catch (Exception e) { blad = e; }
@@ -381,6 +383,48 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void UrzadzenieKopiowaneZInnegoLokaluDoNieogrzewanego()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = new CertyfikatEnergetyczny();
+                Lokal a = new Lokal();
+                a.NazwaLokalu = "A";
+                UrzadzeniePomocnicze pompa = new UrzadzeniePomocnicze();
+                pompa.WspomaganySystem = "c.o.";
+                pompa.NazwaUrzadzenia = "pompa";
+                pompa.CzasDzialaniaDlugoscOkresuGrzewczego = true;
+                a.DodajUrzadzeniePomocnicze(pompa);
+                UrzadzeniePomocnicze wentylator = new UrzadzeniePomocnicze();
+                wentylator.WspomaganySystem = "wentylacja";
+                wentylator.NazwaUrzadzenia = "wentylator";
+                wentylator.CzasDzialania_tel = "2000";
+                a.DodajUrzadzeniePomocnicze(wentylator);
+                Lokal b = new Lokal();
+                b.NazwaLokalu = "B";
+                certyfikat.budynek.DodajLokal(a);
+                certyfikat.budynek.DodajLokal(b);
+                K_CertyfikatEnergetyczny kontroler = new K_CertyfikatEnergetyczny();
+                kontroler.certyfikat = certyfikat;
+
+                string[] oferowane = null;
+                OdpowiedzNaOkno(okno =>
+                {
+                    FormularzKopiaUrzadzeniaPomocniczego f = (FormularzKopiaUrzadzeniaPomocniczego)okno;
+                    oferowane = f.LV_Urzadzenia.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray();
+                    f.LV_Urzadzenia.Items[0].Selected = true;
+                    Przyciski(f).First(p => p.Text == "OK").PerformClick();
+                });
+                UrzadzeniePomocnicze wybrane;
+                kontroler.UrzadzeniaPomocniczeDoSkopiowania(out wybrane, "B", TypyLokali.NieogrzewanyNiemieszkalny);
+
+                // An unheated unit gets only the devices that do not run over the heating period.
+                Assert.Equal(new[] { "wentylator" }, oferowane);
+                Assert.Same(wentylator, wybrane);
+            });
+        }
+
+        [Fact]
         public void TygodniowaPrzerwaWOgrzewaniuTrafiaDoMiesiaca()
         {
             NaWatkuOkna(() =>
@@ -415,6 +459,14 @@ namespace ALLARA.Tests
                 Assert.Equal(OkresyPrzerw.Weekendy, przerwa.Okresowosc);
                 Assert.Equal(new[] { "48", "16", "weekendy" },
                     form.LV_Przerwy.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
+
+                Lokal lokal = new Lokal();
+                lokal.DodajPomieszczenie(pomieszczenie);
+                Przerwa odczytana = PrzezZapisIOdczyt(przerwa,
+                    c => c.budynek.Lokale[0].Pomieszczenia[0].PrzerwyWogrzewaniu[0].Przerwy[0],
+                    c => c.budynek.DodajLokal(lokal));
+                Assert.Equal("48", odczytana.Dlugosc);
+                Assert.Equal(OkresyPrzerw.Weekendy, odczytana.Okresowosc);
             });
         }
 
@@ -498,6 +550,15 @@ namespace ALLARA.Tests
                 Assert.Equal(0.2m, o.WspAlfa);
                 // The added source is a copy, so the dialog's own object stays separate.
                 Assert.NotSame(oswietlenie, o);
+
+                Lokal lokal = new Lokal();
+                lokal.DodajPomieszczenie(pomieszczenie);
+                ZrodloZyskow[] odczytane = PrzezZapisIOdczyt(pomieszczenie.ZrodlaZyskowCiepla.ToArray(),
+                    c => c.budynek.Lokale[0].Pomieszczenia[0].ZrodlaZyskowCiepla.ToArray(),
+                    c => c.budynek.DodajLokal(lokal));
+                Assert.IsType<ZZludzie>(odczytane[0]);
+                Assert.Equal("0,8", ((ZZludzie)odczytane[0]).WspJednoczesnosci);
+                Assert.Equal("60", ((ZZoswietlenie)odczytane[1]).Moc);
             });
         }
 

@@ -126,6 +126,16 @@ namespace ALLARA.Tests
             };
         }
 
+        /// <summary>
+        /// Clicks a tab of the main window, so the buttons on it can be clicked.
+        /// </summary>
+        private static void PokazZakladke(FormularzGlowny okno, string zakladka)
+        {
+            TabControl zakladki = (TabControl)okno.Controls.Find("TC_Glowny", true)[0];
+            zakladki.SelectedTab = (TabPage)zakladki.Controls.Find(zakladka, false)[0];
+            Application.DoEvents();
+        }
+
         private static string[] NazwyLokali(FormularzGlowny okno)
         {
             return okno.LV_Lokale.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
@@ -215,6 +225,7 @@ namespace ALLARA.Tests
         {
             NaWatkuOkna(okno =>
             {
+                PokazZakladke(okno, "TP_Lokale");
                 OdpowiedzNaOkno(LokalONazwie("Lokal A"));
                 okno.B_DodajLokal.PerformClick();
                 OdpowiedzNaOkno(LokalONazwie("Lokal B"));

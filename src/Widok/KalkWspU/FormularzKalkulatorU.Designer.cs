@@ -622,7 +622,7 @@ namespace ALLARA.Widok.KalkWspU
         internal System.Windows.Forms.Button B_StropodachOdwrocony;
         private System.Windows.Forms.Label L_PoprawkaStropodachWartosc;
         private System.Windows.Forms.Label L_WspolczynnikU;
-        private System.Windows.Forms.Label L_WspolczynnikUWartosc;
+        internal System.Windows.Forms.Label L_WspolczynnikUWartosc;
         internal System.Windows.Forms.Button B_Oblicz;
         private System.Windows.Forms.Panel P_OKanuluj;
         internal System.Windows.Forms.Button B_Zakoncz;

@@ -1,0 +1,315 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ALLARA.Kontroler;
+using ALLARA.Model;
+using ALLARA.Widok;
+using ALLARA.Wydruki.GeneratorWydrukow;
+using Xunit;
+
+namespace ALLARA.Tests
+{
+    /// <summary>
+    /// The energy audit (optimisation of improvements) and the NFOŚ check, on a project with one heated unit, one
+    /// room and one outer wall whose U and calculation results are set as the project's calculation leaves them.
+    /// The audit's steps run through K_Optymalizacja's own methods in the order B_Wyniki_Click runs them; dialogs
+    /// are joined to their controllers as the optimisation window joins them and answered as a person would.
+    /// </summary>
+    public class AuditTests
+    {
+        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Heating days of the months January to December and their mean outdoor temperatures.</summary>
+        private static readonly uint[] DniOgrzewania = { 31, 28, 31, 30, 10, 0, 0, 0, 10, 31, 30, 31 };
+        private static readonly decimal[] TemperaturyZewn = { -2, -1, 3, 8, 13, 16, 18, 17, 13, 8, 3, -1 };
+
+        private static void NaWatkuOkna(Action test)
+        {
+            Exception blad = null;
+            Thread watek = new Thread(() =>
+            {
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    test();
+                }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            if (blad != null) throw new Exception(blad.Message, blad);
+        }
+
+        /// <summary>
+        /// Answers the next modal window with the given action, from the window's own message loop.
+        /// </summary>
+        private static void OdpowiedzNaOkno(Action<Form> odpowiedz)
+        {
+            Form poprzednie = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+            zegar.Interval = 200;
+            zegar.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (okno != null && okno != poprzednie)
+                {
+                    zegar.Stop();
+                    zegar.Dispose();
+                    odpowiedz(okno);
+                }
+            };
+            zegar.Start();
+        }
+
+        private static Action<Form> Kliknij(params string[] napisy)
+        {
+            return okno => Przyciski(okno).First(b => napisy.Contains(b.Text.Replace("&", string.Empty))).PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
+        {
+            foreach (Control d in c.Controls)
+            {
+                if (d is Button) yield return (Button)d;
+                foreach (Button b in Przyciski(d)) yield return b;
+            }
+        }
+
+        /// <summary>
+        /// A project with one outer wall "SZ1" of the given U in room "P1" of unit "L1", registered with
+        /// the program's controllers as the main window registers an open project.
+        /// </summary>
+        private static CertyfikatEnergetyczny Projekt(decimal wspU)
+        {
+            CertyfikatEnergetyczny certyfikat = new CertyfikatEnergetyczny();
+            certyfikat.srodowisko.TemperaturaZewnetrzna = -20;
+            Lokal lokal = new Lokal();
+            lokal.NazwaLokalu = "L1";
+            Pomieszczenie pomieszczenie = new Pomieszczenie();
+            pomieszczenie.Nazwa = "P1";
+            Przegroda sciana = new Przegroda();
+            sciana.Nazwa = "SZ1";
+            sciana.RodzajPrzegrody = RodzajePrzegrod.ScianaZewnetrzna;
+            sciana.WspU = wspU;
+            sciana.wyniki = new WynikiPrzegroda();
+            sciana.wyniki.wspBTR = 1;
+            sciana.wyniki.tempSasiedniejPrzestrzeniNieogrz = (decimal[])TemperaturyZewn.Clone();
+            pomieszczenie.Przegrody.Add(sciana);
+            lokal.Pomieszczenia.Add(pomieszczenie);
+            certyfikat.budynek.DodajLokal(lokal);
+
+            Program.certyfikat = certyfikat;
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
+            return certyfikat;
+        }
+
+        /// <summary>
+        /// Insulation of the wall with 0.04 W/mK material: 40 zł/m² labour, 10 zł/m² equipment, 200 zł/m³ material,
+        /// 15 zł/m² other material, 8% VAT, inside temperature 20°C.
+        /// </summary>
+        private static PrzegrodaOpt Docieplenie()
+        {
+            PrzegrodaOpt p = new PrzegrodaOpt("L1", "P1", "SZ1");
+            p.CzyOptymalizowac = Bool3.Tak;
+            p.TempWewn = TrybyTempWewn.Inna;
+            p.TempWewnWartosc = "20";
+            p.PowDocieplenia = "100";
+            p.MatDociepleniowy = "styropian";
+            p.WspLambdaMatDoc = "0,04";
+            p.WspLambdaMatDocWilgotne = "0,045";
+            p.GestoscObjetosciowa = "20";
+            p.CieploWlasciwe = "1460";
+            p.KosztRobocizna = "40";
+            p.KosztSprzet = "10";
+            p.KosztMaterialDoc = "200";
+            p.KosztMaterialNiezalezny = "15";
+            p.StawkaVAT = "8";
+            return p;
+        }
+
+        /// <summary>
+        /// The audit controller linked to its data, with the building-wide results B_Wyniki_Click computes before
+        /// the variants: the heating days of the audit station and the unit charges of heat (50 zł/GJ, 3000 zł/MW a
+        /// month, no subscription).
+        /// </summary>
+        private static K_Optymalizacja Audyt(CertyfikatEnergetyczny certyfikat, Optymalizacja optymalizacja)
+        {
+            K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+            kontroler.PodlinkujObiektDanych(optymalizacja);
+            optymalizacja.wyniki = new WynikiOptymalizacji();
+            optymalizacja.wyniki.liczbyDniOgrzewania = (uint[])DniOgrzewania.Clone();
+            optymalizacja.wynikiOplatyJednostkoweCOiWent = new WynikiOplatyJednostkowe();
+            optymalizacja.wynikiOplatyJednostkoweCOiWent.oplataZmienna = 50;
+            optymalizacja.wynikiOplatyJednostkoweCOiWent.oplataStala = 3000;
+            return kontroler;
+        }
+
+        private static void Wywolaj(K_Optymalizacja kontroler, string metoda, params object[] argumenty)
+        {
+            try
+            {
+                typeof(K_Optymalizacja).GetMethod(metoda, Prywatne).Invoke(kontroler, argumenty);
+            }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        [Fact]
+        public void OszczednoscWariantuWynikaZPoprawionegoU()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                PrzegrodaOpt docieplenie = Docieplenie();
+                optymalizacja.PrzegrodyNiezgrupowane.Add(docieplenie);
+                K_Optymalizacja kontroler = Audyt(certyfikat, optymalizacja);
+
+                Wywolaj(kontroler, "OptymalizujPrzegrodeNiezgrupowana", docieplenie, certyfikat);
+
+                // 10 cm of 0.04 W/mK adds 2.5 m²K/W: U falls from 1 to 1/3.5.
+                WektorOptymalizacjiPGP wariant = docieplenie.wyniki.macierzOptymalizacji[9];
+                Assert.Equal(0.10m, wariant.gruboscDodatkowejIzolacji);
+                Assert.Equal(1 / 3.5m, wariant.wspolczynnikU, 10);
+                decimal stopniodni = Enumerable.Range(0, 12).Sum(m => (20 - TemperaturyZewn[m]) * DniOgrzewania[m]);
+                Assert.Equal(stopniodni, docieplenie.wyniki.liczbaStopniodni);
+                decimal spadekU = 1 - 1 / 3.5m;
+                decimal oszczednoscCiepla = 8.64e-5m * stopniodni * 100 * spadekU;
+                decimal oszczednoscMocy = 1e-6m * 100 * (20 - (-20)) * spadekU;
+                Assert.Equal(oszczednoscCiepla * 50 + 12 * oszczednoscMocy * 3000, wariant.oszczednoscKosztow, 6);
+                Assert.Equal(wariant.kosztyPrzed - wariant.kosztyPo, wariant.oszczednoscKosztow);
+                // Price of 1 m² with VAT: (40 + 10 + 200 · 0.1 + 15) · 1.08; SPBT is the price of 100 m² over the saving.
+                Assert.Equal(91.8m, wariant.jednostkowaCenaUsprawnienia);
+                Assert.Equal(9180m / wariant.oszczednoscKosztow, wariant.spbt, 10);
+            });
+        }
+
+        [Fact]
+        public void OptymalneDocieplenieToNajkrotszySPBTSposrodSpelniajacychMinimalnyOpor()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                PrzegrodaOpt docieplenie = Docieplenie();
+                optymalizacja.PrzegrodyNiezgrupowane.Add(docieplenie);
+                K_Optymalizacja kontroler = Audyt(certyfikat, optymalizacja);
+
+                Wywolaj(kontroler, "OptymalizujPrzegrodeNiezgrupowana", docieplenie, certyfikat);
+
+                WynikiOptymalizacjiPGP wyniki = docieplenie.wyniki;
+                // WT 2014 requires R ≥ 4 m²K/W of an outer wall, reached from 12 cm on; 11 cm pays back sooner but
+                // falls short of it, so 12 cm is the optimum.
+                Assert.Equal(4.0m, wyniki.minimalnyOporCieplny);
+                Assert.True(wyniki.macierzOptymalizacji[10].spbt < wyniki.macierzOptymalizacji[11].spbt);
+                Assert.True(wyniki.macierzOptymalizacji[10].oporCieplny < 4.0m);
+                Assert.Equal(11, wyniki.indeksOptymalnegoDocieplenia);
+                Assert.Equal(0.12m, wyniki.macierzOptymalizacji[wyniki.indeksOptymalnegoDocieplenia].gruboscDodatkowejIzolacji);
+                Assert.Equal(K_OptymalizacjaHelper.SPBTulepszenia(docieplenie), wyniki.macierzOptymalizacji[11].spbt);
+            });
+        }
+
+        [Fact]
+        public void OptymalnyWariantKotlaToNajkrotszySPBTWariantuZOszczednoscia()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = Audyt(certyfikat, optymalizacja);
+                // Variant 1 costs more to run than today (a negative SPBT), variant 2 pays back in 8 years, variant 3
+                // in 5.
+                decimal[,] wariant = { { -2000, 10000 }, { 2500, 20000 }, { 4000, 20000 } };
+                for (int i = 0; i < 3; i++)
+                {
+                    UsprawnienieCO kociol = new UsprawnienieCO();
+                    kociol.Nazwa = "kocioł " + (i + 1);
+                    kociol.wyniki = new WynikiOptymalizacjiCOcwuWM();
+                    kociol.wyniki.oszczednoscKosztow = wariant[i, 0];
+                    kociol.wyniki.lacznaCenaUsprawnienia = wariant[i, 1];
+                    kociol.wyniki.spbt = wariant[i, 1] / wariant[i, 0];
+                    optymalizacja.UsprawnieniaCO.Add(kociol);
+                }
+
+                Wywolaj(kontroler, "OdnajdzOptymalneUsprawnienieCO");
+
+                Assert.Equal(2, optymalizacja.wyniki.indeksOptymalnegoUsprawnieniaCO);
+            });
+        }
+
+        [Fact]
+        public void UjemnaLambdaJestOdrzucanaAOKNieZamykaOkna()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kOpty = Audyt(certyfikat, optymalizacja);
+                PrzegrodaOpt p = new PrzegrodaOpt("L1", "P1", "SZ1");
+                p.MostekLiniowyStolarki = new MostekLiniowy(100, true);
+                // The dialog is joined as LV_PrzegrodyNiezgrupowane_DoubleClick joins it.
+                FormularzPGPopt form = new FormularzPGPopt(p, kOpty);
+                K_PGPopt kontroler = new K_PGPopt(null, String.Empty);
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, p);
+                form.ZasubskrybujSieNaWlasciwosci(p);
+                kontroler.UstawWartoscDomyslnaStawkiVAT();
+                kontroler.OdswiezMostkiLiniowe();
+                p.OdswiezWszystkieDane();
+
+                bool zostaloOtwarte = false;
+                string komunikat = null;
+                string lambdaPoWpisaniu = null;
+                OdpowiedzNaOkno(okno =>
+                {
+                    form.RB_OptymalizacjaTak.Checked = true;
+                    form.CB_MaterialDociepleniowy.Text = "styropian";
+                    form.TB_WspLambda.Text = "-0,04";
+                    lambdaPoWpisaniu = form.TB_WspLambda.Text;
+                    OdpowiedzNaOkno(blad =>
+                    {
+                        komunikat = blad.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>()))
+                            .Select(c => c.Text).FirstOrDefault(t => t.StartsWith("Niepoprawne dane"));
+                        Kliknij("OK")(blad);
+                        zostaloOtwarte = form.Visible;
+                        OdpowiedzNaOkno(Kliknij("Tak", "Yes"));
+                        form.B_Anuluj.PerformClick();
+                    });
+                    form.B_OK.PerformClick();
+                });
+                DialogResult wynik = form.ShowDialog();
+                form.OdsubskrybujSieOdWlasciwosci();
+                kontroler.OdsubskrybujSieOdKontrolek();
+
+                Assert.Equal(string.Empty, p.WspLambdaMatDoc);
+                Assert.Equal(string.Empty, lambdaPoWpisaniu);
+                Assert.True(zostaloOtwarte);
+                Assert.Equal(DialogResult.Cancel, wynik);
+                Assert.Equal(PGPopt.WspLambdaMatDoc_NAZWA, p.Sprawdz());
+            });
+        }
+
+        [Fact]
+        public void NFOSWskazujeScianePonadLimitKlasy()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(0.20m);
+                certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;
+
+                FormularzNFOS form = new FormularzNFOS(certyfikat);
+
+                // NF40 allows 0.15 W/m²K for walls; the 0.20 wall is listed in red with its U.
+                Assert.Equal("0,150", form.Controls.Find("L_UmaxPrzegrodySciany", true)[0].Text);
+                ListViewItem wiersz = form.LV_PrzegrodySciany.Items.Cast<ListViewItem>().Single();
+                Assert.Equal(Program.RodzajPrzegrodyLiteralNaNapis(RodzajePrzegrod.ScianaZewnetrzna), wiersz.SubItems[0].Text);
+                Assert.Equal("0,200", wiersz.SubItems[1].Text);
+                Assert.Equal(System.Drawing.Color.Red, wiersz.SubItems[1].ForeColor);
+                form.Dispose();
+            });
+        }
+    }
+}

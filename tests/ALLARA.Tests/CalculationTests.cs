@@ -1,0 +1,403 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ALLARA.Kontroler;
+using ALLARA.Kontroler.KalkWspU;
+using ALLARA.Model;
+using ALLARA.Model.KalkWspU;
+using ALLARA.Widok;
+using Xunit;
+
+namespace ALLARA.Tests
+{
+    /// <summary>
+    /// The energy calculation of a project made by hand: one heated unit with two rooms, outer walls, a window, a
+    /// roof and a floor on the ground, heated and supplied with hot water by a gas boiler. The calculation starts
+    /// behind the licence check, at the methods it guards: Certyfikator.WynikiObliczenBudynku for the building, the
+    /// unit's results button of the main window for a unit (the demo shows its limited results form, as the code
+    /// decides), and the detailed results form built on the computed project.
+    /// </summary>
+    public class CalculationTests
+    {
+        /// <summary>
+        /// Runs the body on an STA thread under the Polish culture the program requires.
+        /// </summary>
+        private static void NaWatku(Action test)
+        {
+            Exception blad = null;
+            Thread watek = new Thread(() =>
+            {
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    test();
+                }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            if (blad != null) throw new Exception(blad.ToString(), blad);
+        }
+
+        // Warsaw-like climate: monthly mean temperatures [°C] and monthly solar radiation sums [Wh/m²].
+        private static readonly decimal[] Temperatury = { -3.0m, -2.0m, 2.0m, 8.0m, 13.5m, 17.0m, 18.5m, 18.0m, 13.0m, 8.0m, 3.0m, -1.0m };
+        private static readonly uint[] PromieniowaniePoziom = { 19000, 33000, 66000, 101000, 145000, 152000, 150000, 133000, 84000, 49000, 22000, 14000 };
+        private static readonly uint[] PromieniowaniePoludnie = { 35000, 50000, 74000, 83000, 92000, 87000, 90000, 92000, 80000, 65000, 37000, 28000 };
+        private static readonly uint[] PromieniowaniePolnoc = { 11000, 17000, 27000, 38000, 54000, 60000, 59000, 46000, 31000, 20000, 12000, 8000 };
+
+        /// <summary>
+        /// A partition with the layers its U comes from, computed by the program's own U calculator as the partition
+        /// window does.
+        /// </summary>
+        private static Przegroda Przegroda(string nazwa, RodzajePrzegrod rodzaj, decimal powierzchnia, string orientacja,
+            params Tuple<string, string, string, string, string>[] warstwy)
+        {
+            KWPC kwpc = new KWPC();
+            kwpc.Opory.Rsi = "0,13";
+            kwpc.Opory.Rse = "0,04";
+            foreach (var w in warstwy)
+            {
+                WarstwaMaterialowa warstwa = new WarstwaMaterialowa();
+                warstwa.Nazwa = w.Item1;
+                warstwa.Grubosc = w.Item2;
+                warstwa.LambdaSredniowilgotne = w.Item3;
+                warstwa.LambdaWilgotne = w.Item3;
+                warstwa.GestoscObjetosciowa = w.Item4;
+                warstwa.CieploWlasciwe = w.Item5;
+                kwpc.Warstwy.Add(warstwa);
+            }
+            K_KalkulatorU.ObliczU(kwpc);
+
+            Przegroda przegroda = new Przegroda("glina i ił");
+            przegroda.Nazwa = nazwa;
+            przegroda.RodzajPrzegrody = rodzaj;
+            przegroda.Powierzchnia = powierzchnia.ToString();
+            przegroda.Orientacja = orientacja;
+            przegroda.kalkulatorU = kwpc;
+            przegroda.WspU = (decimal)Math.Round(kwpc.WspolczynnikU, 3);
+            if (rodzaj != RodzajePrzegrod.PodlogaNaGruncie)
+            {
+                przegroda.Sasiedztwo = SasiedztwaPrzegrody.PrzestrzenNieogrzewana;
+                przegroda.WspRedukcyjny_Btr = 1;
+            }
+            return przegroda;
+        }
+
+        private static Tuple<string, string, string, string, string> Warstwa(string nazwa, decimal grubosc, string lambda, string gestosc, string cieplo)
+        {
+            return Tuple.Create(nazwa, grubosc.ToString(), lambda, gestosc, cieplo);
+        }
+
+        private static Pomieszczenie Pomieszczenie(string nazwa, decimal powierzchnia)
+        {
+            Pomieszczenie pomieszczenie = new Pomieszczenie(20m, string.Empty, "2,7");
+            pomieszczenie.Nazwa = nazwa;
+            pomieszczenie.Przeznaczenie = "użytkowe";
+            pomieszczenie.Powierzchnia = powierzchnia.ToString();
+            pomieszczenie.Kubatura = (powierzchnia * 2.7m).ToString();
+            pomieszczenie.IloscOdslonietychOtworow = ">1";
+            pomieszczenie.KrotnoscWymian = "0,5";
+            return pomieszczenie;
+        }
+
+        private static ZrodloCieplaNaCOlubWent KociolGazowy()
+        {
+            ZrodloCieplaNaCOlubWent kociol = new ZrodloCieplaNaCOlubWent();
+            kociol.Nazwa = "kocioł gazowy";
+            kociol.Producent = "producent";
+            kociol.NosnikEnergiiKoncowej = "gaz ziemny";
+            kociol.WspolczynnikNakladu_w = "1,1";
+            kociol.UdzialZrodla = 100;
+            kociol.SprawnoscWytworzenia = 92;
+            kociol.SprawnoscAkumulacji = 100;
+            kociol.SprawnoscTransportu = 96;
+            kociol.SprawnoscRegulacjiIwykorzystania = 89;
+            return kociol;
+        }
+
+        /// <summary>
+        /// The project of the issue; only the wall insulation's thickness [m] is a parameter.
+        /// </summary>
+        internal static CertyfikatEnergetyczny ProjektRecznie(decimal gruboscIzolacjiScian)
+        {
+            CertyfikatEnergetyczny certyfikat = new CertyfikatEnergetyczny("7.0.0.2", "1.0");
+            certyfikat.adresBudynku.Ulica = "Leśna";
+            certyfikat.adresBudynku.NumerBudynku = "7";
+            certyfikat.adresBudynku.KodPocztowy = "00-950";
+            certyfikat.adresBudynku.Miejscowosc = "Warszawa";
+
+            Budynek budynek = certyfikat.budynek;
+            budynek.NazwaBudynku = "Dom jednorodzinny";
+            budynek.WlascicielBudynku = "Jan Kowalski";
+            budynek.PrzeznaczenieBudynkuWT2014 = PrzeznaczenieBudynku2014.MieszkalnyJednorodzinny;
+            budynek.RodzajBudynku = "wolnostojący";
+            budynek.KonstrukcjaBudynku = "murowana";
+            budynek.RokZakonczeniaBudowy = "2010";
+            budynek.RokOddaniaDoUzytkowania = "2011";
+            budynek.RokBudowyInstalacji = "2010";
+            budynek.RokModernizacjiInstalacji = "2015";
+            budynek.SredniaMocJednostkowaWewnZyskowCiepla_qint = "6,8";
+            budynek.KrotnoscWymianyPowietrza_n50 = "3";
+            budynek.KlasaOsloniecia = "średnie";
+            budynek.IloscNieoslonietychFasad = ">1";
+            budynek.PowierzchniaRzutuParteru_Ag = "60";
+            budynek.ObwodBudynku_P = "32";
+            budynek.PrzyjmijWartosciObliczenioweGeometrii = true;
+
+            Srodowisko srodowisko = certyfikat.srodowisko;
+            srodowisko.StrefaKlimatyczna = StrefyKlimatyczne.StrefaIII;
+            srodowisko.TemperaturaZewnetrzna = -20m;
+            srodowisko.SredniaRocznaTemperaturaZewnetrzna = 7.6m;
+            srodowisko.StacjaMeteorologiczna = "Warszawa";
+            for (int m = 0; m < 12; m++)
+            {
+                srodowisko.SrednieWieloletnieTemperatury[m] = Temperatury[m];
+                srodowisko.PromieniowanieSlonecznePoziom[m] = PromieniowaniePoziom[m];
+                srodowisko.PromieniowanieSlonecznePion[m, 0, 3] = PromieniowaniePolnoc[m];
+                srodowisko.PromieniowanieSlonecznePion[m, 4, 3] = PromieniowaniePoludnie[m];
+            }
+
+            Lokal lokal = new Lokal(DateTime.Today, "sprzedaż", "1/2024", "Jan Kowalski", 20m, string.Empty);
+            lokal.NazwaLokalu = "Mieszkanie";
+            lokal.KubaturaOgrzewana_Ve = "162";
+            lokal.ZuzycieCWU = "50";
+            lokal.LiczbaOsob = "3";
+            lokal.CzasUzytkowania = "329";
+            lokal.CzasNagrzewaniaCWU = "18";
+
+            // The boiler heats the rooms and the ventilation air.
+            lokal.DodajZrodloCieplaNaCO(KociolGazowy());
+            lokal.DodajZrodloCieplaNaWent(KociolGazowy());
+
+            ZrodloCieplaNaCWU kociolCWU = new ZrodloCieplaNaCWU();
+            kociolCWU.Nazwa = "kocioł gazowy";
+            kociolCWU.Producent = "producent";
+            kociolCWU.NosnikEnergiiKoncowej = "gaz ziemny";
+            kociolCWU.WspolczynnikNakladu_w = "1,1";
+            kociolCWU.UdzialZrodla = 100;
+            kociolCWU.SprawnoscWytworzenia = 90;
+            kociolCWU.SprawnoscAkumulacji = 85;
+            kociolCWU.SprawnoscTransportu = 60;
+            kociolCWU.TemperaturaWody = 55;
+            lokal.DodajZrodloCieplaNaCWU(kociolCWU);
+
+            var tynk = Warstwa("tynk", 0.015m, "0,82", "1850", "840");
+            var cegla = Warstwa("cegła", 0.25m, "0,77", "1800", "880");
+            var welna = Warstwa("wełna mineralna", gruboscIzolacjiScian, "0,04", "80", "750");
+            var strop = Warstwa("żelbet", 0.15m, "1,7", "2500", "840");
+            var welnaDach = Warstwa("wełna mineralna", 0.2m, "0,04", "80", "750");
+            var posadzka = Warstwa("posadzka", 0.05m, "1", "2000", "840");
+            var styropian = Warstwa("styropian", 0.1m, "0,04", "30", "1460");
+
+            Pomieszczenie pokoj = Pomieszczenie("pokój", 35m);
+            pokoj.DodajPrzegrode(Przegroda("ściana S", RodzajePrzegrod.ScianaZewnetrzna, 27m, "S", tynk, cegla, welna));
+            pokoj.DodajPrzegrode(Przegroda("ściana W", RodzajePrzegrod.ScianaZewnetrzna, 16m, "W", tynk, cegla, welna));
+            Otwor okno = new Otwor(90);
+            okno.Nazwa = "okno";
+            okno.WspU = "1,1";
+            okno.Wsp_g = "0,6";
+            okno.Powierzchnia = "1,8";
+            okno.Ilosc = 2;
+            pokoj.Przegrody[0].Otwory.Add(okno);
+            pokoj.DodajPrzegrode(Przegroda("dach", RodzajePrzegrod.Stropodach, 35m, string.Empty, strop, welnaDach));
+            pokoj.Przegrody[2].Plaska = true;
+            Przegroda podloga = Przegroda("podłoga", RodzajePrzegrod.PodlogaNaGruncie, 35m, string.Empty, posadzka, styropian, strop);
+            podloga.PowierzchniaPlytyPodlogowej = "60";
+            podloga.DlugoscScianWewn = "0";
+            podloga.Zaglebienie = "0";
+            podloga.SzerokoscWarstwyKrawedziowej = "0";
+            pokoj.DodajPrzegrode(podloga);
+            lokal.DodajPomieszczenie(pokoj);
+
+            Pomieszczenie kuchnia = Pomieszczenie("kuchnia", 25m);
+            kuchnia.DodajPrzegrode(Przegroda("ściana N", RodzajePrzegrod.ScianaZewnetrzna, 27m, "N", tynk, cegla, welna));
+            kuchnia.DodajPrzegrode(Przegroda("dach", RodzajePrzegrod.Stropodach, 25m, string.Empty, strop, welnaDach));
+            kuchnia.Przegrody[1].Plaska = true;
+            Przegroda podlogaKuchni = Przegroda("podłoga", RodzajePrzegrod.PodlogaNaGruncie, 25m, string.Empty, posadzka, styropian, strop);
+            podlogaKuchni.PowierzchniaPlytyPodlogowej = "60";
+            podlogaKuchni.DlugoscScianWewn = "0";
+            podlogaKuchni.Zaglebienie = "0";
+            podlogaKuchni.SzerokoscWarstwyKrawedziowej = "0";
+            kuchnia.DodajPrzegrode(podlogaKuchni);
+            lokal.DodajPomieszczenie(kuchnia);
+
+            budynek.DodajLokal(lokal);
+            return certyfikat;
+        }
+
+        /// <summary>
+        /// The building's results as WynikiObliczenBudynku computes them when it is not to show them.
+        /// </summary>
+        private static WynikiBudynekCertyfikat Oblicz(CertyfikatEnergetyczny certyfikat)
+        {
+            Certyfikator certyfikator = new Certyfikator();
+            certyfikator.PodlinkujObiektDanych(certyfikat);
+            certyfikator.WynikiObliczenBudynku(false);
+            return certyfikat.budynek.wynikiCertyfikat;
+        }
+
+        /// <summary>
+        /// The rows of the program's message list.
+        /// </summary>
+        private static string[] Komunikaty()
+        {
+            return FormularzListaKomunikacyjna.PobierzInstancje().LV_Komunikaty.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        /// <summary>
+        /// The main window and its controllers as Program.Main joins them, with the project opened by the program's
+        /// own opening code.
+        /// </summary>
+        private static FormularzGlowny OknoZProjektem(CertyfikatEnergetyczny certyfikat)
+        {
+            Konfiguracja.ReinicjalizujKonfiguracje();
+            FormularzGlowny okno = new FormularzGlowny();
+            typeof(Program).GetField("formularzGlowny", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, okno);
+            Program.k_Menu = new KontrolerMenu();
+            Program.k_Certyfikator = new Certyfikator();
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            okno.Show();
+            Application.DoEvents();
+            Program.OtworzProjekt(certyfikat);
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>
+        /// Reads the EP label of the next modal results window and closes it, as a person does after reading it.
+        /// </summary>
+        private static void OdczytajIZamknijWyniki(Action<Form, string> odczyt)
+        {
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+            zegar.Interval = 200;
+            zegar.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (okno == null) return;
+                zegar.Stop();
+                zegar.Dispose();
+                odczyt(okno, okno.Controls.Find("L_BudynekLokalOceniany", true)[0].Text);
+                okno.Close();
+            };
+            zegar.Start();
+        }
+
+        [Fact]
+        public void GrubszaIzolacjaScianObnizaEU()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny cienka = ProjektRecznie(0.05m);
+                CertyfikatEnergetyczny gruba = ProjektRecznie(0.20m);
+                WynikiBudynekCertyfikat wynikCienka = Oblicz(cienka);
+                WynikiBudynekCertyfikat wynikGruba = Oblicz(gruba);
+
+                Assert.True(gruba.budynek.Lokale[0].wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[0] < cienka.budynek.Lokale[0].wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[0]);
+                Assert.True(wynikGruba.energiaUzytkowaWsk.razem > 0);
+                Assert.True(wynikGruba.energiaUzytkowaWsk.razem < wynikCienka.energiaUzytkowaWsk.razem);
+                // The gas boiler's losses and its primary energy factor 1,1 follow EU into EK and EP.
+                Assert.True(wynikGruba.energiaKoncowaWsk.razem > wynikGruba.energiaUzytkowaWsk.razem);
+                Assert.Equal(Math.Round(1.1m * wynikGruba.energiaKoncowaWsk.razem, 6), Math.Round(wynikGruba.energiaPierwotnaWsk.razem, 6));
+                Assert.True(wynikGruba.energiaPierwotnaWsk.razem < wynikCienka.energiaPierwotnaWsk.razem);
+            });
+        }
+
+        [Fact]
+        public void WynikiLokaluZGlownegoOknaWDemo()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                FormularzGlowny okno = OknoZProjektem(certyfikat);
+                try
+                {
+                    string oknoWynikow = null, ep = null;
+                    OdczytajIZamknijWyniki((f, tekst) => { oknoWynikow = f.GetType().Name; ep = tekst; });
+                    okno.LV_Lokale.Items[0].Selected = true;
+                    for (Control k = okno.B_WynikiObliczenLokalu; k != null; k = k.Parent)
+                    {
+                        if (k is TabPage) ((TabControl)k.Parent).SelectedTab = (TabPage)k;
+                    }
+                    okno.B_WynikiObliczenLokalu.PerformClick();
+
+                    // Without a licence the limited results window shows the unit's EP.
+                    Lokal lokal = certyfikat.budynek.Lokale[0];
+                    Assert.Equal(typeof(FormularzWynikiDemo).Name, oknoWynikow);
+                    Assert.True(lokal.wynikiCertyfikat.energiaPierwotnaWsk.razem > lokal.wynikiCertyfikat.energiaUzytkowaWsk.razem);
+                    Assert.Equal(Math.Round(lokal.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2).ToString("0.00"), ep);
+                }
+                finally { okno.Dispose(); }
+            });
+        }
+
+        [Fact]
+        public void WynikiBudynkuZPaskaNarzedziWDemo()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                FormularzGlowny okno = OknoZProjektem(certyfikat);
+                try
+                {
+                    string oknoWynikow = null, ep = null;
+                    OdczytajIZamknijWyniki((f, tekst) => { oknoWynikow = f.GetType().Name; ep = tekst; });
+                    okno.TSB_WynikiObliczenBudynku.PerformClick();
+
+                    Assert.Equal(typeof(FormularzWynikiDemo).Name, oknoWynikow);
+                    Assert.Equal(Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2).ToString("0.00"), ep);
+                }
+                finally { okno.Dispose(); }
+            });
+        }
+
+        [Fact]
+        public void SzczegoloweWynikiBudynkuPokazujaObliczoneWskazniki()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                WynikiBudynekCertyfikat wynik = Oblicz(certyfikat);
+                using (FormularzWynikiObliczen okno = new FormularzWynikiObliczen(certyfikat, true, null))
+                {
+                    okno.Show();
+                    Assert.Equal(Math.Round(wynik.energiaUzytkowaWsk.razem, 2).ToString("0.00"), okno.LV_BudynekEnergia.Items[3].SubItems[2].Text);
+                    Assert.Equal(Math.Round(wynik.energiaKoncowaWsk.razem, 2).ToString("0.00"), okno.LV_BudynekEnergia.Items[9].SubItems[2].Text);
+                    Assert.Equal("Mieszkanie", okno.LV_Lokale.Items[0].Text);
+                    okno.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void CieplaWodaWedlugZuzyciaIOsob()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                WynikiBudynekCertyfikat wynik = Oblicz(certyfikat);
+                // QW,nd = 50 dm³ * 3 osoby * 4,19 * (55 - 10) K * 329 dób / 3600 per 60 m².
+                decimal qwnd = 50m * 3m * 4.19m * (55m - 10m) * 329m / 3600m;
+                Assert.Equal(Math.Round(qwnd / 60m, 4), Math.Round(wynik.energiaUzytkowaWsk.cieplaWoda, 4));
+            });
+        }
+
+        [Fact]
+        public void BrakKrotnosciN50JestOdrzucany()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                certyfikat.budynek.KrotnoscWymianyPowietrza_n50 = string.Empty;
+                Oblicz(certyfikat);
+
+                Assert.Null(certyfikat.budynek.Lokale[0].wynikiCieplo);
+                Assert.Contains("[Budynek] Brak danych: krotność wymiany powietrza n50", Komunikaty());
+            });
+        }
+    }
+}
