@@ -125,6 +125,9 @@ namespace ALLARA
             starter = new Starter();
             Thread starter_thread = new Thread(new ThreadStart(starter.Start));
             starter_thread.Start();
+            // Formularze powstają dopiero po zamknięciu formularza powitalnego: GDI+ pod Mono nie znosi tworzenia
+            // czcionek i okien równocześnie w dwóch wątkach.
+            starter_thread.Join();
 
             // startowanie zasadniczych elementów programu
             formularzGlowny = new FormularzGlowny();
@@ -132,8 +135,6 @@ namespace ALLARA
             k_Menu = new KontrolerMenu();  // kontroler formularza bazowego
             k_Certyfikator = new Certyfikator();  // kontroler formularza transferującego
             k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();  // kontroler modułu pośredniczącego
-
-            starter_thread.Join();
 
             // zasadnicze load danych
             SpopulujBazyDanych();
@@ -875,7 +876,16 @@ namespace ALLARA
             plik.WriteLine(Stale.NazwaProgramuStara);
             plik.WriteLine(Environment.MachineName);
             plik.WriteLine(Environment.UserName);
-            plik.WriteLine(OdczytajSerialDysku(Konfiguracja.SciezkaDanych.Substring(0, 1)).ToString());
+            try
+            {
+                plik.WriteLine(OdczytajSerialDysku(Konfiguracja.SciezkaDanych.Substring(0, 1)).ToString());
+            }
+            catch (TypeLoadException)
+            {
+                // Bez numeru seryjnego dysku (brak biblioteki systemu) plik licencji nie powstaje, więc warunki
+                // licencji pokazują się przy każdym starcie.
+                return;
+            }
 
             string doparsowania = plik.ToString();
             try

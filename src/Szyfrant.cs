@@ -12,8 +12,9 @@ namespace ALLARA
         private static DESCryptoServiceProvider UtworzSzyfranta()
         {
             DESCryptoServiceProvider szyfrant = new DESCryptoServiceProvider();
-            byte[] klucz = new byte[8] { 0, 0, 0, 0, 0, 0, 0, 0 };
-            byte[] klucz_wektor_inicjujacy = new byte[8] { 0, 0, 0, 0, 0, 0, 0, 0 };
+            // An all-zero key is a known weak DES key, which the Key setter refuses.
+            byte[] klucz = new byte[8] { 1, 2, 3, 4, 5, 6, 7, 8 };
+            byte[] klucz_wektor_inicjujacy = new byte[8] { 8, 7, 6, 5, 4, 3, 2, 1 };
             szyfrant.Key = klucz;
             szyfrant.IV = klucz_wektor_inicjujacy;
             return szyfrant;

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Text;
 
@@ -258,23 +257,29 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<!DOCTYPE html>");
-            sb.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + WebUtility.HtmlEncode(bloki[0].Tytul) + "</title></head><body>");
+            sb.AppendLine("<html><head><meta charset=\"utf-8\"><title>" + Tekst(bloki[0].Tytul) + "</title></head><body>");
             foreach (Blok b in bloki)
             {
-                sb.AppendLine((b.Glowny ? "<h1>" : "<h2>") + WebUtility.HtmlEncode(b.Tytul) + (b.Glowny ? "</h1>" : "</h2>"));
+                sb.AppendLine((b.Glowny ? "<h1>" : "<h2>") + Tekst(b.Tytul) + (b.Glowny ? "</h1>" : "</h2>"));
                 sb.AppendLine("<table border=\"1\" cellspacing=\"0\" cellpadding=\"3\">");
                 foreach (Wiersz w in b.Wiersze)
                 {
                     if (w.Pola.Count == 0) continue;
                     sb.Append("<tr>");
                     foreach (string p in w.Pola)
-                        sb.Append("<td>" + WebUtility.HtmlEncode(p).Replace("\r", "").Replace("\n", "<br>") + "</td>");
+                        sb.Append("<td>" + Tekst(p).Replace("\r", "").Replace("\n", "<br>") + "</td>");
                     sb.AppendLine("</tr>");
                 }
                 sb.AppendLine("</table>");
             }
             sb.AppendLine("</body></html>");
             return sb.ToString();
+        }
+
+        /// <summary>Escapes the characters markup reserves; other letters stay as they are (the file is UTF-8).</summary>
+        private static string Tekst(string tekst)
+        {
+            return (tekst ?? "").Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
         }
 
         private static string ZrobArkusz(List<Blok> bloki)
@@ -286,13 +291,13 @@ namespace CrystalDecisions.CrystalReports.Engine
             sb.AppendLine("<Worksheet ss:Name=\"Raport\"><Table>");
             foreach (Blok b in bloki)
             {
-                sb.AppendLine("<Row><Cell><Data ss:Type=\"String\">" + WebUtility.HtmlEncode(b.Tytul) + "</Data></Cell></Row>");
+                sb.AppendLine("<Row><Cell><Data ss:Type=\"String\">" + Tekst(b.Tytul) + "</Data></Cell></Row>");
                 foreach (Wiersz w in b.Wiersze)
                 {
                     if (w.Pola.Count == 0) continue;
                     sb.Append("<Row>");
                     foreach (string p in w.Pola)
-                        sb.Append("<Cell><Data ss:Type=\"String\">" + WebUtility.HtmlEncode(p.Replace("\r", "")) + "</Data></Cell>");
+                        sb.Append("<Cell><Data ss:Type=\"String\">" + Tekst(p.Replace("\r", "")) + "</Data></Cell>");
                     sb.AppendLine("</Row>");
                 }
             }

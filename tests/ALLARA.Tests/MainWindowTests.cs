@@ -78,15 +78,15 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
-        /// Answers the next modal window with the given action, from the window's own message loop.
+        /// Answers the next modal window of the given kind with the given action, from the window's own message loop.
         /// </summary>
-        private static void OdpowiedzNaOkno(Action<Form> odpowiedz)
+        private static void OdpowiedzNaOkno(Func<Form, bool> ktore, Action<Form> odpowiedz)
         {
             System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
             zegar.Interval = 200;
             zegar.Tick += (s, e) =>
             {
-                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && ktore(f));
                 if (okno != null)
                 {
                     zegar.Stop();
@@ -95,6 +95,14 @@ namespace ALLARA.Tests
                 }
             };
             zegar.Start();
+        }
+
+        /// <summary>
+        /// A message box (its window comes from the Windows Forms library itself).
+        /// </summary>
+        private static bool Komunikat(Form f)
+        {
+            return f.GetType().Assembly == typeof(Form).Assembly;
         }
 
         /// <summary>
@@ -115,15 +123,17 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
-        /// Fills the unit dialog's name and presses its OK.
+        /// Fills the unit dialog's name and heated volume and presses its OK.
         /// </summary>
-        private static Action<Form> LokalONazwie(string nazwa)
+        private static void DodajLokalPrzyciskiem(Button przycisk, string nazwa)
         {
-            return okno =>
+            OdpowiedzNaOkno(f => f is FormularzLokal, okno =>
             {
                 ((TextBox)okno.Controls.Find("TB_NazwaLokalu", true)[0]).Text = nazwa;
+                ((TextBox)okno.Controls.Find("TB_Kubatura", true)[0]).Text = "250";
                 ((Button)okno.Controls.Find("B_OK", true)[0]).PerformClick();
-            };
+            });
+            przycisk.PerformClick();
         }
 
         /// <summary>
@@ -180,12 +190,12 @@ namespace ALLARA.Tests
                 okno.TB_NazwaBudynku.Text = "Dom zapisany";
                 Program.k_Menu.sciezkaPlikuProjektu = plik;
                 // The demo notice of a manual save.
-                OdpowiedzNaOkno(Kliknij("OK"));
+                OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
                 okno.MI_Zapisz.PerformClick();
                 Assert.True(File.Exists(plik));
 
                 // "Save before a new project?" - No.
-                OdpowiedzNaOkno(Kliknij("Nie", "No"));
+                OdpowiedzNaOkno(Komunikat, Kliknij("Nie", "No"));
                 okno.MI_Nowy.PerformClick();
                 Assert.Equal(string.Empty, Program.certyfikat.budynek.NazwaBudynku);
                 Assert.Equal(string.Empty, okno.TB_NazwaBudynku.Text);
@@ -212,7 +222,7 @@ namespace ALLARA.Tests
                 Program.tabOstatnichProjektow[0] = plik;
 
                 // "The file holds a project made in a newer version" - OK.
-                OdpowiedzNaOkno(Kliknij("OK"));
+                OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
                 okno.MI_OstatniPlik1.PerformClick();
 
                 Assert.Equal("Dom bieżący", Program.certyfikat.budynek.NazwaBudynku);
@@ -225,17 +235,15 @@ namespace ALLARA.Tests
         {
             NaWatkuOkna(okno =>
             {
+                okno.CB_Przeznaczenie.SelectedItem = "mieszkalny wielorodzinny";
                 PokazZakladke(okno, "TP_Lokale");
-                OdpowiedzNaOkno(LokalONazwie("Lokal A"));
-                okno.B_DodajLokal.PerformClick();
-                OdpowiedzNaOkno(LokalONazwie("Lokal B"));
-                okno.B_DodajLokal.PerformClick();
+                DodajLokalPrzyciskiem(okno.B_DodajLokal, "Lokal A");
+                DodajLokalPrzyciskiem(okno.B_DodajLokal, "Lokal B");
                 Assert.Equal(new[] { "Lokal A", "Lokal B" }, NazwyLokali(okno));
 
                 okno.LV_Lokale.SelectedIndices.Clear();
                 okno.LV_Lokale.SelectedIndices.Add(0);
-                OdpowiedzNaOkno(LokalONazwie("Lokal C"));
-                okno.B_KopiujZaznaczonyLokal.PerformClick();
+                DodajLokalPrzyciskiem(okno.B_KopiujZaznaczonyLokal, "Lokal C");
                 Assert.Equal(new[] { "Lokal A", "Lokal B", "Lokal C" }, NazwyLokali(okno));
 
                 okno.LV_Lokale.SelectedIndices.Clear();
@@ -246,9 +254,35 @@ namespace ALLARA.Tests
 
                 okno.LV_Lokale.SelectedIndices.Clear();
                 okno.LV_Lokale.SelectedIndices.Add(0);
-                OdpowiedzNaOkno(Kliknij("Tak", "Yes"));
+                OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
                 okno.B_UsunLokal.PerformClick();
                 Assert.Equal(new[] { "Lokal C", "Lokal B" }, NazwyLokali(okno));
+            });
+        }
+
+        [Fact]
+        public void LokalBezKubaturyJestOdrzucany()
+        {
+            NaWatkuOkna(okno =>
+            {
+                okno.CB_Przeznaczenie.SelectedItem = "mieszkalny wielorodzinny";
+                PokazZakladke(okno, "TP_Lokale");
+                bool otwartePoOdmowie = false;
+                OdpowiedzNaOkno(f => f is FormularzLokal, dialog =>
+                {
+                    ((TextBox)dialog.Controls.Find("TB_NazwaLokalu", true)[0]).Text = "Lokal A";
+                    // "Niepoprawne dane: kubatura..." - OK; the unit dialog stays open.
+                    OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                    ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
+                    otwartePoOdmowie = dialog.Visible;
+                    ((TextBox)dialog.Controls.Find("TB_Kubatura", true)[0]).Text = "250";
+                    ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
+                });
+                okno.B_DodajLokal.PerformClick();
+
+                Assert.True(otwartePoOdmowie);
+                Assert.Equal(new[] { "Lokal A" }, NazwyLokali(okno));
+                Assert.Equal(250M, Program.certyfikat.budynek.Lokale[0].KubaturaOgrzewana_Ve_NUM);
             });
         }
     }
