@@ -9,7 +9,7 @@ namespace ALLARA.InstalujDane
     /// </summary>
     static class Program
     {
-        static int Main(string[] args)
+        internal static int Main(string[] args)
         {
             string zrodlo = args.Length > 0 ? args[0] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dane");
             string cel = Konfiguracja.SciezkaDanych;

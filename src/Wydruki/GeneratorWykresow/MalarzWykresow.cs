@@ -45,8 +45,10 @@ namespace ALLARA.Wydruki.GeneratorWykresow
             Bitmap b;
 
             b = RysujWykres(wt, opis, opisNowyRef, opisPrzebudowanyRef, obiektOceniany, refNowy, refPrzebudowa, skala);
-            // The file is always written as JPEG, whatever extension the path has.
-            b.Save(sciezkaDoPliku, System.Drawing.Imaging.ImageFormat.Jpeg);
+            // The file is always written as JPEG, whatever extension the path has. It goes through
+            // a file stream, which takes the path the way every other printout's file does.
+            using (FileStream plik = File.Create(sciezkaDoPliku))
+                b.Save(plik, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
 
         /// <summary>
