@@ -555,11 +555,11 @@ namespace ALLARA
             // working directory.
             get
             {
-                // ExecutablePath is the full path of the running executable, file name included.
-                string sciezkaProgramu = Application.ExecutablePath;
-                // Cut at the last backslash (or slash, as Mono gives) and keep it (lastIndex + 1), so callers can append a
-                // file or subfolder name without adding a separator. Example: "C:\Prog\app.exe"
-                // gives lastIndex 7, and Substring(0, 8) returns "C:\Prog\".
+                // The folder the program was started from, given its separator at the end
+                // ("C:\Prog\"), also when another host (a test runner) loads the program from it.
+                string sciezkaProgramu = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/') + System.IO.Path.DirectorySeparatorChar;
+                // Cut after the last backslash (or slash, as Mono gives) and keep it (lastIndex + 1),
+                // so callers can append a file or subfolder name without adding a separator.
                 int lastIndex = sciezkaProgramu.LastIndexOfAny(new[] { '\\', '/' });
                 return sciezkaProgramu.Substring(0, lastIndex + 1);
             }

@@ -247,10 +247,11 @@ namespace ALLARA.Kontroler
 
         /// <summary>
         /// Solar radiation on the opening's plane in the given month (1 to 12), from the station's
-        /// monthly sums [Wh/m² per month]: horizontal for a tilt of 0, otherwise the orientation
-        /// of the partition (or of the opening itself when no partition is given). For heating a
-        /// tilted plane takes the vertical value times kα of its orientation and tilt; for cooling
-        /// the station's value for that tilt is used and turned into a mean flux [W/m²].
+        /// mean monthly irradiance [W/m²] (see Srodowisko): horizontal for a tilt of 0, otherwise
+        /// the orientation of the partition (or of the opening itself when no partition is given).
+        /// For heating a tilted plane takes the vertical value times kα of its orientation and tilt,
+        /// and the result is the month's sum [Wh/m²]; for cooling the station's value for that tilt
+        /// is returned as it is, as the mean flux [W/m²].
         /// </summary>
         private decimal PromieniowanieSloneczne(TrybObliczen trybObliczen, Otwor otwor, Srodowisko srodowisko, Przegroda przegroda, int numerMiesiaca)
         {
@@ -269,9 +270,9 @@ namespace ALLARA.Kontroler
                 else
                     promieniowanie = srodowisko.PromieniowanieSlonecznePion[numerMiesiaca - 1, indeksOrientacji, 3] * kAlfa[indeksOrientacji, indeksNachylenia];
             }
-            if (trybObliczen == TrybObliczen.Chlodzenie)
+            if (trybObliczen == TrybObliczen.BezChlodzenia)
             {
-                promieniowanie = promieniowanie / liczbaGodzinWmiesiacu[numerMiesiaca - 1];
+                promieniowanie = promieniowanie * liczbaGodzinWmiesiacu[numerMiesiaca - 1];
             }
             return promieniowanie;
         }

@@ -198,9 +198,16 @@ namespace ALLARA.Widok
 
     internal void OdswiezKoszty()
     {
-      System.Windows.Forms.ListView lv = this.LV_Kosztorys;
+      WypelnijKosztorys(this.LV_Kosztorys, usprawnienie.Koszty);
+    }
+
+    /// <summary>
+    /// Fills a cost list view with the items of a cost estimate (also used by the ventilation
+    /// improvement form).
+    /// </summary>
+    internal static void WypelnijKosztorys(System.Windows.Forms.ListView lv, List<ALLARA.Model.PozycjaKosztorysu> zrodla)
+    {
       lv.Items.Clear();
-      List<ALLARA.Model.PozycjaKosztorysu> zrodla = usprawnienie.Koszty;
       ListViewItem item;
       foreach (ALLARA.Model.PozycjaKosztorysu z in zrodla)
       {

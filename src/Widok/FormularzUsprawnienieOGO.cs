@@ -119,17 +119,23 @@ namespace ALLARA.Widok
         private void u_UwagiDoProjektowaniaChanged(object sender, EventArgs e) { TB_Uwagi.Text = usprawnienie.UwagiDoProjektowania; }
         private void u_WentylacjaWpomieszczeniachChanged(object sender, EventArgs e) { OdswiezWentylacje(); }
 
-        /// <summary>
-        /// Odświeża listę pomieszczeń; kolumny 1 i 2 (lokal, pomieszczenie) czyta kontroler.
-        /// </summary>
         internal void OdswiezWentylacje()
         {
-            LV_Pomieszczenia.Items.Clear();
-            foreach (Model.SciezkaPomieszczenia s in usprawnienie.WentylacjaWpomieszczeniach)
+            WypelnijListePomieszczen(LV_Pomieszczenia, usprawnienie.WentylacjaWpomieszczeniach);
+        }
+
+        /// <summary>
+        /// One row per room path: lokal and pomieszczenie in columns 1 and 2, then the ventilation
+        /// type (the changed one if set) and whether the improvement changes it.
+        /// </summary>
+        internal static void WypelnijListePomieszczen(ListView lista, System.Collections.Generic.List<Model.SciezkaPomieszczenia> sciezki)
+        {
+            lista.Items.Clear();
+            foreach (Model.SciezkaPomieszczenia s in sciezki)
             {
                 Model.Pomieszczenie pom = Program.k_CertyfikatEnergetyczny.PomieszczeniePoSciezce(s);
                 string rodzaj = s.ParametryWentylacji != null ? s.ParametryWentylacji.RodzajWentylacji : (pom != null ? pom.RodzajWentylacji : string.Empty);
-                LV_Pomieszczenia.Items.Add(new ListViewItem(new string[] {
+                lista.Items.Add(new ListViewItem(new string[] {
                     string.Empty, s.Lokal, s.Pomieszczenie, rodzaj, s.CzyWentylacjaZmieniona ? "ZMIEŃ" : string.Empty }));
             }
         }

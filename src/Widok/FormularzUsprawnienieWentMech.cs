@@ -37,35 +37,14 @@ namespace ALLARA.Widok
         private void u_WentylacjaWpomieszczeniachChanged(object sender, EventArgs e) { OdswiezWentylacje(); }
         private void u_KosztyChanged(object sender, EventArgs e) { OdswiezKoszty(); }
 
-        /// <summary>
-        /// Odświeża listę pomieszczeń; kolumny 1 i 2 (lokal, pomieszczenie) czyta kontroler.
-        /// </summary>
         internal void OdswiezWentylacje()
         {
-            LV_Pomieszczenia.Items.Clear();
-            foreach (Model.SciezkaPomieszczenia s in usprawnienie.WentylacjaWpomieszczeniach)
-            {
-                Model.Pomieszczenie pom = Program.k_CertyfikatEnergetyczny.PomieszczeniePoSciezce(s);
-                string rodzaj = s.ParametryWentylacji != null ? s.ParametryWentylacji.RodzajWentylacji : (pom != null ? pom.RodzajWentylacji : string.Empty);
-                LV_Pomieszczenia.Items.Add(new ListViewItem(new string[] {
-                    string.Empty, s.Lokal, s.Pomieszczenie, rodzaj, s.CzyWentylacjaZmieniona ? "ZMIEŃ" : string.Empty }));
-            }
+            FormularzUsprawnienieOGO.WypelnijListePomieszczen(LV_Pomieszczenia, usprawnienie.WentylacjaWpomieszczeniach);
         }
 
         internal void OdswiezKoszty()
         {
-            LV_Kosztorys.Items.Clear();
-            foreach (Model.PozycjaKosztorysu z in usprawnienie.Koszty)
-            {
-                LV_Kosztorys.Items.Add(new ListViewItem(new string[] {
-                    z.Nazwa,
-                    z.Ilosc,
-                    z.JednostkaIlosci,
-                    Math.Round(z.KosztJednostkowyNetto_NUM, 2).ToString("0.00"),
-                    Math.Round(z.KosztCalkowityNetto, 2).ToString("0.00"),
-                    z.StawkaVAT.ToString(),
-                    Math.Round(z.KosztCalkowityBrutto, 2).ToString("0.00") }));
-            }
+            FormularzUsprawnienieCO.WypelnijKosztorys(LV_Kosztorys, usprawnienie.Koszty);
         }
 
         public void OdsubskrybujSieOdWlasciwosci()

@@ -242,6 +242,49 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void PozycjeKosztorysuKotlaTrafiajaDoWariantu()
+        {
+            NaWatkuOkna(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                UsprawnienieCO kociol = new UsprawnienieCO();
+                // Joined as the boiler variant's "add item" button joins the cost item dialog.
+                PozycjaKosztorysu pozycja = new PozycjaKosztorysu();
+                FormularzPozycjaKosztorysu form = new FormularzPozycjaKosztorysu(false, false);
+                K_PozycjaKosztorysu kontroler = new K_PozycjaKosztorysu(kociol, null, false, optymalizacja);
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, pozycja);
+                form.ZasubskrybujSieNaWlasciwosci(pozycja);
+                kontroler.UstawWartoscDomyslnaStawkiVAT();
+                pozycja.OdswiezWszystkieDane();
+
+                OdpowiedzNaOkno(okno =>
+                {
+                    form.CB_Nazwa.Text = "materiał";
+                    form.TB_Ilosc.Text = "1";
+                    form.CB_JednostkaIlosci.Text = "kpl.";
+                    form.TB_Koszt.Text = "12000";
+                    form.CB_VAT.Text = "8";
+                    form.B_Dodaj.PerformClick();
+                    form.CB_Nazwa.Text = "robocizna";
+                    form.TB_Ilosc.Text = "2";
+                    form.CB_JednostkaIlosci.Text = "szt.";
+                    form.TB_Koszt.Text = "1500";
+                    form.CB_VAT.Text = "8";
+                    form.B_OK.PerformClick();
+                });
+                DialogResult wynik = form.ShowDialog();
+                form.OdsubskrybujSieOdWlasciwosci();
+                kontroler.OdsubskrybujSieOdKontrolek();
+
+                Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal(new[] { "materiał", "robocizna" }, kociol.Koszty.Select(k => k.Nazwa).ToArray());
+                // The variant's price is the sum of its gross items: (12000 + 2 · 1500) · 1.08.
+                Assert.Equal(16200m, kociol.Koszty.Sum(k => k.KosztCalkowityBrutto));
+            });
+        }
+
+        [Fact]
         public void UjemnaLambdaJestOdrzucanaAOKNieZamykaOkna()
         {
             NaWatkuOkna(() =>

@@ -44,11 +44,11 @@ namespace ALLARA.Tests
             if (blad != null) throw new Exception(blad.ToString(), blad);
         }
 
-        // Warsaw-like climate: monthly mean temperatures [°C] and monthly solar radiation sums [Wh/m²].
+        // Warsaw-like climate: monthly mean temperatures [°C] and mean monthly solar irradiance [W/m²].
         private static readonly decimal[] Temperatury = { -3.0m, -2.0m, 2.0m, 8.0m, 13.5m, 17.0m, 18.5m, 18.0m, 13.0m, 8.0m, 3.0m, -1.0m };
-        private static readonly uint[] PromieniowaniePoziom = { 19000, 33000, 66000, 101000, 145000, 152000, 150000, 133000, 84000, 49000, 22000, 14000 };
-        private static readonly uint[] PromieniowaniePoludnie = { 35000, 50000, 74000, 83000, 92000, 87000, 90000, 92000, 80000, 65000, 37000, 28000 };
-        private static readonly uint[] PromieniowaniePolnoc = { 11000, 17000, 27000, 38000, 54000, 60000, 59000, 46000, 31000, 20000, 12000, 8000 };
+        private static readonly uint[] PromieniowaniePoziom = { 26, 49, 86, 139, 192, 206, 200, 169, 108, 62, 28, 19 };
+        private static readonly uint[] PromieniowaniePoludnie = { 50, 73, 95, 111, 118, 114, 117, 120, 100, 81, 43, 36 };
+        private static readonly uint[] PromieniowaniePolnoc = { 15, 25, 36, 53, 73, 83, 79, 62, 43, 27, 17, 11 };
 
         /// <summary>
         /// A partition with the layers its U comes from, computed by the program's own U calculator as the partition

@@ -1,0 +1,420 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ALLARA.Kontroler;
+using ALLARA.Model;
+using ALLARA.Widok;
+using ALLARA.Wydruki.GeneratorWydrukow;
+using Xunit;
+
+namespace ALLARA.Tests
+{
+    /// <summary>
+    /// The printouts of the hand-made project of CalculationTests (one heated unit with two rooms), opened in the
+    /// main window by the program's own opening code. Each printout starts where a person starts it, or, behind a
+    /// licence check, at the method the check guards (DrukujRaportDlaBudynku, DrukujRaportDlaLokalu,
+    /// DrukujObliczeniaLokalu). The format is chosen in the settings menu; the written file is then read back and
+    /// must hold the project's own figures. PDFs are read with poppler's pdftotext.
+    /// </summary>
+    public class PrintoutsTests
+    {
+        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Static;
+
+        private static void NaWatku(Action test)
+        {
+            Exception blad = null;
+            Thread watek = new Thread(() =>
+            {
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+                    test();
+                }
+                catch (Exception e) { blad = e; }
+            });
+            watek.SetApartmentState(ApartmentState.STA);
+            watek.Start();
+            watek.Join();
+            if (blad != null) throw new Exception(blad.ToString(), blad);
+        }
+
+        /// <summary>
+        /// The main window and its controllers as Program.Main joins them, with the project opened by the program's
+        /// own opening code.
+        /// </summary>
+        private static FormularzGlowny OknoZProjektem(CertyfikatEnergetyczny certyfikat)
+        {
+            Konfiguracja.ReinicjalizujKonfiguracje();
+            FormularzGlowny okno = new FormularzGlowny();
+            typeof(Program).GetField("formularzGlowny", Prywatne).SetValue(null, okno);
+            Program.k_Menu = new KontrolerMenu();
+            Program.k_Certyfikator = new Certyfikator();
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            okno.Show();
+            Application.DoEvents();
+            Program.OtworzProjekt(certyfikat);
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>
+        /// Answers every modal window that shows up while the printout runs (the missing certifier's card
+        /// question) with its Yes button, as a person who wants the printout does.
+        /// </summary>
+        private static System.Windows.Forms.Timer OdpowiadajTak()
+        {
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+            zegar.Interval = 200;
+            zegar.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (okno == null) return;
+                okna += " [" + TekstyOkna(okno) + "]";
+                Button tak = Przyciski(okno).FirstOrDefault(b => new[] { "Tak", "Yes" }.Contains(b.Text.Replace("&", string.Empty)));
+                if (tak != null) tak.PerformClick(); else okno.Close();
+            };
+            zegar.Start();
+            return zegar;
+        }
+
+        private static string TekstyOkna(Control c)
+        {
+            return c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(TekstyOkna));
+        }
+
+        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
+        {
+            foreach (Control d in c.Controls)
+            {
+                if (d is Button) yield return (Button)d;
+                foreach (Button b in Przyciski(d)) yield return b;
+            }
+        }
+
+        /// <summary>
+        /// Opens the project, picks the format in the settings menu as a person does, runs the printout and
+        /// returns the one file it wrote whose name ends with the suffix.
+        /// </summary>
+        /// <summary>The program's messages while the last printout ran, shown when a file is missing.</summary>
+        private static string komunikaty = string.Empty;
+
+        /// <summary>The texts of the windows answered while the last printout ran.</summary>
+        private static string okna = string.Empty;
+
+        private static string Drukuj(CertyfikatEnergetyczny certyfikat, Func<FormularzGlowny, ToolStripMenuItem> format,
+            Action<FormularzGlowny> drukuj, string koncowka, Func<string> katalog = null)
+        {
+            string plik = null;
+            komunikaty = okna = string.Empty;
+            NaWatku(() =>
+            {
+                FormularzGlowny okno = OknoZProjektem(certyfikat);
+                try
+                {
+                    if (format != null && !format(okno).Checked) format(okno).PerformClick();
+                    string gdzie = katalog == null ? Konfiguracja.SciezkaWydrukow : katalog();
+                    DateTime start = DateTime.Now.AddSeconds(-1);
+                    System.Windows.Forms.Timer zegar = OdpowiadajTak();
+                    drukuj(okno);
+                    zegar.Stop();
+                    komunikaty = string.Join("\n", FormularzListaKomunikacyjna.PobierzInstancje().LV_Komunikaty.Items.Cast<ListViewItem>().Select(i => i.Text));
+                    plik = Directory.Exists(gdzie) ? Directory.GetFiles(gdzie).Where(f => f.EndsWith(koncowka) && File.GetLastWriteTime(f) >= start)
+                        .OrderBy(f => File.GetLastWriteTime(f)).LastOrDefault() : null;
+                }
+                finally { okno.Dispose(); }
+            });
+            return plik;
+        }
+
+        /// <summary>
+        /// The text of a PDF as pdftotext reads it; the printouts' PDFs are protected by the owner password of the
+        /// printout settings.
+        /// </summary>
+        private static string TekstPdf(string plik, string haslo = "-opw")
+        {
+            // A copy under a plain name: the printouts' folder is named the program's way, with backslashes.
+            string kopia = Path.Combine(Path.GetTempPath(), "PrintoutsTests.pdf");
+            File.Copy(plik, kopia, true);
+            ProcessStartInfo start = new ProcessStartInfo("pdftotext", haslo + " " + UstawieniaWydruku.PdfOwnerPassword + " -enc UTF-8 \"" + kopia + "\" -");
+            start.UseShellExecute = false;
+            start.RedirectStandardOutput = true;
+            start.StandardOutputEncoding = System.Text.Encoding.UTF8;
+            using (Process p = Process.Start(start))
+            {
+                string tekst = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+                return tekst;
+            }
+        }
+
+        private static string Liczba(decimal wartosc, int miejsca)
+        {
+            return Math.Round(wartosc, miejsca).ToString("0." + new string('0', miejsca));
+        }
+
+        /// <summary>
+        /// The project of CalculationTests with the descriptions a printout needs (the certificate's text fields of
+        /// the building and of the unit, which the exact check of the printouts asks for).
+        /// </summary>
+        private static CertyfikatEnergetyczny Projekt()
+        {
+            CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.15m);
+            Budynek b = certyfikat.budynek;
+            b.OslonaBudynku = "ściany murowane ocieplone wełną";
+            b.InstalacjaCO = b.InstalacjaWentylacji = b.InstalacjaCWU = "kocioł gazowy";
+            b.InstalacjaChlodzenia = b.InstalacjaOswietleniaWbudowanego = "brak";
+            b.ZmianyOslona = b.ZmianyTechnikaInstalacyjna = b.ZmianyOswietlenie = b.ZmianyEksploatacja = b.ZmianyCWU = b.ZmianyInne = "brak";
+            Lokal l = b.Lokale[0];
+            l.UsytuowanieLokalu = "parter";
+            l.InstalacjaCO = l.InstalacjaWentylacji = l.InstalacjaCWU = "kocioł gazowy";
+            l.InstalacjaChlodzenia = l.InstalacjaOswietlenia = "brak";
+            l.ZmianyEksploatacja = l.ZmianyCWU = l.ZmianyInne = "brak";
+            // Each floor on the ground is taken with its room's outer wall, as the floor window asks.
+            foreach (Pomieszczenie p in l.Pomieszczenia)
+            {
+                Przegroda podloga = p.Przegrody.First(x => x.RodzajPrzegrody == RodzajePrzegrod.PodlogaNaGruncie);
+                podloga.SkorelowanaSciana = p.Przegrody.First(x => x.RodzajPrzegrody == RodzajePrzegrod.ScianaZewnetrzna);
+                podloga.SumaDlugosciScianZewnetrznych = "10";
+            }
+            return certyfikat;
+        }
+
+        /// <summary>
+        /// The project with a linear thermal bridge at the window of the south wall.
+        /// </summary>
+        private static CertyfikatEnergetyczny ProjektZMostkiem()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            MostekLiniowy mostek = new MostekLiniowy();
+            mostek.Nazwa = "W01-2008 - okno w płaszczyźnie izolacji";
+            mostek.Rodzaj = "okna";
+            mostek.LiniowyWspPrzenikaniaCiepla = 0.15m;
+            mostek.Dlugosc = "6";
+            certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0].DodajMostekLiniowy(mostek);
+            return certyfikat;
+        }
+
+        [Fact]
+        public void CertyfikatBudynkuMieszkalnegoNosiJegoEP()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Certyfikat), " CERTYFIKAT.htm");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Assert.StartsWith("<!DOCTYPE html>", tekst);
+            Assert.Contains("Świadectwo charakterystyki energetycznej budynku mieszkalnego", tekst);
+            Assert.Contains("Leśna 7", tekst);
+            decimal ep = certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem;
+            Assert.True(ep > 0);
+            Assert.Contains(Liczba(ep, 2), tekst);
+        }
+
+        [Fact]
+        public void RodzajBudynkuWybieraGeneratorCertyfikatu()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Certyfikat), " CERTYFIKAT.htm");
+            string plik = Path.Combine(Path.GetTempPath(), "PrintoutsTests niemieszkalny.htm");
+
+            // The same computed building, now of a non-residential kind: the certificate printer picks the
+            // non-residential generator, whose title names no residential building.
+            certyfikat.budynek.PrzeznaczenieBudynkuWT2014 = PrzeznaczenieBudynku2014.UzytecznosciPublicznej;
+            Assert.False(certyfikat.budynek.CzyBudynekStricteMieszkalny);
+            Assert.Equal(0, new DrukarzCertyfikatu(certyfikat, null, plik).GenerujWydruk(TypGenerowanegoPliku.HTML));
+
+            string tekst = File.ReadAllText(plik);
+            Assert.Contains("Świadectwo charakterystyki energetycznej budynku, ", tekst);
+            Assert.DoesNotContain("budynku mieszkalnego", tekst);
+        }
+
+        [Fact]
+        public void CertyfikatLokaluNosiEPLokalu()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Lokal lokal = certyfikat.budynek.Lokale[0];
+            string plik = Drukuj(certyfikat, o => o.MI_RTF, o => Program.k_Certyfikator.DrukujRaportDlaLokalu(lokal, RodzajRaportu.Certyfikat), " CERTYFIKAT Mieszkanie.rtf");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Assert.StartsWith("{\\rtf1", tekst);
+            // The letters outside ASCII are RTF's \uN escapes: "lokalu mieszkalnego" is plain.
+            Assert.Contains("lokalu mieszkalnego", tekst);
+            Assert.Contains(Liczba(lokal.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2), tekst);
+        }
+
+        [Fact]
+        public void ObliczeniaLokaluSaChronionymPdfZAdresemIKrokamiObliczen()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Lokal lokal = certyfikat.budynek.Lokale[0];
+            string plik = Drukuj(certyfikat, null, o => Program.k_Certyfikator.DrukujObliczeniaLokalu(lokal), " OBLICZENIA.pdf");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = TekstPdf(plik);
+            Assert.Contains("Leśna 7 / Mieszkanie", tekst);
+            Assert.Contains("Obliczenia wstępne", tekst);
+            Assert.Contains("pokój", tekst);
+            Assert.Contains("kuchnia", tekst);
+        }
+
+        [Fact]
+        public void CharakterystykaNosiUPrzegrodIEPBudynku()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Projekt), " CHARAKTERYSTYKA.htm");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Przegroda sciana = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0];
+            Assert.Contains("Osłona budynku", tekst);
+            Assert.Contains(Liczba(sciana.wyniki.wspU, UstawieniaWydruku.RoundWspU_W_m2K), tekst);
+            Assert.Contains(Liczba(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2), tekst);
+        }
+
+        [Fact]
+        public void KonstrukcjaPrzegrodNosiUWarstwyKazdejKonstrukcji()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, o => o.MI_XLS, o => o.MI_KonstrukcjaPrzegrod.PerformClick(), " PRZEGRODY.xls");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Assert.Contains("<Workbook", tekst);
+            Przegroda sciana = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0];
+            Przegroda dach = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[2];
+            Assert.Contains(Liczba((decimal)sciana.kalkulatorU.WspolczynnikU, 3), tekst);
+            Assert.Contains(Liczba((decimal)dach.kalkulatorU.WspolczynnikU, 3), tekst);
+            Assert.Contains("wełna mineralna", tekst);
+        }
+
+        [Fact]
+        public void MostkiCieplneNosiPsiDlugoscIHtrMostka()
+        {
+            CertyfikatEnergetyczny certyfikat = ProjektZMostkiem();
+            string plik = Drukuj(certyfikat, o => o.MI_PDF, o => o.MI_MostkiCieplne.PerformClick(), " MOSTKI.pdf");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = TekstPdf(plik);
+            Assert.Contains("W01-2008 - okno w płaszczyźnie izolacji", tekst);
+            MostekLiniowy mostek = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0].MostkiLiniowe[0];
+            Assert.Contains("0,150 W/(mK)", tekst);
+            // The length counts the bridge's share in the partition, and Htr is the calculation's.
+            Assert.Contains(Liczba(mostek.Dlugosc_NUM * mostek.Udzial / 100, 2) + " m", tekst);
+            Assert.True(mostek.wyniki.wspStratCieplaPrzezPrzenikanie > 0);
+            Assert.Contains(Liczba(mostek.wyniki.wspStratCieplaPrzezPrzenikanie, 2) + " W/K", tekst);
+        }
+
+        [Fact]
+        public void WykresToObrazSkaliEP()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, null, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Wykres), " WYKRES.jpg", () => Konfiguracja.SciezkaWykresow);
+
+            Assert.True(plik != null, komunikaty + okna);
+            using (Image obraz = Image.FromStream(new MemoryStream(File.ReadAllBytes(plik))))
+            {
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg.Guid, obraz.RawFormat.Guid);
+                Assert.Equal(new Size(1760, 600), obraz.Size);
+            }
+        }
+
+        [Fact]
+        public void WydrukStudentaToChronionyPdfZeZnakiemWodnymIEP()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, null, o => o.MI_WydrukStudent.PerformClick(), " DANE_DO_WYDRUKU" + Stale.RozszerzeniePlikuStudent);
+
+            Assert.True(plik != null, komunikaty + okna);
+            string pdf = Path.Combine(Path.GetTempPath(), "PrintoutsTests student.pdf");
+            File.WriteAllBytes(pdf, Szyfrant.OdszyfrujI_ZdekompresujPlik(plik).ToArray());
+            Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 4));
+            // Opening needs the password: the demonstration copy is closed to readers without it.
+            string tekst = TekstPdf(pdf, "-upw");
+            Assert.Contains("WYDRUK DEMONSTRACYJNY Z PROGRAMU CERTO - WYLACZNIE DO CELOW EDUKACYJNYCH", tekst);
+            Assert.Contains("Świadectwo charakterystyki energetycznej budynku mieszkalnego", tekst);
+            Assert.Contains(Liczba(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2), tekst);
+        }
+
+        [Fact]
+        public void WydrukLokaluZawieraTylkoTenLokal()
+        {
+            // A second, unheated unit: its partitions' printout is made straight from its partitions, as the
+            // unit's button does for an unheated unit.
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Lokal garaz = new Lokal(DateTime.Today, "sprzedaż", "2/2024", "Jan Kowalski", 5m, string.Empty);
+            garaz.NazwaLokalu = "Garaż";
+            garaz.CzyPrzeznaczenieZgodneZbudynkiem = false;
+            garaz.PrzeznaczenieLokaluWT2014 = PrzeznaczenieBudynku2014.Nieogrzewany;
+            Pomieszczenie stanowisko = new Pomieszczenie(5m, string.Empty, "2,5");
+            stanowisko.Nazwa = "stanowisko";
+            Przegroda sciana = new Przegroda();
+            sciana.Nazwa = "ściana garażu";
+            sciana.RodzajPrzegrody = RodzajePrzegrod.ScianaZewnetrzna;
+            sciana.Powierzchnia = "12";
+            sciana.kalkulatorU = (Model.KalkWspU.KWPC)certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0].kalkulatorU.Clone();
+            stanowisko.DodajPrzegrode(sciana);
+            garaz.DodajPomieszczenie(stanowisko);
+            certyfikat.budynek.DodajLokal(garaz);
+
+            string plik = Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujZestawieniePrzegrod(garaz), " PRZEGRODY.htm");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Assert.Contains("Konstrukcja przegród lokalu", tekst);
+            Assert.Contains("Garaż", tekst);
+            Assert.Contains("ściana garażu", tekst);
+            Assert.DoesNotContain("ściana S", tekst);
+            Assert.DoesNotContain("Mieszkanie", tekst);
+        }
+
+        [Fact]
+        public void ListaSprawdzajacaNfosNosiUPrzegrodIUmax()
+        {
+            // The NFOS window as Certyfikator opens it, with its controller and a new NFOS object; its checklist
+            // button prints in the format of the settings menu (HTML here).
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;
+            certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos = RodzajBudynkuMieszkalnegoNFOS.Jednorodzinny;
+            Przegroda sciana = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0];
+            string plik = Drukuj(certyfikat, null, o =>
+            {
+                K_NFOS kontroler = new K_NFOS(TypGenerowanegoPliku.HTML, certyfikat);
+                FormularzNFOS nfosOkno = new FormularzNFOS(certyfikat);
+                NFOS nfos = new NFOS();
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(nfosOkno, nfos);
+                nfosOkno.ZasubskrybujSieNaWlasciwosci(nfos);
+                nfos.OdswiezWszystkieDane();
+                nfosOkno.Show();
+                nfosOkno.B_ListaSprawdzajaca.PerformClick();
+                nfosOkno.Close();
+            }, " LISTA SPRAWDZAJĄCA NFOŚ.htm");
+
+            Assert.True(plik != null, komunikaty + okna);
+            string tekst = File.ReadAllText(plik);
+            Assert.Contains(Liczba(sciana.WspU, 3), tekst);
+            decimal umax = FormularzPrzegroda.Umax(KlasaBudynkuNFOS.NF40, RodzajBudynkuMieszkalnegoNFOS.Jednorodzinny, certyfikat.srodowisko.StrefaKlimatyczna,
+                RodzajePrzegrod.ScianaZewnetrzna, SasiedztwaPrzegrody.PrzestrzenNieogrzewana);
+            Assert.Contains(Liczba(umax, 3), tekst);
+        }
+
+        [Fact]
+        public void WersjaDemoNieDrukujeCertyfikatu()
+        {
+            // No licence file on this machine: the program is the demo, and the certificate's licence check
+            // lets no printout through.
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            string plik = Drukuj(certyfikat, o => o.MI_HTML, o => o.MI_CertyfikatBudynku.PerformClick(), " CERTYFIKAT.htm");
+
+            Assert.Equal(WersjaProgramu.Demo, Program.CzyDemo(true));
+            Assert.Null(plik);
+        }
+    }
+}
