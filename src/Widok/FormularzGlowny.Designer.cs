@@ -912,7 +912,7 @@ namespace ALLARA.Widok
             this.L_TemperaturaEksploatacyjna.Name = "L_TemperaturaEksploatacyjna";
             this.L_TemperaturaEksploatacyjna.Size = new System.Drawing.Size(160, 13);
             this.L_TemperaturaEksploatacyjna.TabIndex = 75;
-            this.L_TemperaturaEksploatacyjna.Text = "Temp. wewn. ogrzewanie / chłodzenie:";
+            this.L_TemperaturaEksploatacyjna.Text = "Temp. wewn. ogrz. / chł.:";
             this.L_TemperaturaEksploatacyjna.AutoSize = true;
             // 
             // NUD_TemperaturaEksploatacyjna
@@ -1176,7 +1176,7 @@ namespace ALLARA.Widok
             this.L_WspolczynnikZacienienia.Name = "L_WspolczynnikZacienienia";
             this.L_WspolczynnikZacienienia.Size = new System.Drawing.Size(160, 13);
             this.L_WspolczynnikZacienienia.TabIndex = 92;
-            this.L_WspolczynnikZacienienia.Text = "Współczynnik zacienienia Z:";
+            this.L_WspolczynnikZacienienia.Text = "Wsp. zacienienia Z:";
             this.L_WspolczynnikZacienienia.AutoSize = true;
             // 
             // L_MocWewnetrznychZyskow
@@ -1185,7 +1185,7 @@ namespace ALLARA.Widok
             this.L_MocWewnetrznychZyskow.Name = "L_MocWewnetrznychZyskow";
             this.L_MocWewnetrznychZyskow.Size = new System.Drawing.Size(160, 13);
             this.L_MocWewnetrznychZyskow.TabIndex = 95;
-            this.L_MocWewnetrznychZyskow.Text = "Moc wewn. zysków ciepła qint:";
+            this.L_MocWewnetrznychZyskow.Text = "Moc wewn. zysków qint:";
             this.L_MocWewnetrznychZyskow.AutoSize = true;
             // 
             // L_MocWewnetrznychZyskow_J
@@ -1229,7 +1229,7 @@ namespace ALLARA.Widok
             this.L_PowierzchniaRzutuParteru.Name = "L_PowierzchniaRzutuParteru";
             this.L_PowierzchniaRzutuParteru.Size = new System.Drawing.Size(160, 13);
             this.L_PowierzchniaRzutuParteru.TabIndex = 101;
-            this.L_PowierzchniaRzutuParteru.Text = "Powierzchnia rzutu parteru Ag:";
+            this.L_PowierzchniaRzutuParteru.Text = "Pow. rzutu parteru Ag:";
             this.L_PowierzchniaRzutuParteru.AutoSize = true;
             // 
             // L_PowierzchniaRzutuParteru_J
@@ -1294,7 +1294,7 @@ namespace ALLARA.Widok
             this.L_OgrzewanaPowierzchniaUzytkowa.Name = "L_OgrzewanaPowierzchniaUzytkowa";
             this.L_OgrzewanaPowierzchniaUzytkowa.Size = new System.Drawing.Size(154, 13);
             this.L_OgrzewanaPowierzchniaUzytkowa.TabIndex = 110;
-            this.L_OgrzewanaPowierzchniaUzytkowa.Text = "Ogrzewana pow. użytkowa Af:";
+            this.L_OgrzewanaPowierzchniaUzytkowa.Text = "Ogrzewana pow. użytk. Af:";
             this.L_OgrzewanaPowierzchniaUzytkowa.AutoSize = true;
             // 
             // L_KubaturaBudynku_J
@@ -2131,7 +2131,7 @@ namespace ALLARA.Widok
             this.B_KopiujPomieszczenie.Name = "B_KopiujPomieszczenie";
             this.B_KopiujPomieszczenie.Size = new System.Drawing.Size(214, 26);
             this.B_KopiujPomieszczenie.TabIndex = 194;
-            this.B_KopiujPomieszczenie.Text = "Kopiuj pomieszczenie z innego lokalu...";
+            this.B_KopiujPomieszczenie.Text = "Kopiuj z innego lokalu...";
             this.B_KopiujPomieszczenie.UseVisualStyleBackColor = true;
             // 
             // MI_WynikiObliczenBudynku
@@ -2962,7 +2962,7 @@ namespace ALLARA.Widok
             this.L_StacjaMeteorologicznaOptymalizacja.Name = "L_StacjaMeteorologicznaOptymalizacja";
             this.L_StacjaMeteorologicznaOptymalizacja.Size = new System.Drawing.Size(160, 13);
             this.L_StacjaMeteorologicznaOptymalizacja.TabIndex = 69;
-            this.L_StacjaMeteorologicznaOptymalizacja.Text = "Stacja meteo (optymalizacja):";
+            this.L_StacjaMeteorologicznaOptymalizacja.Text = "Stacja meteo (optym.):";
             this.L_StacjaMeteorologicznaOptymalizacja.AutoSize = true;
             // 
             // CHB_LiczPojCieplDoPierwszejIzolacji
@@ -3211,13 +3211,13 @@ namespace ALLARA.Widok
             this.TT.SetToolTip(this.CB_StacjaMeteorologiczna, "Stacja meteorologiczna");
             this.CB_StacjaMeteorologiczna.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.CB_StacjaMeteorologiczna.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.CB_StacjaMeteorologicznaOptymalizacja, "Stacja meteo (optymalizacja)");
+            this.TT.SetToolTip(this.CB_StacjaMeteorologicznaOptymalizacja, "Stacja meteo (optym.)");
             this.CB_StacjaMeteorologicznaOptymalizacja.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.CB_StacjaMeteorologicznaOptymalizacja.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
             this.TT.SetToolTip(this.CB_SzerokoscGeograficzna, "Szerokość geograficzna");
             this.CB_SzerokoscGeograficzna.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.CB_SzerokoscGeograficzna.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.NUD_TemperaturaEksploatacyjna, "Temp. wewn. ogrzewanie / chłodzenie");
+            this.TT.SetToolTip(this.NUD_TemperaturaEksploatacyjna, "Temp. wewn. ogrz. / chł.");
             this.NUD_TemperaturaEksploatacyjna.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.NUD_TemperaturaEksploatacyjna.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
             this.TT.SetToolTip(this.TB_KrotnoscWymianyPowietrza, "Krotność wymiany n50");
@@ -3229,19 +3229,19 @@ namespace ALLARA.Widok
             this.TT.SetToolTip(this.CB_IloscNieoslonietychFasad, "Ilość nieosłoniętych fasad");
             this.CB_IloscNieoslonietychFasad.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.CB_IloscNieoslonietychFasad.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.NUD_WspolczynnikZacienienia, "Współczynnik zacienienia Z");
+            this.TT.SetToolTip(this.NUD_WspolczynnikZacienienia, "Wsp. zacienienia Z");
             this.NUD_WspolczynnikZacienienia.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.NUD_WspolczynnikZacienienia.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.TB_MocWewnetrznychZyskow, "Moc wewn. zysków ciepła qint");
+            this.TT.SetToolTip(this.TB_MocWewnetrznychZyskow, "Moc wewn. zysków qint");
             this.TB_MocWewnetrznychZyskow.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.TB_MocWewnetrznychZyskow.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.TB_PowierzchniaRzutuParteru, "Powierzchnia rzutu parteru Ag");
+            this.TT.SetToolTip(this.TB_PowierzchniaRzutuParteru, "Pow. rzutu parteru Ag");
             this.TB_PowierzchniaRzutuParteru.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.TB_PowierzchniaRzutuParteru.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
             this.TT.SetToolTip(this.TB_ObwodBudynku, "Obwód budynku P");
             this.TB_ObwodBudynku.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.TB_ObwodBudynku.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
-            this.TT.SetToolTip(this.TB_OgrzewanaPowierzchniaUzytkowa, "Ogrzewana pow. użytkowa Af");
+            this.TT.SetToolTip(this.TB_OgrzewanaPowierzchniaUzytkowa, "Ogrzewana pow. użytk. Af");
             this.TB_OgrzewanaPowierzchniaUzytkowa.Enter += new System.EventHandler(this.KontrolkaTT_Enter);
             this.TB_OgrzewanaPowierzchniaUzytkowa.Leave += new System.EventHandler(this.KontrolkaTT_Leave);
             this.TT.SetToolTip(this.TB_PowierzchniaUzytkowa, "Powierzchnia użytkowa");

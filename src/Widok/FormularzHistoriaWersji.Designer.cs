@@ -30,6 +30,7 @@ namespace ALLARA.Widok
             this.TB_Historia.TabIndex = 0;
             this.TB_Historia.Multiline = true;
             this.TB_Historia.ReadOnly = true;
+            this.TB_Historia.TabStop = false;
             this.TB_Historia.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_Historia.BackColor = System.Drawing.SystemColors.Window;
             // 

@@ -39,6 +39,7 @@ namespace ALLARA.Widok
             this.TB_Warunki.TabIndex = 1;
             this.TB_Warunki.Multiline = true;
             this.TB_Warunki.ReadOnly = true;
+            this.TB_Warunki.TabStop = false;
             this.TB_Warunki.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.TB_Warunki.BackColor = System.Drawing.SystemColors.Window;
             // 

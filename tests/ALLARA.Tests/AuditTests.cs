@@ -153,9 +153,119 @@ namespace ALLARA.Tests
         {
             try
             {
-                typeof(K_Optymalizacja).GetMethod(metoda, Prywatne).Invoke(kontroler, argumenty);
+                typeof(K_Optymalizacja).GetMethod(metoda, Prywatne, null, argumenty.Select(a => a.GetType()).ToArray(), null).Invoke(kontroler, argumenty);
             }
             catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        [Fact]
+        public void AudytObliczonegoProjektuWskazujeOptymalneUlepszenia()
+        {
+            NaWatkuOkna(() =>
+            {
+                Konfiguracja.ReinicjalizujKonfiguracje();
+                string dane = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "dane"));
+                ALLARA.InstalujDane.Program.Main(new[] { dane });
+                typeof(Program).GetMethod("SpopulujBazyDanych", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+                Program.certyfikat = certyfikat;
+                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
+                Certyfikator certyfikator = new Certyfikator();
+                certyfikator.PodlinkujObiektDanych(certyfikat);
+                certyfikator.WynikiObliczenBudynku(false);
+                Assert.True(WeryfikatorModelu.SprawdzBudynekPrzedOptymalizacja(certyfikat, new System.Collections.Generic.List<string>()));
+
+                // The audit window joined as WynikiObliczenBudynku joins it for a new audit.
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
+                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
+                kontroler.OdswiezZrodlaCiepla();
+                kontroler.ObliczZrodlaCieplaMocIenergia();
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                kontroler.OdswiezPrzegrody();
+                kontroler.OdswiezStolarke();
+                optymalizacja.OdswiezWszystkieDane();
+
+                // Heat bought at 50 zł/GJ and 3000 zł/MW a month; water and sewage prices.
+                foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
+                {
+                    z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
+                    z.Koszty.KosztyZmienne_C = "50";
+                    z.Koszty.KosztyStale_C = "3000";
+                    z.Koszty.Abonament_C = "0";
+                }
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                optymalizacja.KosztyWody = "10";
+                optymalizacja.KosztySciekow = "8";
+                // The three outer walls are insulated; the roofs, floors and the window stay as they are.
+                foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane)
+                {
+                    PrzegrodaOpt wzor = Docieplenie();
+                    bool sciana = p.Przegroda.Przegroda.StartsWith("ściana");
+                    p.CzyOptymalizowac = sciana ? Bool3.Tak : Bool3.Nie;
+                    if (!sciana) continue;
+                    p.TempWewn = TrybyTempWewn.SredniowazonaPoKubaturzeCzesciBudynku;
+                    p.PowDocieplenia = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce(p.Przegroda).Powierzchnia;
+                    p.MatDociepleniowy = wzor.MatDociepleniowy;
+                    p.WspLambdaMatDoc = wzor.WspLambdaMatDoc;
+                    p.WspLambdaMatDocWilgotne = wzor.WspLambdaMatDocWilgotne;
+                    p.GestoscObjetosciowa = wzor.GestoscObjetosciowa;
+                    p.CieploWlasciwe = wzor.CieploWlasciwe;
+                    p.KosztRobocizna = wzor.KosztRobocizna;
+                    p.KosztSprzet = wzor.KosztSprzet;
+                    p.KosztMaterialDoc = wzor.KosztMaterialDoc;
+                    p.KosztMaterialNiezalezny = wzor.KosztMaterialNiezalezny;
+                    p.StawkaVAT = wzor.StawkaVAT;
+                }
+                foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
+                // Two boiler replacements, built on the building's sources as the "add" button builds them: a
+                // cheaper 96% boiler and a dearer 99% one.
+                optymalizacja.OcenaStanuCO = "dostateczny";
+                foreach (decimal sprawnosc in new[] { 96m, 99m })
+                {
+                    UsprawnienieCO kociol = new UsprawnienieCO();
+                    kociol.Nazwa = "kocioł " + sprawnosc;
+                    kociol.Opis = "wymiana kotła";
+                    Wywolaj(kontroler, "UtworzZrodlaCiepla", kociol);
+                    kociol.ZrodlaCiepla[0].Zrodlo.SprawnoscWytworzenia = sprawnosc;
+                    PozycjaKosztorysu pozycja = new PozycjaKosztorysu();
+                    pozycja.Nazwa = "kocioł";
+                    pozycja.Ilosc = "1";
+                    pozycja.JednostkaIlosci = "szt.";
+                    pozycja.KosztJednostkowyNetto = sprawnosc == 96m ? "8000" : "15000";
+                    pozycja.StawkaVAT = "8";
+                    kociol.DodajPozycjeKosztorysu(pozycja);
+                    optymalizacja.DodajUsprawnienieCO(kociol);
+                }
+
+                string[][] wiersze = null;
+                OdpowiedzNaOkno(okno =>
+                {
+                    wiersze = ((FormularzWynikiOpytmalizacji)okno).LV_Ulepszenia.Items.Cast<ListViewItem>()
+                        .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+                    okno.Close();
+                });
+                form.Show();
+                form.B_Wyniki.PerformClick();
+                form.Close();
+
+                // Each variant's saving and SPBT follow from its sources and costs; the 96% boiler pays back sooner.
+                UsprawnienieCO k96 = optymalizacja.UsprawnieniaCO[0], k99 = optymalizacja.UsprawnieniaCO[1];
+                Assert.True(k99.wyniki.oszczednoscKosztow > k96.wyniki.oszczednoscKosztow);
+                Assert.Equal(8640m / k96.wyniki.oszczednoscKosztow, k96.wyniki.spbt, 10);
+                Assert.True(k96.wyniki.spbt < k99.wyniki.spbt);
+                Assert.Equal(0, optymalizacja.wyniki.indeksOptymalnegoUsprawnieniaCO);
+                // The results list the optimal boiler and the three wall insulations with their SPBT.
+                Assert.Equal(4, wiersze.Length);
+                Assert.Contains(wiersze, w => w[1] == "kocioł 96" && w[5] == Math.Round(k96.wyniki.spbt, 2).ToString("0.00"));
+                foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane.Where(p => p.CzyOptymalizowac == Bool3.Tak))
+                {
+                    Assert.Contains(wiersze, w => w[2] == p.Przegroda.Przegroda && w[5] == Math.Round(K_OptymalizacjaHelper.SPBTulepszenia(p), 2).ToString("0.00"));
+                }
+            });
         }
 
         [Fact]

@@ -17,9 +17,9 @@ namespace ALLARA.Tests
     /// <summary>
     /// The energy calculation of a project made by hand: one heated unit with two rooms, outer walls, a window, a
     /// roof and a floor on the ground, heated and supplied with hot water by a gas boiler. The calculation starts
-    /// behind the licence check, at the methods it guards: Certyfikator.WynikiObliczenBudynku for the building, the
-    /// unit's results button of the main window for a unit (the demo shows its limited results form, as the code
-    /// decides), and the detailed results form built on the computed project.
+    /// behind the licence check, at the methods it guards: Certyfikator.WynikiObliczenBudynku for the building and
+    /// the detailed results form built on the computed project; the toolbar and the unit's results button of the main
+    /// window show, in the demo, the limited results form, as the code decides.
     /// </summary>
     public class CalculationTests
     {
@@ -269,22 +269,31 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
-        /// Reads the EP label of the next modal results window and closes it, as a person does after reading it.
+        /// Opens the project in the main window, does there what a person does to get results, and reads the modal
+        /// results window that answers: its type and its EP label. The window is closed after reading, as a person does.
         /// </summary>
-        private static void OdczytajIZamknijWyniki(Action<Form, string> odczyt)
+        private static Tuple<string, string> WynikiZOkna(CertyfikatEnergetyczny certyfikat, Action<FormularzGlowny> klikniecie)
         {
-            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
-            zegar.Interval = 200;
-            zegar.Tick += (s, e) =>
+            FormularzGlowny okno = OknoZProjektem(certyfikat);
+            try
             {
-                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (okno == null) return;
-                zegar.Stop();
-                zegar.Dispose();
-                odczyt(okno, okno.Controls.Find("L_BudynekLokalOceniany", true)[0].Text);
-                okno.Close();
-            };
-            zegar.Start();
+                Tuple<string, string> odczyt = null;
+                System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+                zegar.Interval = 200;
+                zegar.Tick += (s, e) =>
+                {
+                    Form wyniki = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (wyniki == null) return;
+                    zegar.Stop();
+                    zegar.Dispose();
+                    odczyt = Tuple.Create(wyniki.GetType().Name, wyniki.Controls.Find("L_BudynekLokalOceniany", true)[0].Text);
+                    wyniki.Close();
+                };
+                zegar.Start();
+                klikniecie(okno);
+                return odczyt;
+            }
+            finally { okno.Dispose(); }
         }
 
         [Fact]
@@ -313,25 +322,21 @@ namespace ALLARA.Tests
             NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
-                FormularzGlowny okno = OknoZProjektem(certyfikat);
-                try
+                Tuple<string, string> wyniki = WynikiZOkna(certyfikat, okno =>
                 {
-                    string oknoWynikow = null, ep = null;
-                    OdczytajIZamknijWyniki((f, tekst) => { oknoWynikow = f.GetType().Name; ep = tekst; });
                     okno.LV_Lokale.Items[0].Selected = true;
                     for (Control k = okno.B_WynikiObliczenLokalu; k != null; k = k.Parent)
                     {
                         if (k is TabPage) ((TabControl)k.Parent).SelectedTab = (TabPage)k;
                     }
                     okno.B_WynikiObliczenLokalu.PerformClick();
+                });
 
-                    // Without a licence the limited results window shows the unit's EP.
-                    Lokal lokal = certyfikat.budynek.Lokale[0];
-                    Assert.Equal(typeof(FormularzWynikiDemo).Name, oknoWynikow);
-                    Assert.True(lokal.wynikiCertyfikat.energiaPierwotnaWsk.razem > lokal.wynikiCertyfikat.energiaUzytkowaWsk.razem);
-                    Assert.Equal(Math.Round(lokal.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2).ToString("0.00"), ep);
-                }
-                finally { okno.Dispose(); }
+                // Without a licence the limited results window shows the unit's EP.
+                WynikiLokalCertyfikat lokal = certyfikat.budynek.Lokale[0].wynikiCertyfikat;
+                Assert.Equal(typeof(FormularzWynikiDemo).Name, wyniki.Item1);
+                Assert.True(lokal.energiaPierwotnaWsk.razem > lokal.energiaUzytkowaWsk.razem);
+                Assert.Equal(Math.Round(lokal.energiaPierwotnaWsk.razem, 2).ToString("0.00"), wyniki.Item2);
             });
         }
 
@@ -341,17 +346,10 @@ namespace ALLARA.Tests
             NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
-                FormularzGlowny okno = OknoZProjektem(certyfikat);
-                try
-                {
-                    string oknoWynikow = null, ep = null;
-                    OdczytajIZamknijWyniki((f, tekst) => { oknoWynikow = f.GetType().Name; ep = tekst; });
-                    okno.TSB_WynikiObliczenBudynku.PerformClick();
+                Tuple<string, string> wyniki = WynikiZOkna(certyfikat, okno => okno.TSB_WynikiObliczenBudynku.PerformClick());
 
-                    Assert.Equal(typeof(FormularzWynikiDemo).Name, oknoWynikow);
-                    Assert.Equal(Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2).ToString("0.00"), ep);
-                }
-                finally { okno.Dispose(); }
+                Assert.Equal(typeof(FormularzWynikiDemo).Name, wyniki.Item1);
+                Assert.Equal(Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2).ToString("0.00"), wyniki.Item2);
             });
         }
 

@@ -264,12 +264,12 @@ namespace ALLARA.Tests
                 wspUw.OdswiezWszystkieDane();
                 okno.Show();
 
-                okno.CB_Uf.Text = "1,4";
+                okno.CB_Uf.Text = "2,0";
                 okno.CB_Ug.Text = "1,1";
-                // 70% glazing, normal spacer: Ug 1.1 and Uf 1.4 give Uw 1.4; 80% glazing gives 1.3.
-                Assert.Equal("1,4", okno.L_WynikWartosc.Text);
+                // 70% glazing, normal spacer: Ug 1.1 and Uf 2.0 give Uw 1.6; 80% glazing gives 1.5.
+                Assert.Equal("1,6", okno.L_WynikWartosc.Text);
                 okno.RB_UdzialSzyby80.Checked = true;
-                Assert.Equal("1,3", okno.L_WynikWartosc.Text);
+                Assert.Equal("1,5", okno.L_WynikWartosc.Text);
 
                 okno.B_OK.PerformClick();
                 Assert.Equal(DialogResult.OK, okno.DialogResult);

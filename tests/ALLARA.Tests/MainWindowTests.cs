@@ -29,13 +29,18 @@ namespace ALLARA.Tests
             Thread watek = new Thread(() =>
             {
                 FormularzGlowny okno = null;
+                System.Windows.Forms.Timer straznik = Straznik(o => blad = blad ?? new Exception("Okno czekało bez odpowiedzi: " + o.GetType().Name + " " + o.Text));
                 try
                 {
                     okno = UruchomOknoGlowne();
                     test(okno);
                 }
-                catch (Exception e) { blad = e; }
-                finally { if (okno != null) okno.Dispose(); }
+                catch (Exception e) { blad = blad ?? e; }
+                finally
+                {
+                    straznik.Dispose();
+                    if (okno != null) okno.Dispose();
+                }
             });
             watek.SetApartmentState(ApartmentState.STA);
             watek.Start();
@@ -98,6 +103,31 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
+        /// Closes, as its close box would, a modal window that nothing answered within ten seconds, so a test that
+        /// meets an unexpected question fails instead of waiting for ever.
+        /// </summary>
+        private static System.Windows.Forms.Timer Straznik(Action<Form> zglos)
+        {
+            Form ostatnie = null;
+            int sekundy = 0;
+            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+            zegar.Interval = 1000;
+            zegar.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                sekundy = okno != null && okno == ostatnie ? sekundy + 1 : 0;
+                ostatnie = okno;
+                if (sekundy >= 10)
+                {
+                    zglos(okno);
+                    okno.Close();
+                }
+            };
+            zegar.Start();
+            return zegar;
+        }
+
+        /// <summary>
         /// A message box (its window comes from the Windows Forms library itself).
         /// </summary>
         private static bool Komunikat(Form f)
@@ -122,15 +152,32 @@ namespace ALLARA.Tests
             }
         }
 
+        private static void Wpisz(Form okno, string pole, string tekst)
+        {
+            ((TextBox)okno.Controls.Find(pole, true)[0]).Text = tekst;
+        }
+
         /// <summary>
-        /// Fills the unit dialog's name and heated volume and presses its OK.
+        /// The data a heated residential unit must have before its dialog accepts it (Lokal.Sprawdz).
+        /// </summary>
+        private static void WpiszDaneLokaluMieszkalnego(Form okno)
+        {
+            Wpisz(okno, "TB_Kubatura", "250");
+            Wpisz(okno, "TB_ZuzycieCWU", "48");
+            Wpisz(okno, "TB_LiczbaJO", "3");
+            Wpisz(okno, "TB_CzasUzytkowania", "1");
+            Wpisz(okno, "TB_CzasNagrzewania", "4");
+        }
+
+        /// <summary>
+        /// Fills the unit dialog's name and data and presses its OK.
         /// </summary>
         private static void DodajLokalPrzyciskiem(Button przycisk, string nazwa)
         {
             OdpowiedzNaOkno(f => f is FormularzLokal, okno =>
             {
-                ((TextBox)okno.Controls.Find("TB_NazwaLokalu", true)[0]).Text = nazwa;
-                ((TextBox)okno.Controls.Find("TB_Kubatura", true)[0]).Text = "250";
+                Wpisz(okno, "TB_NazwaLokalu", nazwa);
+                WpiszDaneLokaluMieszkalnego(okno);
                 ((Button)okno.Controls.Find("B_OK", true)[0]).PerformClick();
             });
             przycisk.PerformClick();
@@ -158,7 +205,7 @@ namespace ALLARA.Tests
             {
                 Assert.NotNull(Program.certyfikat);
                 Assert.Empty(Program.certyfikat.budynek.Lokale);
-                Assert.Equal(0, okno.LV_Lokale.Items.Count);
+                Assert.Empty(okno.LV_Lokale.Items);
                 Assert.Equal(string.Empty, okno.TB_NazwaBudynku.Text);
                 Assert.Equal(Stale.NazwaProgramu, okno.Text);
             });
@@ -188,6 +235,7 @@ namespace ALLARA.Tests
             {
                 string plik = Path.Combine(Path.GetTempPath(), "MainWindowTests" + Stale.RozszerzeniePliku);
                 okno.TB_NazwaBudynku.Text = "Dom zapisany";
+                okno.CB_Przeznaczenie.SelectedItem = "mieszkalny jednorodzinny";
                 Program.k_Menu.sciezkaPlikuProjektu = plik;
                 // The demo notice of a manual save.
                 OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
@@ -203,6 +251,8 @@ namespace ALLARA.Tests
                 okno.MI_OstatniPlik1.PerformClick();
                 Assert.Equal("Dom zapisany", Program.certyfikat.budynek.NazwaBudynku);
                 Assert.Equal("Dom zapisany", okno.TB_NazwaBudynku.Text);
+                Assert.Equal(PrzeznaczenieBudynku2014.MieszkalnyJednorodzinny, Program.certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
+                Assert.Equal("mieszkalny jednorodzinny", okno.CB_Przeznaczenie.Text);
                 Assert.Equal(Stale.NazwaProgramu + " - MainWindowTests", okno.Text);
             });
         }
@@ -214,7 +264,10 @@ namespace ALLARA.Tests
             {
                 string plik = Path.Combine(Path.GetTempPath(), "MainWindowTestsNowszy" + Stale.RozszerzeniePliku);
                 Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
-                string xml = new StreamReader(Szyfrant.OdszyfrujI_ZdekompresujPlik(plik)).ReadToEnd();
+                MemoryStream zapisany = Szyfrant.OdszyfrujI_ZdekompresujPlik(plik);
+                zapisany.Position = 0;
+                string xml = new StreamReader(zapisany).ReadToEnd();
+                Assert.Contains(Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"1.0\"", xml);
                 MemoryStream nowszy = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(
                     xml.Replace(Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"1.0\"", Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"9.0\"")));
                 Szyfrant.SkompresujI_ZaszyfrujPlik(nowszy, plik);
@@ -270,12 +323,14 @@ namespace ALLARA.Tests
                 bool otwartePoOdmowie = false;
                 OdpowiedzNaOkno(f => f is FormularzLokal, dialog =>
                 {
-                    ((TextBox)dialog.Controls.Find("TB_NazwaLokalu", true)[0]).Text = "Lokal A";
+                    WpiszDaneLokaluMieszkalnego(dialog);
+                    Wpisz(dialog, "TB_Kubatura", string.Empty);
+                    Wpisz(dialog, "TB_NazwaLokalu", "Lokal A");
                     // "Niepoprawne dane: kubatura..." - OK; the unit dialog stays open.
                     OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
                     ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
                     otwartePoOdmowie = dialog.Visible;
-                    ((TextBox)dialog.Controls.Find("TB_Kubatura", true)[0]).Text = "250";
+                    Wpisz(dialog, "TB_Kubatura", "250");
                     ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
                 });
                 okno.B_DodajLokal.PerformClick();
