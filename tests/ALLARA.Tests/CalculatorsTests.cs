@@ -117,11 +117,13 @@ namespace ALLARA.Tests
             });
         }
 
-        private static string TekstyOkna(Control c)
+        /// <summary>
+        /// The text of a message box (under Mono a form that keeps its message in a field and draws it).
+        /// </summary>
+        private static string TekstyOkna(Form okno)
         {
-            string s = c is Form ? string.Empty : c.Text;
-            foreach (Control d in c.Controls) s += " " + TekstyOkna(d);
-            return s;
+            FieldInfo tekst = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return tekst != null ? (string)tekst.GetValue(okno) : okno.Text;
         }
 
         private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
