@@ -194,11 +194,11 @@ namespace CrystalDecisions.CrystalReports.Engine
                     if (wartosc != null) wiersz.Obrazy.Add((byte[])wartosc);
                 }
                 else if (p.PropertyType == typeof(string) || (tylkoLiczby && Prosty(p.PropertyType)))
-                {
-                    string tekst = Convert.ToString(wartosc);
-                    if (!string.IsNullOrEmpty(tekst) && tekst.Trim().Length > 0) wiersz.Pola.Add(tekst.Trim());
-                }
+                    wiersz.Pola.Add(Convert.ToString(wartosc).Trim());
             }
+            // Empty fields between filled ones stay, so each field keeps its column; the empty tail goes.
+            while (wiersz.Pola.Count > 0 && wiersz.Pola[wiersz.Pola.Count - 1].Length == 0)
+                wiersz.Pola.RemoveAt(wiersz.Pola.Count - 1);
             return wiersz;
         }
 

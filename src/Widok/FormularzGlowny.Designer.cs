@@ -1680,27 +1680,27 @@ namespace ALLARA.Widok
             // CH_NazwaLokalu
             // 
             this.CH_NazwaLokalu.Text = "Nazwa lokalu";
-            this.CH_NazwaLokalu.Width = 250;
+            this.CH_NazwaLokalu.Width = 215;
             // 
             // CH_TypLokalu
             // 
             this.CH_TypLokalu.Text = "Typ lokalu";
-            this.CH_TypLokalu.Width = 180;
+            this.CH_TypLokalu.Width = 170;
             // 
             // CH_PowierzchniaLokalu
             // 
             this.CH_PowierzchniaLokalu.Text = "Powierzchnia [m²]";
-            this.CH_PowierzchniaLokalu.Width = 100;
+            this.CH_PowierzchniaLokalu.Width = 115;
             // 
             // CH_KubaturaLokalu
             // 
             this.CH_KubaturaLokalu.Text = "Kubatura [m³]";
-            this.CH_KubaturaLokalu.Width = 90;
+            this.CH_KubaturaLokalu.Width = 100;
             // 
             // CH_TempWewnetrznaLokalu
             // 
             this.CH_TempWewnetrznaLokalu.Text = "Temp. wewn. [°C]";
-            this.CH_TempWewnetrznaLokalu.Width = 90;
+            this.CH_TempWewnetrznaLokalu.Width = 110;
             // 
             // P_PrzyciskiLokal_GD
             // 
@@ -1895,27 +1895,27 @@ namespace ALLARA.Widok
             // columnHeader1
             // 
             this.columnHeader1.Text = "Nazwa pomieszczenia";
-            this.columnHeader1.Width = 250;
+            this.columnHeader1.Width = 215;
             // 
             // columnHeader2
             // 
             this.columnHeader2.Text = "Przeznaczenie";
-            this.columnHeader2.Width = 180;
+            this.columnHeader2.Width = 170;
             // 
             // columnHeader3
             // 
             this.columnHeader3.Text = "Powierzchnia [m²]";
-            this.columnHeader3.Width = 100;
+            this.columnHeader3.Width = 115;
             // 
             // columnHeader4
             // 
             this.columnHeader4.Text = "Kubatura [m³]";
-            this.columnHeader4.Width = 90;
+            this.columnHeader4.Width = 100;
             // 
             // columnHeader5
             // 
             this.columnHeader5.Text = "Temp. wewn. [°C]";
-            this.columnHeader5.Width = 90;
+            this.columnHeader5.Width = 110;
             // 
             // TB_Miejscowosc
             // 

@@ -355,12 +355,9 @@ namespace ALLARA.Tests
                 {
                     f.TB_BokA_Trojkat.Text = "3";
                     f.TB_BokB_Trojkat.Text = "4";
-                    ZamknijKomunikat(t =>
-                    {
-                        komunikat = t;
-                        f.B_OK.PerformClick();
-                    });
+                    ZamknijKomunikat(t => komunikat = t);
                     f.B_Dodaj.PerformClick();
+                    f.B_OK.PerformClick();
                 });
                 okno.B_Trojkat.PerformClick();
 

@@ -119,6 +119,97 @@ namespace ALLARA.Tests
             return wybierz((CertyfikatEnergetyczny)serializator.Deserialize(strumien));
         }
 
+        /// <summary>
+        /// The steps of Program.Main from the configuration to Application.Run, as MainWindowTests takes them:
+        /// reference data put in place and read, the main window and its controllers created and shown.
+        /// </summary>
+        private static FormularzGlowny UruchomOknoGlowne()
+        {
+            const System.Reflection.BindingFlags prywatne = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            Konfiguracja.ReinicjalizujKonfiguracje();
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            while (katalog != null && !Directory.Exists(Path.Combine(katalog, "dane", "InstalujDane")))
+                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
+            Type.GetType("ALLARA.InstalujDane.Program, InstalujDane").GetMethod("Main", prywatne)
+                .Invoke(null, new object[] { new string[] { Path.Combine(katalog, "dane") } });
+            typeof(Program).GetMethod("SpopulujBazyDanych", prywatne).Invoke(null, null);
+            FormularzGlowny okno = new FormularzGlowny();
+            typeof(Program).GetField("formularzGlowny", prywatne).SetValue(null, okno);
+            Program.k_Menu = new KontrolerMenu();
+            Program.k_Certyfikator = new Certyfikator();
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            okno.Show();
+            Application.DoEvents();
+            return okno;
+        }
+
+        /// <summary>
+        /// Clicks a control of a dialog as a person would: its tab page brought to the front first.
+        /// </summary>
+        private static void KliknijW(Form okno, string nazwa)
+        {
+            Control przycisk = okno.Controls.Find(nazwa, true)[0];
+            for (Control c = przycisk; c != null; c = c.Parent)
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            ((Button)przycisk).PerformClick();
+        }
+
+        private static T Kontrolka<T>(Form okno, string nazwa) where T : Control
+        {
+            return (T)okno.Controls.Find(nazwa, true)[0];
+        }
+
+        [Fact]
+        public void ZrodloIUrzadzenieDodaneWEdytorzeLokaluWracajaPoZapisieIOdczycie()
+        {
+            NaWatkuOkna(() =>
+            {
+                FormularzGlowny okno = UruchomOknoGlowne();
+                try
+                {
+                    int zrodelNaLiscie = -1, urzadzenNaLiscie = -1;
+                    OdpowiedzNaOkno(lokal =>
+                    {
+                        Kontrolka<TextBox>(lokal, "TB_NazwaLokalu").Text = "Lokal A";
+                        OdpowiedzNaOkno(z =>
+                        {
+                            FormularzZrodloCiepla f = (FormularzZrodloCiepla)z;
+                            f.CB_NosnikEnergii.Text = "gaz ziemny";
+                            f.NUD_SprWytw.Value = 95m;
+                            f.B_OK.PerformClick();
+                        });
+                        KliknijW(lokal, "B_DodajZrodloCO");
+                        zrodelNaLiscie = Kontrolka<ListView>(lokal, "LV_ZrodlaCieplaCO").Items.Count;
+                        OdpowiedzNaOkno(u =>
+                        {
+                            FormularzUrzadzeniePomocnicze f = (FormularzUrzadzeniePomocnicze)u;
+                            f.CB_WspomaganySystem.Text = "c.o.";
+                            f.TB_NazwaUrzadzenia.Text = "pompa obiegowa";
+                            f.TB_ZapotrzebowanieMocy.Text = "45";
+                            f.CHB_CzasDzialaniaRownaOkresowiGrzewczemu.Checked = true;
+                            f.B_OK.PerformClick();
+                        });
+                        KliknijW(lokal, "B_DodajUrzadzenie");
+                        urzadzenNaLiscie = Kontrolka<ListView>(lokal, "LV_UrzadzeniaPomocnicze").Items.Count;
+                        KliknijW(lokal, "B_OK");
+                    });
+                    KliknijW(okno, "B_DodajLokal");
+
+                    Assert.Equal(1, zrodelNaLiscie);
+                    Assert.Equal(1, urzadzenNaLiscie);
+                    string plik = Path.Combine(Path.GetTempPath(), "InstallationsTests" + Stale.RozszerzeniePliku);
+                    Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
+                    Program.k_Menu.OtworzProjekt(plik);
+                    Lokal odczytany = Program.certyfikat.budynek.Lokale.Single();
+                    Assert.Equal("gaz ziemny", odczytany.ZrodlaCieplaNaCO.Single().NosnikEnergiiKoncowej);
+                    Assert.Equal(95m, odczytany.ZrodlaCieplaNaCO.Single().SprawnoscWytworzenia);
+                    Assert.Equal("pompa obiegowa", odczytany.UrzadzeniaPomocnicze.Single().NazwaUrzadzenia);
+                    Assert.True(odczytany.UrzadzeniaPomocnicze.Single().CzasDzialaniaDlugoscOkresuGrzewczego);
+                }
+                finally { okno.Dispose(); }
+            });
+        }
+
         [Fact]
         public void KociolGazowyNaCOzapisujeNosnikSprawnosciIRodzajPaliwa()
         {

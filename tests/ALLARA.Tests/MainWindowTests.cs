@@ -23,7 +23,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// Runs the test body on an STA thread, as Program.Main runs the window, and passes its failure on.
         /// </summary>
-        private static void NaWatkuOkna(Action<FormularzGlowny> test)
+        internal static void NaWatkuOkna(Action<FormularzGlowny> test)
         {
             Exception blad = null;
             Thread watek = new Thread(() =>
@@ -85,7 +85,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// Answers the next modal window of the given kind with the given action, from the window's own message loop.
         /// </summary>
-        private static void OdpowiedzNaOkno(Func<Form, bool> ktore, Action<Form> odpowiedz)
+        internal static void OdpowiedzNaOkno(Func<Form, bool> ktore, Action<Form> odpowiedz)
         {
             System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
             zegar.Interval = 200;
@@ -130,7 +130,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// A message box (its window comes from the Windows Forms library itself).
         /// </summary>
-        private static bool Komunikat(Form f)
+        internal static bool Komunikat(Form f)
         {
             return f.GetType().Assembly == typeof(Form).Assembly;
         }
@@ -138,7 +138,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// Clicks the message box button with one of the given captions.
         /// </summary>
-        private static Action<Form> Kliknij(params string[] napisy)
+        internal static Action<Form> Kliknij(params string[] napisy)
         {
             return okno => Przyciski(okno).First(b => napisy.Contains(b.Text.Replace("&", string.Empty))).PerformClick();
         }
@@ -152,7 +152,7 @@ namespace ALLARA.Tests
             }
         }
 
-        private static void Wpisz(Form okno, string pole, string tekst)
+        internal static void Wpisz(Form okno, string pole, string tekst)
         {
             ((TextBox)okno.Controls.Find(pole, true)[0]).Text = tekst;
         }
@@ -172,7 +172,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// Fills the unit dialog's name and data and presses its OK.
         /// </summary>
-        private static void DodajLokalPrzyciskiem(Button przycisk, string nazwa)
+        internal static void DodajLokalPrzyciskiem(Button przycisk, string nazwa)
         {
             OdpowiedzNaOkno(f => f is FormularzLokal, okno =>
             {
@@ -186,7 +186,7 @@ namespace ALLARA.Tests
         /// <summary>
         /// Clicks a tab of the main window, so the buttons on it can be clicked.
         /// </summary>
-        private static void PokazZakladke(FormularzGlowny okno, string zakladka)
+        internal static void PokazZakladke(FormularzGlowny okno, string zakladka)
         {
             TabControl zakladki = (TabControl)okno.Controls.Find("TC_Glowny", true)[0];
             zakladki.SelectedTab = (TabPage)zakladki.Controls.Find(zakladka, false)[0];
@@ -274,8 +274,12 @@ namespace ALLARA.Tests
                 okno.TB_NazwaBudynku.Text = "Dom bieżący";
                 Program.tabOstatnichProjektow[0] = plik;
 
-                // "The file holds a project made in a newer version" - OK.
-                OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                // The version check's own notice and the open command's "made in a newer version" - OK to both.
+                OdpowiedzNaOkno(Komunikat, komunikat =>
+                {
+                    OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                    Kliknij("OK")(komunikat);
+                });
                 okno.MI_OstatniPlik1.PerformClick();
 
                 Assert.Equal("Dom bieżący", Program.certyfikat.budynek.NazwaBudynku);
@@ -338,6 +342,74 @@ namespace ALLARA.Tests
                 Assert.True(otwartePoOdmowie);
                 Assert.Equal(new[] { "Lokal A" }, NazwyLokali(okno));
                 Assert.Equal(250M, Program.certyfikat.budynek.Lokale[0].KubaturaOgrzewana_Ve_NUM);
+            });
+        }
+
+        [Fact]
+        public void UstawieniaWydrukowWracajaPrzyNastepnymStarcie()
+        {
+            NaWatkuOkna(okno =>
+            {
+                okno.MI_DOC.PerformClick();
+                okno.MI_ZapisPodkladowCERTOP.PerformClick();
+                Assert.False(okno.MI_PDF.Checked);
+                Assert.False(okno.MI_ZapisPodkladowBrak.Checked);
+            });
+            NaWatkuOkna(okno =>
+            {
+                Assert.True(okno.MI_DOC.Checked);
+                Assert.False(okno.MI_PDF.Checked);
+                Assert.True(okno.MI_ZapisPodkladowCERTOP.Checked);
+                // Back to the defaults for the tests that follow.
+                okno.MI_PDF.PerformClick();
+                okno.MI_ZapisPodkladowBrak.PerformClick();
+            });
+        }
+
+        [Fact]
+        public void OpisZapamietanyWBazieWracaDoPola()
+        {
+            NaWatkuOkna(okno =>
+            {
+                PokazZakladke(okno, "TP_Opisy");
+                string identyfikator = "Test " + Guid.NewGuid().ToString("N");
+                okno.TB_OslonaBudynku.Text = "Ściany z cegły pełnej, docieplone styropianem.";
+                OdpowiedzNaOkno(f => f is FormularzIdOpisuZmiany, dialog =>
+                {
+                    // "A new description was added to the database" - OK.
+                    OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                    Wpisz(dialog, "TB_Id", identyfikator);
+                    ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
+                });
+                okno.B_ZapamietajOpis_OslonaBudynku.PerformClick();
+                okno.TB_OslonaBudynku.Text = string.Empty;
+
+                OdpowiedzNaOkno(f => f is FormularzOpisyZmiany, dialog =>
+                {
+                    ListView opisy = (ListView)dialog.Controls.Find("LV_Opisy", true)[0];
+                    opisy.Items.Cast<ListViewItem>().First(i => i.Text == identyfikator).Selected = true;
+                    ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
+                });
+                okno.B_OpisyBD_OslonaBudynku.PerformClick();
+
+                Assert.Equal("Ściany z cegły pełnej, docieplone styropianem.", Program.certyfikat.budynek.OslonaBudynku);
+                Assert.Equal("Ściany z cegły pełnej, docieplone styropianem.", okno.TB_OslonaBudynku.Text);
+            });
+        }
+
+        [Fact]
+        public void ZakonczeniePytaOZapisAAnulujZostawiaOkno()
+        {
+            NaWatkuOkna(okno =>
+            {
+                okno.TB_NazwaBudynku.Text = "Dom niezapisany";
+                // "Save the project before leaving?" - Cancel.
+                OdpowiedzNaOkno(Komunikat, Kliknij("Anuluj", "Cancel"));
+                okno.MI_Zakoncz.PerformClick();
+
+                Assert.False(okno.IsDisposed);
+                Assert.True(okno.Visible);
+                Assert.Equal("Dom niezapisany", Program.certyfikat.budynek.NazwaBudynku);
             });
         }
     }

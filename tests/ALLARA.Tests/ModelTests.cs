@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -108,6 +109,7 @@ namespace ALLARA.Tests
         {
             CertyfikatEnergetyczny certyfikat = new CertyfikatEnergetyczny("7.0.0.2", "1.0");
             certyfikat.budynek.NazwaBudynku = "Dom modelowy";
+            certyfikat.budynek.PrzeznaczenieBudynkuWT2014 = PrzeznaczenieBudynku2014.MieszkalnyJednorodzinny;
             Lokal lokal = new Lokal();
             lokal.NazwaLokalu = "Lokal 1";
             certyfikat.budynek.DodajLokal(lokal);
@@ -143,7 +145,9 @@ namespace ALLARA.Tests
 
                 CertyfikatEnergetyczny otwarty = Program.certyfikat;
                 Assert.NotSame(zapisany, otwarty);
-                Assert.Equal(Xml(zapisany), Xml(otwarty));
+                // XmlSerializer gives every list member an instance on reading, so the two result lists that
+                // were null before saving come back empty; everything else is written the same.
+                Assert.Equal(Xml(zapisany), Regex.Replace(Xml(otwarty), @"\s*<(wynikiEKzgrupowana|strefyTermiczne) />", string.Empty));
                 Pomieszczenie pokoj = otwarty.budynek.Lokale[0].Pomieszczenia[0];
                 Przegroda sciana = pokoj.Przegrody[0];
                 Assert.Equal("Dom modelowy", otwarty.budynek.NazwaBudynku);
@@ -151,7 +155,7 @@ namespace ALLARA.Tests
                 Assert.Equal(51.25m, pokoj.Kubatura_NUM);
                 Assert.Equal(RodzajePrzegrod.ScianaZewnetrzna, sciana.RodzajPrzegrody);
                 Assert.Equal(3, sciana.kalkulatorU.Warstwy.Count);
-                Assert.Equal(0.296m, sciana.WspU);
+                Assert.Equal(0.332m, sciana.WspU);
                 Assert.Equal("O1", sciana.Otwory[0].Nazwa);
                 Assert.Equal(0.6m, sciana.Otwory[0].Wsp_g_NUM);
                 Assert.Equal(Stale.NazwaProgramu + " - ModelTests", okno.Text);
@@ -176,7 +180,7 @@ namespace ALLARA.Tests
         public void SprawdzPrzegrodyNazywaBrakujacaWartosc()
         {
             Przegroda sciana = ScianaZewnetrzna();
-            sciana.WspU = 0.296m;
+            sciana.WspU = 0.332m;
             sciana.Orientacja = string.Empty;
             Assert.Equal(Przegroda.Orientacja_NAZWA, sciana.Sprawdz(true));
         }

@@ -382,7 +382,6 @@ namespace ALLARA.Tests
             // button prints in the format of the settings menu (HTML here).
             CertyfikatEnergetyczny certyfikat = Projekt();
             certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;
-            certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos = RodzajBudynkuMieszkalnegoNFOS.Jednorodzinny;
             Przegroda sciana = certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0];
             string plik = Drukuj(certyfikat, null, o =>
             {
@@ -400,9 +399,110 @@ namespace ALLARA.Tests
             Assert.True(plik != null, komunikaty + okna);
             string tekst = File.ReadAllText(plik);
             Assert.Contains(Liczba(sciana.WspU, 3), tekst);
-            decimal umax = FormularzPrzegroda.Umax(KlasaBudynkuNFOS.NF40, RodzajBudynkuMieszkalnegoNFOS.Jednorodzinny, certyfikat.srodowisko.StrefaKlimatyczna,
+            decimal umax = FormularzPrzegroda.Umax(KlasaBudynkuNFOS.NF40, certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos, certyfikat.srodowisko.StrefaKlimatyczna,
                 RodzajePrzegrod.ScianaZewnetrzna, SasiedztwaPrzegrody.PrzestrzenNieogrzewana);
             Assert.Contains(Liczba(umax, 3), tekst);
+        }
+
+        [Fact]
+        public void RaportAudytuNosiSPBTOcieplenScian()
+        {
+            // The audit of the computed project as AuditTests joins it (outer walls insulated with 0.04 W/mK
+            // material, heat at 50 zł/GJ), in HTML; the results window's report button, with the content dialog's OK.
+            string plik = null;
+            string[] spbt = null;
+            NaWatku(() =>
+            {
+                Konfiguracja.ReinicjalizujKonfiguracje();
+                string dane = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "dane"));
+                ALLARA.InstalujDane.Program.Main(new[] { dane });
+                typeof(Program).GetMethod("SpopulujBazyDanych", Prywatne).Invoke(null, null);
+                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+                Program.certyfikat = certyfikat;
+                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
+                Certyfikator certyfikator = new Certyfikator();
+                certyfikator.PodlinkujObiektDanych(certyfikat);
+                certyfikator.WynikiObliczenBudynku(false);
+
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.HTML);
+                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
+                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
+                kontroler.OdswiezZrodlaCiepla();
+                kontroler.ObliczZrodlaCieplaMocIenergia();
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                kontroler.OdswiezPrzegrody();
+                kontroler.OdswiezStolarke();
+                optymalizacja.OdswiezWszystkieDane();
+                foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
+                {
+                    z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
+                    z.Koszty.KosztyZmienne_C = "50";
+                    z.Koszty.KosztyStale_C = "3000";
+                    z.Koszty.Abonament_C = "0";
+                }
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                optymalizacja.KosztyWody = "10";
+                optymalizacja.KosztySciekow = "8";
+                foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane)
+                {
+                    bool sciana = p.Przegroda.Przegroda.StartsWith("ściana");
+                    p.CzyOptymalizowac = sciana ? Bool3.Tak : Bool3.Nie;
+                    if (!sciana) continue;
+                    p.TempWewn = TrybyTempWewn.SredniowazonaPoKubaturzeCzesciBudynku;
+                    p.PowDocieplenia = Program.k_CertyfikatEnergetyczny.PrzegrodaPoSciezce(p.Przegroda).Powierzchnia;
+                    p.MatDociepleniowy = "styropian";
+                    p.WspLambdaMatDoc = "0,04";
+                    p.WspLambdaMatDocWilgotne = "0,045";
+                    p.GestoscObjetosciowa = "20";
+                    p.CieploWlasciwe = "1460";
+                    p.KosztRobocizna = "40";
+                    p.KosztSprzet = "10";
+                    p.KosztMaterialDoc = "200";
+                    p.KosztMaterialNiezalezny = "15";
+                    p.StawkaVAT = "8";
+                }
+                foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
+
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
+                zegar.Interval = 200;
+                zegar.Tick += (s, e) =>
+                {
+                    Form wyniki = Application.OpenForms.OfType<FormularzWynikiOpytmalizacji>().FirstOrDefault(f => f.Visible);
+                    if (wyniki == null) return;
+                    zegar.Stop();
+                    // The content dialog: every part of the report stays checked.
+                    System.Windows.Forms.Timer tresc = new System.Windows.Forms.Timer();
+                    tresc.Interval = 200;
+                    tresc.Tick += (s2, e2) =>
+                    {
+                        FormularzZawartoscRaportuOptymalizacyjnego z = Application.OpenForms.OfType<FormularzZawartoscRaportuOptymalizacyjnego>().FirstOrDefault(f => f.Visible);
+                        if (z == null) return;
+                        tresc.Stop();
+                        z.B_OK.PerformClick();
+                    };
+                    tresc.Start();
+                    ((Button)wyniki.Controls.Find("B_Raport", true)[0]).PerformClick();
+                    wyniki.Close();
+                };
+                zegar.Start();
+                form.Show();
+                form.B_Wyniki.PerformClick();
+                form.Close();
+
+                spbt = optymalizacja.PrzegrodyNiezgrupowane.Where(p => p.CzyOptymalizowac == Bool3.Tak)
+                    .Select(p => Liczba(K_OptymalizacjaHelper.SPBTulepszenia(p), 2)).ToArray();
+                plik = Directory.GetFiles(Konfiguracja.SciezkaWydrukow).Where(f => f.EndsWith(" AUDYT.htm") && File.GetLastWriteTime(f) >= start).LastOrDefault();
+            });
+
+            Assert.NotNull(plik);
+            string tekst = File.ReadAllText(plik);
+            Assert.Contains("styropian", tekst);
+            Assert.Equal(3, spbt.Length);
+            foreach (string s in spbt) Assert.Contains(s, tekst);
         }
 
         [Fact]
