@@ -521,7 +521,7 @@ namespace ALLARA.Kontroler
         /// Index of the optimal variant: the shortest SPBT among the variants that save anything;
         /// the first variant when none does. Ties keep the earlier variant.
         /// </summary>
-        internal static int IndeksOptymalnegoWariantu(IList<decimal> spbt, IList<decimal> oszczednosci)
+        private static int IndeksOptymalnegoWariantu(IList<decimal> spbt, IList<decimal> oszczednosci)
         {
             int indeks = -1;
             for (int i = 0; i < spbt.Count; i++)

@@ -515,13 +515,10 @@ namespace ALLARA.Widok
         /// </summary>
         public void PowiazKontrolkiZ_Danymi()
         {
-            // DataSource is assigned before DisplayMember, so the member path below is resolved
-            // against this source.
-            this.CB_StacjaMeteorologiczna.DataSource = Program.BazaDanychUzytkownika_DaneSrodowiskowe;
-            // DisplayMember takes a dotted "table.field" path into the data source. For a table
-            // named A with a field B, the string is "A.B". It must name an existing table and
-            // column, or the combo box cannot show the station names.
-            this.CB_StacjaMeteorologiczna.DisplayMember = string.Format("{0}.{1}", Konfiguracja.TabelaLokalnaStacjeMeteorologiczne, Konfiguracja.PoleStacjaMeteorologiczna_TabelaLokalnaStacjeMeteorologiczne);
+            // The stations' table itself is the source (Mono's combo box does not follow a dotted
+            // "table.field" path into a DataSet), and the field names what is shown.
+            this.CB_StacjaMeteorologiczna.DataSource = Program.BazaDanychUzytkownika_DaneSrodowiskowe.Tables[Konfiguracja.TabelaLokalnaStacjeMeteorologiczne];
+            this.CB_StacjaMeteorologiczna.DisplayMember = Konfiguracja.PoleStacjaMeteorologiczna_TabelaLokalnaStacjeMeteorologiczne;
         }
 
         #endregion

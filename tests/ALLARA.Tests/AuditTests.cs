@@ -242,15 +242,21 @@ namespace ALLARA.Tests
                 }
 
                 string[][] wiersze = null;
+                string tytul = null;
                 OdpowiedzNaOkno(okno =>
                 {
-                    wiersze = ((FormularzWynikiOpytmalizacji)okno).LV_Ulepszenia.Items.Cast<ListViewItem>()
-                        .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+                    tytul = okno.Text;
+                    if (okno is FormularzWynikiOpytmalizacji)
+                        wiersze = ((FormularzWynikiOpytmalizacji)okno).LV_Ulepszenia.Items.Cast<ListViewItem>()
+                            .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
                     okno.Close();
                 });
                 form.Show();
                 form.B_Wyniki.PerformClick();
+                kontroler.OdsubskrybujSieOdKontrolek();
+                form.OdsubskrybujSieOdWlasciwosci();
                 form.Close();
+                Assert.Equal(Stale.NazwaProgramu + " - wyniki optymalizacji", tytul);
 
                 // Each variant's saving and SPBT follow from its sources and costs; the 96% boiler pays back sooner.
                 UsprawnienieCO k96 = optymalizacja.UsprawnieniaCO[0], k99 = optymalizacja.UsprawnieniaCO[1];

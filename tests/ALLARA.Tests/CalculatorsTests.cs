@@ -453,8 +453,10 @@ namespace ALLARA.Tests
             });
         }
 
-        [Fact]
-        public void KalkulatorN50ZOknaGlownegoOddajeWynikDoPolaBudynku()
+        /// <summary>
+        /// The main window with its controllers, as Program.Main makes it, then the body.
+        /// </summary>
+        private static void ZOknemGlownym(Action<FormularzGlowny> test)
         {
             NaWatkuOkna(() =>
             {
@@ -468,19 +470,53 @@ namespace ALLARA.Tests
                     Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
                     okno.Show();
                     Application.DoEvents();
-
-                    Odpowiedz<FormularzK_N50>(f =>
-                    {
-                        f.CB_TypKonstrukcji.SelectedItem = "Rama drewniana izolowana, budynek niski";
-                        ZamknijKomunikat();
-                        f.B_OK.PerformClick();
-                    });
-                    okno.B_KrotnoscWymianyPowietrza_KALK.PerformClick();
-
-                    Assert.Equal("3,0", Program.certyfikat.budynek.KrotnoscWymianyPowietrza_n50);
-                    Assert.Equal("3,0", okno.TB_KrotnoscWymianyPowietrza.Text);
+                    test(okno);
                 }
                 finally { okno.Dispose(); }
+            });
+        }
+
+        [Fact]
+        public void KazdyKalkulatorOtwieraSieZMenuGlownego()
+        {
+            ZOknemGlownym(okno =>
+            {
+                string otwarte = string.Empty;
+                Action<ToolStripMenuItem, string> otworz = (pozycja, przycisk) =>
+                {
+                    Odpowiedz(f => f.Name.StartsWith("Formularz"), f =>
+                    {
+                        otwarte += f.GetType().Name + " ";
+                        ((Button)f.Controls.Find(przycisk, true)[0]).PerformClick();
+                    });
+                    pozycja.PerformClick();
+                };
+                otworz(okno.MI_KalkWspUprzegrody, "B_Zakoncz");
+                otworz(okno.MI_KalkWspUstolarki, "B_OK");
+                otworz(okno.MI_KalkPowierzchni, "B_Zakoncz");
+                otworz(okno.MI_KalkKubatury, "B_Zakoncz");
+                otworz(okno.MI_KalkKrotnosci_n50, "B_OK");
+                otworz(okno.MI_KalkKosztowCieplowni, "B_OK");
+
+                Assert.Equal("FormularzKalkulatorU FormularzKalkUw FormularzKalkulatorP FormularzKalkulatorK FormularzK_N50 FormularzKalkulatorKC ", otwarte);
+            });
+        }
+
+        [Fact]
+        public void KalkulatorN50ZOknaGlownegoOddajeWynikDoPolaBudynku()
+        {
+            ZOknemGlownym(okno =>
+            {
+                Odpowiedz<FormularzK_N50>(f =>
+                {
+                    f.CB_TypKonstrukcji.SelectedItem = "Rama drewniana izolowana, budynek niski";
+                    ZamknijKomunikat();
+                    f.B_OK.PerformClick();
+                });
+                okno.B_KrotnoscWymianyPowietrza_KALK.PerformClick();
+
+                Assert.Equal("3,0", Program.certyfikat.budynek.KrotnoscWymianyPowietrza_n50);
+                Assert.Equal("3,0", okno.TB_KrotnoscWymianyPowietrza.Text);
             });
         }
 

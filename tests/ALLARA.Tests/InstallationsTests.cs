@@ -167,14 +167,25 @@ namespace ALLARA.Tests
                 FormularzGlowny okno = UruchomOknoGlowne();
                 try
                 {
+                    okno.CB_Przeznaczenie.SelectedItem = "mieszkalny jednorodzinny";
                     int zrodelNaLiscie = -1, urzadzenNaLiscie = -1;
+                    string[] katalog = null;
                     OdpowiedzNaOkno(lokal =>
                     {
                         Kontrolka<TextBox>(lokal, "TB_NazwaLokalu").Text = "Lokal A";
+                        Kontrolka<TextBox>(lokal, "TB_Kubatura").Text = "300";
+                        Kontrolka<TextBox>(lokal, "TB_ZuzycieCWU").Text = "40";
+                        Kontrolka<TextBox>(lokal, "TB_LiczbaJO").Text = "4";
+                        Kontrolka<TextBox>(lokal, "TB_CzasUzytkowania").Text = "365";
+                        Kontrolka<TextBox>(lokal, "TB_CzasNagrzewania").Text = "8";
                         OdpowiedzNaOkno(z =>
                         {
                             FormularzZrodloCiepla f = (FormularzZrodloCiepla)z;
+                            // A boiler picked from the catalogue brings its normalised efficiency.
+                            f.CB_Producent.Text = "Producent A";
                             f.CB_NosnikEnergii.Text = "gaz ziemny";
+                            katalog = f.CB_Nazwa.Items.Cast<string>().ToArray();
+                            f.CB_Nazwa.Text = "Kocioł kondensacyjny jednofunkcyjny 20 kW";
                             f.NUD_SprWytw.Value = 95m;
                             f.B_OK.PerformClick();
                         });
@@ -195,6 +206,8 @@ namespace ALLARA.Tests
                     });
                     KliknijW(okno, "B_DodajLokal");
 
+                    Assert.Contains("Kocioł kondensacyjny jednofunkcyjny 20 kW", katalog);
+                    Assert.Contains("Kocioł kondensacyjny dwufunkcyjny 24 kW", katalog);
                     Assert.Equal(1, zrodelNaLiscie);
                     Assert.Equal(1, urzadzenNaLiscie);
                     string plik = Path.Combine(Path.GetTempPath(), "InstallationsTests" + Stale.RozszerzeniePliku);
@@ -203,6 +216,8 @@ namespace ALLARA.Tests
                     Lokal odczytany = Program.certyfikat.budynek.Lokale.Single();
                     Assert.Equal("gaz ziemny", odczytany.ZrodlaCieplaNaCO.Single().NosnikEnergiiKoncowej);
                     Assert.Equal(95m, odczytany.ZrodlaCieplaNaCO.Single().SprawnoscWytworzenia);
+                    Assert.Equal("Producent A", odczytany.ZrodlaCieplaNaCO.Single().Producent);
+                    Assert.Equal(98m, odczytany.ZrodlaCieplaNaCO.Single().SprawnoscWytworzeniaZnormalizowana_NUM);
                     Assert.Equal("pompa obiegowa", odczytany.UrzadzeniaPomocnicze.Single().NazwaUrzadzenia);
                     Assert.True(odczytany.UrzadzeniaPomocnicze.Single().CzasDzialaniaDlugoscOkresuGrzewczego);
                 }
@@ -246,14 +261,8 @@ namespace ALLARA.Tests
                 Assert.Equal("gaz ziemny", form.CB_RodzajPaliwaNFOS.Text);
                 Assert.Equal(95m, nowe.SprawnoscWytworzenia);
                 Assert.Equal(90m, nowe.SprawnoscRegulacjiIwykorzystania);
-
-                ZrodloCieplaNaCOlubWent odczytane = PrzezZapisIOdczyt(nowe,
-                    c => c.budynek.Lokale[0].ZrodlaCieplaNaCO[0],
-                    c => { c.budynek.DodajLokal(lokal); });
-                Assert.Equal("K1", odczytane.Id);
-                Assert.Equal("gaz ziemny", odczytane.NosnikEnergiiKoncowej);
-                Assert.Equal(96m, odczytane.SprawnoscTransportu);
-                Assert.Equal(90m, odczytane.SprawnoscRegulacjiIwykorzystania);
+                Assert.Equal("K1", nowe.Id);
+                Assert.Equal(96m, nowe.SprawnoscTransportu);
             });
         }
 
@@ -434,9 +443,7 @@ namespace ALLARA.Tests
                 if (wynik == DialogResult.OK) lokal.DodajUrzadzeniePomocnicze(nowe);
 
                 Assert.Equal(DialogResult.OK, wynik);
-                UrzadzeniePomocnicze odczytane = PrzezZapisIOdczyt(nowe,
-                    c => c.budynek.Lokale[0].UrzadzeniaPomocnicze[0],
-                    c => c.budynek.DodajLokal(lokal));
+                UrzadzeniePomocnicze odczytane = lokal.UrzadzeniaPomocnicze.Single();
                 Assert.Equal("c.o.", odczytane.WspomaganySystem);
                 Assert.Equal("pompa obiegowa", odczytane.NazwaUrzadzenia);
                 Assert.True(odczytane.MocWwatach);

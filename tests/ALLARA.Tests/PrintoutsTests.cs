@@ -97,16 +97,16 @@ namespace ALLARA.Tests
             }
         }
 
-        /// <summary>
-        /// Opens the project, picks the format in the settings menu as a person does, runs the printout and
-        /// returns the one file it wrote whose name ends with the suffix.
-        /// </summary>
         /// <summary>The program's messages while the last printout ran, shown when a file is missing.</summary>
         private static string komunikaty = string.Empty;
 
         /// <summary>The texts of the windows answered while the last printout ran.</summary>
         private static string okna = string.Empty;
 
+        /// <summary>
+        /// Opens the project, picks the format in the settings menu as a person does, runs the printout and
+        /// returns the one file it wrote whose name ends with the suffix.
+        /// </summary>
         private static string Drukuj(CertyfikatEnergetyczny certyfikat, Func<FormularzGlowny, ToolStripMenuItem> format,
             Action<FormularzGlowny> drukuj, string koncowka, Func<string> katalog = null)
         {
@@ -491,7 +491,10 @@ namespace ALLARA.Tests
                 zegar.Start();
                 form.Show();
                 form.B_Wyniki.PerformClick();
+                // "Close without keeping the changes?" - yes.
+                System.Windows.Forms.Timer tak = OdpowiadajTak();
                 form.Close();
+                tak.Stop();
 
                 spbt = optymalizacja.PrzegrodyNiezgrupowane.Where(p => p.CzyOptymalizowac == Bool3.Tak)
                     .Select(p => Liczba(K_OptymalizacjaHelper.SPBTulepszenia(p), 2)).ToArray();

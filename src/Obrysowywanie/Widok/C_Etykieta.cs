@@ -221,17 +221,18 @@ namespace Obrysowywanie.Widok
                 {
                     this.czyPrzesuwacWszystko = true;
 
-                    // The press point is logged before any movement, with the action kind
-                    // depending on whether the anchor point moves too.
+                    // The label's place is logged before any movement, with the action kind
+                    // depending on whether the anchor point moves too: undo moves the label back
+                    // by its place minus its Location then.
                     C_PanelRoboczy.ZalogujAkcjeUzytkownika(RodzajeAkcji.PrzesunEtykieteIPunktZaczepienia, this,
-                        new Point(this.punktKlikniecia.X, this.punktKlikniecia.Y));
+                        new Point(this.Location.X, this.Location.Y));
                 }
                 else
                 {
                     this.czyPrzesuwacEtykiete = true;
 
                     C_PanelRoboczy.ZalogujAkcjeUzytkownika(RodzajeAkcji.PrzesunEtykiete, this,
-                        new Point(this.punktKlikniecia.X, this.punktKlikniecia.Y));
+                        new Point(this.Location.X, this.Location.Y));
                 }
 
                 this.Cursor = Cursors.SizeAll;
@@ -461,7 +462,8 @@ namespace Obrysowywanie.Widok
             this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.Margin = new System.Windows.Forms.Padding(3);
-            this.MinimumSize = new System.Drawing.Size(10, 10);
+            // No MinimumSize: under Mono an auto-sized label takes its minimum width as the width
+            // to wrap its text in, so the name stood one letter a line.
             this.Padding = new System.Windows.Forms.Padding(3);
             this.Size = new System.Drawing.Size(10, 10);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Etykieta_MouseMove);

@@ -28,12 +28,11 @@ namespace ALLARA.Obrysowywanie.Widok
         public C_EtykietaPomieszczenia(EtykietaPomieszczenia etykietaPomieszczenia, C_PanelRoboczy c_panelRoboczy)
             : base(etykietaPomieszczenia, c_panelRoboczy)
         {
-            // The model field is set first, then components is created, then the menu is built.
-            // The menu is built here explicitly, so building it again elsewhere would duplicate
-            // the items and their handlers.
+            // The model field is set first, then components is created. The menu is already built
+            // by the base constructor (through the override), so building it again here would
+            // duplicate the items and their handlers.
             this.etykietaPomieszczenia = etykietaPomieszczenia;
             InitializeComponent();
-            UtworzMenuKontekstowe();
         }
 
         /// <summary>

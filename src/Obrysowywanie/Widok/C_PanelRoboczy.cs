@@ -630,6 +630,9 @@ namespace Obrysowywanie.Widok
                 // The sheet model is removed from the certificate and then this tab page is
                 // disposed, which takes it off its parent.
                 certyfikat.rzutyBudynku.ListaRzutow.Remove(this.PanelRoboczy);
+                // Focus goes to the tab strip first: under Mono, removing the page that holds the
+                // focus makes the tab strip read its old selected index past the remaining pages.
+                Parent.Focus();
                 Dispose();
             }
         }

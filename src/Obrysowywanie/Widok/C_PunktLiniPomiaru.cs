@@ -257,14 +257,14 @@ namespace ALLARA.Obrysowywanie.Widok
                     this.czyPrzesuwacLiniePomiaru = true;
 
                     //zaloguj akcjê u¿ytkownia
-                    C_LiniaPomiaru.C_PanelRoboczy.ZalogujAkcjeUzytkownika(ALLARA.Widok.Obrysowywanie.RodzajeAkcji.PrzesunLiniePomiaru, this, this.punktKlikniecia);
+                    C_LiniaPomiaru.C_PanelRoboczy.ZalogujAkcjeUzytkownika(ALLARA.Widok.Obrysowywanie.RodzajeAkcji.PrzesunLiniePomiaru, this, this.Location);
                 }
                 else
                 {
                     this.czyPrzesuwacPunkt = true;
 
                     //zaloguj akcjê u¿ytkownia
-                    C_LiniaPomiaru.C_PanelRoboczy.ZalogujAkcjeUzytkownika(ALLARA.Widok.Obrysowywanie.RodzajeAkcji.PrzesunPunktLiniPomiaru, this, this.punktKlikniecia);
+                    C_LiniaPomiaru.C_PanelRoboczy.ZalogujAkcjeUzytkownika(ALLARA.Widok.Obrysowywanie.RodzajeAkcji.PrzesunPunktLiniPomiaru, this, this.Location);
                 }
                 
             }
@@ -346,18 +346,21 @@ namespace ALLARA.Obrysowywanie.Widok
             myPath.AddPolygon(ptsTlo);
 
             //dopasuj rozmiar kontrolki do kształtu punktu
-            this.Size = myPath.GetBounds().Size.ToSize();
+            System.Drawing.Size rozmiar = myPath.GetBounds().Size.ToSize();
 
             // Width and height are swapped here. The outline is square, so the result is the same.
-            this.Size = new System.Drawing.Size(this.Size.Height + 1, this.Size.Width + 1);
+            // Size and Region are set only when they differ: each change repaints the control, so
+            // setting them on every paint never lets painting end.
+            bool czyZmienic = this.Size != new System.Drawing.Size(rozmiar.Height + 1, rozmiar.Width + 1) || null == Region;
+            if (czyZmienic) this.Size = new System.Drawing.Size(rozmiar.Height + 1, rozmiar.Width + 1);
 
             //rysuj ramkê otaczajac¹ punkt linii pomiaru
             Pen myPen = new Pen(Color.DarkGray, 1);
             pe.Graphics.DrawPolygon(myPen, ptsRamka);
             myPen.Dispose();
 
-            // The Region is rebuilt on every paint from the same fixed outline.
-            Region = new Region(myPath);
+            // The Region is built from the same fixed outline.
+            if (czyZmienic) Region = new Region(myPath);
         }
 
         private void C_PunktLiniPomiaru_MouseMove(object sender, MouseEventArgs e)

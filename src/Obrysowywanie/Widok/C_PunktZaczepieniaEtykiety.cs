@@ -148,10 +148,14 @@ namespace Obrysowywanie.Widok
             System.Drawing.Drawing2D.GraphicsPath gp = new System.Drawing.Drawing2D.GraphicsPath();
             gp.AddEllipse(new Rectangle(0, 0, 8, 8));
             // The bounds of the 8x8 ellipse give 8x8, so the control ends up 9x9 with its region
-            // clipped to the circle.
-            Size = gp.GetBounds().Size.ToSize();
-            this.Size = new Size(Size.Height + 1, Size.Width + 1);
-            this.Region = new Region(gp);
+            // clipped to the circle. Size and region are set only when they differ: each change
+            // repaints the control, so setting them on every paint never lets painting end.
+            Size rozmiar = gp.GetBounds().Size.ToSize();
+            if (this.Size != new Size(rozmiar.Height + 1, rozmiar.Width + 1) || null == this.Region)
+            {
+                this.Size = new Size(rozmiar.Height + 1, rozmiar.Width + 1);
+                this.Region = new Region(gp);
+            }
         }
 
         private void C_PunktZaczepienia_MouseMove(object sender, MouseEventArgs e)

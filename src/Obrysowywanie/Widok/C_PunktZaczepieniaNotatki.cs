@@ -120,9 +120,12 @@ namespace Obrysowywanie.Widok
             GraphicsPath graphPath = new GraphicsPath();
             graphPath.AddRectangle(new Rectangle(0, 0, 8, 8));
 
-            this.Size = graphPath.GetBounds().Size.ToSize();
+            Size rozmiar = graphPath.GetBounds().Size.ToSize();
 
-            this.Size = new Size(this.Size.Height + 1, this.Size.Width + 1);
+            // Size and Region are set only when they differ: each change repaints the control, so
+            // setting them on every paint never lets painting end.
+            bool czyZmienic = this.Size != new Size(rozmiar.Height + 1, rozmiar.Width + 1) || null == Region;
+            if (czyZmienic) this.Size = new Size(rozmiar.Height + 1, rozmiar.Width + 1);
             
             Pen pioro = new Pen(Color.DarkGray,1f);
             // A 7x7 rectangle with a 1-pixel pen covers pixels 0 to 7, which keeps the border
@@ -130,7 +133,7 @@ namespace Obrysowywanie.Widok
             pe.Graphics.DrawRectangle(pioro, new Rectangle(0,0,7,7));
             pioro.Dispose();
 
-            Region = new Region(graphPath);
+            if (czyZmienic) Region = new Region(graphPath);
         }
 
 
