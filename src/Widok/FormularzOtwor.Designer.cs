@@ -712,9 +712,33 @@ namespace ALLARA.Widok
             this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasuUzyciaElementow);
             this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow);
             this.GB_RuchomeElementy.Controls.Add(this.CHB_WartosciIndywidualneUdzialuCzasu);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_1);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_1);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_2);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_2);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_3);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_3);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_4);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_4);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_5);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_5);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_6);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_6);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_7);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_7);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_8);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_8);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_9);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_9);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_10);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_10);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_11);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_11);
+            this.GB_RuchomeElementy.Controls.Add(this.L_UdzialCzasu_12);
+            this.GB_RuchomeElementy.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_12);
             this.GB_RuchomeElementy.Location = new System.Drawing.Point(452, 366);
             this.GB_RuchomeElementy.Name = "GB_RuchomeElementy";
-            this.GB_RuchomeElementy.Size = new System.Drawing.Size(440, 115);
+            this.GB_RuchomeElementy.Size = new System.Drawing.Size(440, 213);
             this.GB_RuchomeElementy.TabIndex = 59;
             this.GB_RuchomeElementy.Text = "Ruchome elementy zacieniające";
             // 
@@ -765,30 +789,6 @@ namespace ALLARA.Widok
             // 
             // CHB_WartosciIndywidualneUdzialuCzasu
             // 
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_1);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_1);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_2);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_2);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_3);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_3);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_4);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_4);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_5);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_5);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_6);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_6);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_7);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_7);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_8);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_8);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_9);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_9);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_10);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_10);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_11);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_11);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.L_UdzialCzasu_12);
-            this.CHB_WartosciIndywidualneUdzialuCzasu.Controls.Add(this.NUD_UdzialCzasuUzyciaElementow_12);
             this.CHB_WartosciIndywidualneUdzialuCzasu.Location = new System.Drawing.Point(6, 74);
             this.CHB_WartosciIndywidualneUdzialuCzasu.Name = "CHB_WartosciIndywidualneUdzialuCzasu";
             this.CHB_WartosciIndywidualneUdzialuCzasu.Size = new System.Drawing.Size(234, 17);
@@ -799,18 +799,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_1
             // 
-            this.L_UdzialCzasu_1.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_1.Location = new System.Drawing.Point(6, 100);
             this.L_UdzialCzasu_1.Name = "L_UdzialCzasu_1";
-            this.L_UdzialCzasu_1.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_1.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_1.TabIndex = 66;
             this.L_UdzialCzasu_1.Text = "sty:";
             this.L_UdzialCzasu_1.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_1
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_1.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_1.Location = new System.Drawing.Point(66, 97);
             this.NUD_UdzialCzasuUzyciaElementow_1.Name = "NUD_UdzialCzasuUzyciaElementow_1";
-            this.NUD_UdzialCzasuUzyciaElementow_1.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_1.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_1.TabIndex = 67;
             this.NUD_UdzialCzasuUzyciaElementow_1.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_1.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -819,18 +819,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_2
             // 
-            this.L_UdzialCzasu_2.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_2.Location = new System.Drawing.Point(127, 100);
             this.L_UdzialCzasu_2.Name = "L_UdzialCzasu_2";
-            this.L_UdzialCzasu_2.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_2.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_2.TabIndex = 68;
             this.L_UdzialCzasu_2.Text = "lut:";
             this.L_UdzialCzasu_2.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_2
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_2.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_2.Location = new System.Drawing.Point(161, 97);
             this.NUD_UdzialCzasuUzyciaElementow_2.Name = "NUD_UdzialCzasuUzyciaElementow_2";
-            this.NUD_UdzialCzasuUzyciaElementow_2.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_2.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_2.TabIndex = 69;
             this.NUD_UdzialCzasuUzyciaElementow_2.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_2.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -839,18 +839,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_3
             // 
-            this.L_UdzialCzasu_3.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_3.Location = new System.Drawing.Point(222, 100);
             this.L_UdzialCzasu_3.Name = "L_UdzialCzasu_3";
-            this.L_UdzialCzasu_3.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_3.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_3.TabIndex = 70;
             this.L_UdzialCzasu_3.Text = "mar:";
             this.L_UdzialCzasu_3.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_3
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_3.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_3.Location = new System.Drawing.Point(256, 97);
             this.NUD_UdzialCzasuUzyciaElementow_3.Name = "NUD_UdzialCzasuUzyciaElementow_3";
-            this.NUD_UdzialCzasuUzyciaElementow_3.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_3.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_3.TabIndex = 71;
             this.NUD_UdzialCzasuUzyciaElementow_3.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_3.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -859,18 +859,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_4
             // 
-            this.L_UdzialCzasu_4.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_4.Location = new System.Drawing.Point(317, 100);
             this.L_UdzialCzasu_4.Name = "L_UdzialCzasu_4";
-            this.L_UdzialCzasu_4.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_4.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_4.TabIndex = 72;
             this.L_UdzialCzasu_4.Text = "kwi:";
             this.L_UdzialCzasu_4.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_4
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_4.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_4.Location = new System.Drawing.Point(351, 97);
             this.NUD_UdzialCzasuUzyciaElementow_4.Name = "NUD_UdzialCzasuUzyciaElementow_4";
-            this.NUD_UdzialCzasuUzyciaElementow_4.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_4.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_4.TabIndex = 73;
             this.NUD_UdzialCzasuUzyciaElementow_4.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_4.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -879,18 +879,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_5
             // 
-            this.L_UdzialCzasu_5.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_5.Location = new System.Drawing.Point(6, 126);
             this.L_UdzialCzasu_5.Name = "L_UdzialCzasu_5";
-            this.L_UdzialCzasu_5.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_5.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_5.TabIndex = 74;
             this.L_UdzialCzasu_5.Text = "maj:";
             this.L_UdzialCzasu_5.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_5
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_5.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_5.Location = new System.Drawing.Point(40, 123);
             this.NUD_UdzialCzasuUzyciaElementow_5.Name = "NUD_UdzialCzasuUzyciaElementow_5";
-            this.NUD_UdzialCzasuUzyciaElementow_5.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_5.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_5.TabIndex = 75;
             this.NUD_UdzialCzasuUzyciaElementow_5.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_5.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -899,18 +899,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_6
             // 
-            this.L_UdzialCzasu_6.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_6.Location = new System.Drawing.Point(101, 126);
             this.L_UdzialCzasu_6.Name = "L_UdzialCzasu_6";
-            this.L_UdzialCzasu_6.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_6.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_6.TabIndex = 76;
             this.L_UdzialCzasu_6.Text = "cze:";
             this.L_UdzialCzasu_6.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_6
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_6.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_6.Location = new System.Drawing.Point(135, 123);
             this.NUD_UdzialCzasuUzyciaElementow_6.Name = "NUD_UdzialCzasuUzyciaElementow_6";
-            this.NUD_UdzialCzasuUzyciaElementow_6.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_6.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_6.TabIndex = 77;
             this.NUD_UdzialCzasuUzyciaElementow_6.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_6.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -919,18 +919,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_7
             // 
-            this.L_UdzialCzasu_7.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_7.Location = new System.Drawing.Point(6, 152);
             this.L_UdzialCzasu_7.Name = "L_UdzialCzasu_7";
-            this.L_UdzialCzasu_7.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_7.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_7.TabIndex = 78;
             this.L_UdzialCzasu_7.Text = "lip:";
             this.L_UdzialCzasu_7.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_7
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_7.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_7.Location = new System.Drawing.Point(66, 149);
             this.NUD_UdzialCzasuUzyciaElementow_7.Name = "NUD_UdzialCzasuUzyciaElementow_7";
-            this.NUD_UdzialCzasuUzyciaElementow_7.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_7.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_7.TabIndex = 79;
             this.NUD_UdzialCzasuUzyciaElementow_7.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_7.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -939,18 +939,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_8
             // 
-            this.L_UdzialCzasu_8.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_8.Location = new System.Drawing.Point(127, 152);
             this.L_UdzialCzasu_8.Name = "L_UdzialCzasu_8";
-            this.L_UdzialCzasu_8.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_8.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_8.TabIndex = 80;
             this.L_UdzialCzasu_8.Text = "sie:";
             this.L_UdzialCzasu_8.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_8
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_8.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_8.Location = new System.Drawing.Point(161, 149);
             this.NUD_UdzialCzasuUzyciaElementow_8.Name = "NUD_UdzialCzasuUzyciaElementow_8";
-            this.NUD_UdzialCzasuUzyciaElementow_8.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_8.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_8.TabIndex = 81;
             this.NUD_UdzialCzasuUzyciaElementow_8.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_8.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -959,18 +959,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_9
             // 
-            this.L_UdzialCzasu_9.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_9.Location = new System.Drawing.Point(222, 152);
             this.L_UdzialCzasu_9.Name = "L_UdzialCzasu_9";
-            this.L_UdzialCzasu_9.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_9.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_9.TabIndex = 82;
             this.L_UdzialCzasu_9.Text = "wrz:";
             this.L_UdzialCzasu_9.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_9
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_9.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_9.Location = new System.Drawing.Point(256, 149);
             this.NUD_UdzialCzasuUzyciaElementow_9.Name = "NUD_UdzialCzasuUzyciaElementow_9";
-            this.NUD_UdzialCzasuUzyciaElementow_9.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_9.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_9.TabIndex = 83;
             this.NUD_UdzialCzasuUzyciaElementow_9.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_9.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -979,18 +979,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_10
             // 
-            this.L_UdzialCzasu_10.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_10.Location = new System.Drawing.Point(317, 152);
             this.L_UdzialCzasu_10.Name = "L_UdzialCzasu_10";
-            this.L_UdzialCzasu_10.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_10.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_10.TabIndex = 84;
             this.L_UdzialCzasu_10.Text = "paź:";
             this.L_UdzialCzasu_10.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_10
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_10.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_10.Location = new System.Drawing.Point(351, 149);
             this.NUD_UdzialCzasuUzyciaElementow_10.Name = "NUD_UdzialCzasuUzyciaElementow_10";
-            this.NUD_UdzialCzasuUzyciaElementow_10.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_10.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_10.TabIndex = 85;
             this.NUD_UdzialCzasuUzyciaElementow_10.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_10.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -999,18 +999,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_11
             // 
-            this.L_UdzialCzasu_11.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_11.Location = new System.Drawing.Point(6, 178);
             this.L_UdzialCzasu_11.Name = "L_UdzialCzasu_11";
-            this.L_UdzialCzasu_11.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_11.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_11.TabIndex = 86;
             this.L_UdzialCzasu_11.Text = "lis:";
             this.L_UdzialCzasu_11.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_11
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_11.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_11.Location = new System.Drawing.Point(40, 175);
             this.NUD_UdzialCzasuUzyciaElementow_11.Name = "NUD_UdzialCzasuUzyciaElementow_11";
-            this.NUD_UdzialCzasuUzyciaElementow_11.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_11.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_11.TabIndex = 87;
             this.NUD_UdzialCzasuUzyciaElementow_11.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_11.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -1019,18 +1019,18 @@ namespace ALLARA.Widok
             // 
             // L_UdzialCzasu_12
             // 
-            this.L_UdzialCzasu_12.Location = new System.Drawing.Point(0, 0);
+            this.L_UdzialCzasu_12.Location = new System.Drawing.Point(101, 178);
             this.L_UdzialCzasu_12.Name = "L_UdzialCzasu_12";
-            this.L_UdzialCzasu_12.Size = new System.Drawing.Size(0, 0);
+            this.L_UdzialCzasu_12.Size = new System.Drawing.Size(28, 13);
             this.L_UdzialCzasu_12.TabIndex = 88;
             this.L_UdzialCzasu_12.Text = "gru:";
             this.L_UdzialCzasu_12.AutoSize = true;
             // 
             // NUD_UdzialCzasuUzyciaElementow_12
             // 
-            this.NUD_UdzialCzasuUzyciaElementow_12.Location = new System.Drawing.Point(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_12.Location = new System.Drawing.Point(135, 175);
             this.NUD_UdzialCzasuUzyciaElementow_12.Name = "NUD_UdzialCzasuUzyciaElementow_12";
-            this.NUD_UdzialCzasuUzyciaElementow_12.Size = new System.Drawing.Size(0, 0);
+            this.NUD_UdzialCzasuUzyciaElementow_12.Size = new System.Drawing.Size(55, 20);
             this.NUD_UdzialCzasuUzyciaElementow_12.TabIndex = 89;
             this.NUD_UdzialCzasuUzyciaElementow_12.DecimalPlaces = 2;
             this.NUD_UdzialCzasuUzyciaElementow_12.Increment = new decimal(new int[] {1, 0, 0, 131072});
@@ -1084,7 +1084,7 @@ namespace ALLARA.Widok
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(900, 647);
+            this.ClientSize = new System.Drawing.Size(900, 676);
             this.Controls.Add(this.SS_PasekStatusu);
             this.Controls.Add(this.P_OKanuluj);
             this.Controls.Add(this.GB_RuchomeElementy);

@@ -26,16 +26,14 @@ namespace ALLARA.Widok
             this.label3 = new System.Windows.Forms.Label();
             this.button4 = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
-            this.button5 = new System.Windows.Forms.Button();
-            this.label5 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 166);
-            this.groupBox1.TabIndex = 10;
+            this.groupBox1.Size = new System.Drawing.Size(640, 138);
+            this.groupBox1.TabIndex = 8;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Rodzaj pomieszczenia";
             // 
@@ -98,7 +96,7 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Kuchnie, łazienki";
+            this.label3.Text = "Kuchnie lub łazienki z oknem";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
@@ -119,34 +117,13 @@ namespace ALLARA.Widok
             this.label4.Location = new System.Drawing.Point(80, 109);
             this.label4.Name = "label4";
             this.label4.TabIndex = 7;
-            this.label4.Text = "Sale lekcyjne";
+            this.label4.Text = "Sale konferencyjne, sale lekcyjne";
             this.groupBox1.Controls.Add(this.button4);
             this.groupBox1.Controls.Add(this.label4);
             // 
-            // button5
-            // 
-            this.button5.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button5.Location = new System.Drawing.Point(10, 132);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(60, 23);
-            this.button5.TabIndex = 8;
-            this.button5.Text = "0,5";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button_Click);
-            // 
-            // label5
-            // 
-            this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(80, 137);
-            this.label5.Name = "label5";
-            this.label5.TabIndex = 9;
-            this.label5.Text = "Klatki schodowe, korytarze";
-            this.groupBox1.Controls.Add(this.button5);
-            this.groupBox1.Controls.Add(this.label5);
-            // 
             // PomocMinimalnaKrotnosc
             // 
-            this.ClientSize = new System.Drawing.Size(656, 182);
+            this.ClientSize = new System.Drawing.Size(656, 154);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocMinimalnaKrotnosc";
@@ -166,7 +143,5 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Button button5;
-        private System.Windows.Forms.Label label5;
     }
 }

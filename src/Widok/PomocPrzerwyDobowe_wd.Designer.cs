@@ -24,18 +24,16 @@ namespace ALLARA.Widok
             this.label2 = new System.Windows.Forms.Label();
             this.button3 = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.button4 = new System.Windows.Forms.Button();
-            this.label4 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 138);
-            this.groupBox1.TabIndex = 8;
+            this.groupBox1.Size = new System.Drawing.Size(640, 110);
+            this.groupBox1.TabIndex = 6;
             this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Rodzaj budynku";
+            this.groupBox1.Text = "Przerwy w ogrzewaniu w ciągu doby";
             // 
             // button1
             // 
@@ -44,7 +42,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0";
+            this.button1.Text = "1,00";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -54,7 +52,7 @@ namespace ALLARA.Widok
             this.label1.Location = new System.Drawing.Point(80, 25);
             this.label1.Name = "label1";
             this.label1.TabIndex = 1;
-            this.label1.Text = "Budynki użytkowane całą dobę";
+            this.label1.Text = "Ogrzewanie bez przerw w ciągu doby";
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Controls.Add(this.label1);
             // 
@@ -65,7 +63,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "8";
+            this.button2.Text = "0,95";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -75,7 +73,7 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Budynki z obniżeniem temperatury w nocy";
+            this.label2.Text = "Obniżenie temperatury w nocy";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
@@ -86,7 +84,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "12";
+            this.button3.Text = "0,90";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -96,39 +94,18 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Budynki biurowe i szkoły";
+            this.label3.Text = "Przerwa w ogrzewaniu w nocy";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
-            // button4
-            // 
-            this.button4.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button4.Location = new System.Drawing.Point(10, 104);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(60, 23);
-            this.button4.TabIndex = 6;
-            this.button4.Text = "14";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button_Click);
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(80, 109);
-            this.label4.Name = "label4";
-            this.label4.TabIndex = 7;
-            this.label4.Text = "Budynki handlowe";
-            this.groupBox1.Controls.Add(this.button4);
-            this.groupBox1.Controls.Add(this.label4);
-            // 
             // PomocPrzerwyDobowe_wd
             // 
-            this.ClientSize = new System.Drawing.Size(656, 154);
+            this.ClientSize = new System.Drawing.Size(656, 126);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocPrzerwyDobowe_wd";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Liczba godzin przerwy w ogrzewaniu w ciągu doby";
+            this.Text = "Współczynnik korekcyjny wd uwzględniający przerwy w ogrzewaniu w ciągu doby";
             this.ResumeLayout(false);
         }
 
@@ -141,7 +118,5 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button button4;
-        private System.Windows.Forms.Label label4;
     }
 }

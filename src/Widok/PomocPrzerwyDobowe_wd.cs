@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Liczba godzin przerwy w ogrzewaniu w ciągu doby: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Współczynnik korekcyjny wd uwzględniający przerwy w ogrzewaniu w ciągu doby: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocPrzerwyDobowe_wd : Form
     {

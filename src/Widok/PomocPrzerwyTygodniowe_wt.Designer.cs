@@ -22,18 +22,16 @@ namespace ALLARA.Widok
             this.label1 = new System.Windows.Forms.Label();
             this.button2 = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
-            this.label3 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 110);
-            this.groupBox1.TabIndex = 6;
+            this.groupBox1.Size = new System.Drawing.Size(640, 82);
+            this.groupBox1.TabIndex = 4;
             this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Rodzaj budynku";
+            this.groupBox1.Text = "Przerwy w ogrzewaniu w ciągu tygodnia";
             // 
             // button1
             // 
@@ -42,7 +40,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0";
+            this.button1.Text = "1,00";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -52,7 +50,7 @@ namespace ALLARA.Widok
             this.label1.Location = new System.Drawing.Point(80, 25);
             this.label1.Name = "label1";
             this.label1.TabIndex = 1;
-            this.label1.Text = "Budynki użytkowane przez cały tydzień";
+            this.label1.Text = "Ogrzewanie bez przerw w ciągu tygodnia";
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Controls.Add(this.label1);
             // 
@@ -63,7 +61,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "1";
+            this.button2.Text = "0,85";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -73,39 +71,18 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Budynki użytkowane sześć dni w tygodniu";
+            this.label2.Text = "Przerwa w ogrzewaniu w dni wolne od pracy (np. szkoły, biura)";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
-            // button3
-            // 
-            this.button3.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button3.Location = new System.Drawing.Point(10, 76);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(60, 23);
-            this.button3.TabIndex = 4;
-            this.button3.Text = "2";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button_Click);
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(80, 81);
-            this.label3.Name = "label3";
-            this.label3.TabIndex = 5;
-            this.label3.Text = "Budynki biurowe i szkoły";
-            this.groupBox1.Controls.Add(this.button3);
-            this.groupBox1.Controls.Add(this.label3);
-            // 
             // PomocPrzerwyTygodniowe_wt
             // 
-            this.ClientSize = new System.Drawing.Size(656, 126);
+            this.ClientSize = new System.Drawing.Size(656, 98);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocPrzerwyTygodniowe_wt";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Liczba dni przerwy w ogrzewaniu w tygodniu";
+            this.Text = "Współczynnik korekcyjny wt uwzględniający przerwy w ogrzewaniu w okresie tygodnia";
             this.ResumeLayout(false);
         }
 
@@ -116,7 +93,5 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Label label3;
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Liczba dni przerwy w ogrzewaniu w tygodniu: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Współczynnik korekcyjny wt uwzględniający przerwy w ogrzewaniu w okresie tygodnia: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocPrzerwyTygodniowe_wt : Form
     {

@@ -46,7 +46,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,60";
+            this.button1.Text = "60";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -67,7 +67,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,75";
+            this.button2.Text = "75";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -88,7 +88,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,70";
+            this.button3.Text = "70";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -109,7 +109,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,50";
+            this.button4.Text = "50";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -130,7 +130,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "0,40";
+            this.button5.Text = "40";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -151,7 +151,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSkutecznoscWymiennikaWywiewanego";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Średnioroczna skuteczność odzysku ciepła z powietrza wywiewanego";
+            this.Text = "Średnioroczna skuteczność odzysku ciepła z powietrza wywiewanego [%]";
             this.ResumeLayout(false);
         }
 

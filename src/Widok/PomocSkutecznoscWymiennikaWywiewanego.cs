@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Średnioroczna skuteczność odzysku ciepła z powietrza wywiewanego: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Średnioroczna skuteczność odzysku ciepła z powietrza wywiewanego [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSkutecznoscWymiennikaWywiewanego : Form
     {

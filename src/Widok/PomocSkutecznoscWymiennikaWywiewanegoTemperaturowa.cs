@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Temperaturowa skuteczność wymiennika do odzysku ciepła: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Temperaturowa skuteczność wymiennika do odzysku ciepła [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSkutecznoscWymiennikaWywiewanegoTemperaturowa : Form
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Sprawność akumulacji ciepła: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Sprawność akumulacji ciepła [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSprAkumulacjiCO : Form
     {

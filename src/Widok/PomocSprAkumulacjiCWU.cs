@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Sprawność akumulacji ciepłej wody użytkowej: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Sprawność akumulacji ciepłej wody użytkowej [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSprAkumulacjiCWU : Form
     {

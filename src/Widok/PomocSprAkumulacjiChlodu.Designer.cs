@@ -42,7 +42,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,95";
+            this.button1.Text = "95";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -63,7 +63,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,90";
+            this.button2.Text = "90";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -84,7 +84,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "1,00";
+            this.button3.Text = "100";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -105,7 +105,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprAkumulacjiChlodu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność akumulacji chłodu";
+            this.Text = "Sprawność akumulacji chłodu [%]";
             this.ResumeLayout(false);
         }
 

@@ -50,7 +50,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,98";
+            this.button1.Text = "98";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -71,7 +71,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,80";
+            this.button2.Text = "80";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -92,7 +92,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,75";
+            this.button3.Text = "75";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -113,7 +113,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,86";
+            this.button4.Text = "86";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -134,7 +134,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "0,88";
+            this.button5.Text = "88";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -155,7 +155,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 10;
-            this.button6.Text = "0,94";
+            this.button6.Text = "94";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -176,7 +176,7 @@ namespace ALLARA.Widok
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(60, 23);
             this.button7.TabIndex = 12;
-            this.button7.Text = "0,96";
+            this.button7.Text = "96";
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button_Click);
             // 
@@ -197,7 +197,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprRegIwykCO";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność regulacji i wykorzystania ciepła";
+            this.Text = "Sprawność regulacji i wykorzystania ciepła [%]";
             this.ResumeLayout(false);
         }
 

@@ -44,7 +44,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,95";
+            this.button1.Text = "95";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -65,7 +65,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,93";
+            this.button2.Text = "93";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -86,7 +86,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,88";
+            this.button3.Text = "88";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -107,7 +107,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,80";
+            this.button4.Text = "80";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -128,7 +128,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprRegIwykChlodu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność regulacji i wykorzystania chłodu";
+            this.Text = "Sprawność regulacji i wykorzystania chłodu [%]";
             this.ResumeLayout(false);
         }
 

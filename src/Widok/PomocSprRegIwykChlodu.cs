@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Sprawność regulacji i wykorzystania chłodu: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Sprawność regulacji i wykorzystania chłodu [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSprRegIwykChlodu : Form
     {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Sprawność przesyłu (transportu) ciepła na potrzeby ogrzewania: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Sprawność przesyłu (transportu) ciepła na potrzeby ogrzewania [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSprTransportuCO : Form
     {

@@ -48,7 +48,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "1,00";
+            this.button1.Text = "100";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -69,7 +69,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,80";
+            this.button2.Text = "80";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -90,7 +90,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,60";
+            this.button3.Text = "60";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -111,7 +111,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,65";
+            this.button4.Text = "65";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -132,7 +132,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "0,50";
+            this.button5.Text = "50";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -153,7 +153,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 10;
-            this.button6.Text = "0,40";
+            this.button6.Text = "40";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -174,7 +174,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprTransportuCWU";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność przesyłu ciepłej wody użytkowej";
+            this.Text = "Sprawność przesyłu ciepłej wody użytkowej [%]";
             this.ResumeLayout(false);
         }
 

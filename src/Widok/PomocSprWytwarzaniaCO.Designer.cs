@@ -68,7 +68,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,82";
+            this.button1.Text = "82";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -89,7 +89,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,70";
+            this.button2.Text = "70";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -110,7 +110,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,60";
+            this.button3.Text = "60";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -131,7 +131,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,72";
+            this.button4.Text = "72";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -152,7 +152,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "0,85";
+            this.button5.Text = "85";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -182,7 +182,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 11;
-            this.button6.Text = "0,86";
+            this.button6.Text = "86";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -203,7 +203,7 @@ namespace ALLARA.Widok
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(60, 23);
             this.button7.TabIndex = 13;
-            this.button7.Text = "0,90";
+            this.button7.Text = "90";
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button_Click);
             // 
@@ -224,7 +224,7 @@ namespace ALLARA.Widok
             this.button8.Name = "button8";
             this.button8.Size = new System.Drawing.Size(60, 23);
             this.button8.TabIndex = 15;
-            this.button8.Text = "0,96";
+            this.button8.Text = "96";
             this.button8.UseVisualStyleBackColor = true;
             this.button8.Click += new System.EventHandler(this.button_Click);
             // 
@@ -245,7 +245,7 @@ namespace ALLARA.Widok
             this.button9.Name = "button9";
             this.button9.Size = new System.Drawing.Size(60, 23);
             this.button9.TabIndex = 17;
-            this.button9.Text = "1,00";
+            this.button9.Text = "100";
             this.button9.UseVisualStyleBackColor = true;
             this.button9.Click += new System.EventHandler(this.button_Click);
             // 
@@ -275,7 +275,7 @@ namespace ALLARA.Widok
             this.button10.Name = "button10";
             this.button10.Size = new System.Drawing.Size(60, 23);
             this.button10.TabIndex = 20;
-            this.button10.Text = "4,20";
+            this.button10.Text = "380";
             this.button10.UseVisualStyleBackColor = true;
             this.button10.Click += new System.EventHandler(this.button_Click);
             // 
@@ -296,7 +296,7 @@ namespace ALLARA.Widok
             this.button11.Name = "button11";
             this.button11.Size = new System.Drawing.Size(60, 23);
             this.button11.TabIndex = 22;
-            this.button11.Text = "3,80";
+            this.button11.Text = "350";
             this.button11.UseVisualStyleBackColor = true;
             this.button11.Click += new System.EventHandler(this.button_Click);
             // 
@@ -317,7 +317,7 @@ namespace ALLARA.Widok
             this.button12.Name = "button12";
             this.button12.Size = new System.Drawing.Size(60, 23);
             this.button12.TabIndex = 24;
-            this.button12.Text = "2,80";
+            this.button12.Text = "260";
             this.button12.UseVisualStyleBackColor = true;
             this.button12.Click += new System.EventHandler(this.button_Click);
             // 
@@ -338,7 +338,7 @@ namespace ALLARA.Widok
             this.button13.Name = "button13";
             this.button13.Size = new System.Drawing.Size(60, 23);
             this.button13.TabIndex = 26;
-            this.button13.Text = "0,99";
+            this.button13.Text = "99";
             this.button13.UseVisualStyleBackColor = true;
             this.button13.Click += new System.EventHandler(this.button_Click);
             // 
@@ -359,7 +359,7 @@ namespace ALLARA.Widok
             this.button14.Name = "button14";
             this.button14.Size = new System.Drawing.Size(60, 23);
             this.button14.TabIndex = 28;
-            this.button14.Text = "0,98";
+            this.button14.Text = "98";
             this.button14.UseVisualStyleBackColor = true;
             this.button14.Click += new System.EventHandler(this.button_Click);
             // 
@@ -380,7 +380,7 @@ namespace ALLARA.Widok
             this.button15.Name = "button15";
             this.button15.Size = new System.Drawing.Size(60, 23);
             this.button15.TabIndex = 30;
-            this.button15.Text = "0,91";
+            this.button15.Text = "91";
             this.button15.UseVisualStyleBackColor = true;
             this.button15.Click += new System.EventHandler(this.button_Click);
             // 
@@ -403,7 +403,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprWytwarzaniaCO";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność wytwarzania ciepła na potrzeby ogrzewania";
+            this.Text = "Sprawność wytwarzania ciepła na potrzeby ogrzewania [%]";
             this.ResumeLayout(false);
         }
 

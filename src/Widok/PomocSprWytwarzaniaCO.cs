@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Sprawność wytwarzania ciepła na potrzeby ogrzewania: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Sprawność wytwarzania ciepła na potrzeby ogrzewania [%]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocSprWytwarzaniaCO : Form
     {

@@ -57,7 +57,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,80";
+            this.button1.Text = "80";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -78,7 +78,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,85";
+            this.button2.Text = "85";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -99,7 +99,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "0,89";
+            this.button3.Text = "89";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -120,7 +120,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,65";
+            this.button4.Text = "65";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -150,7 +150,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 9;
-            this.button5.Text = "0,90";
+            this.button5.Text = "90";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -171,7 +171,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 11;
-            this.button6.Text = "0,99";
+            this.button6.Text = "99";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -192,7 +192,7 @@ namespace ALLARA.Widok
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(60, 23);
             this.button7.TabIndex = 13;
-            this.button7.Text = "0,98";
+            this.button7.Text = "98";
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button_Click);
             // 
@@ -213,7 +213,7 @@ namespace ALLARA.Widok
             this.button8.Name = "button8";
             this.button8.Size = new System.Drawing.Size(60, 23);
             this.button8.TabIndex = 15;
-            this.button8.Text = "2,80";
+            this.button8.Text = "280";
             this.button8.UseVisualStyleBackColor = true;
             this.button8.Click += new System.EventHandler(this.button_Click);
             // 
@@ -234,7 +234,7 @@ namespace ALLARA.Widok
             this.button9.Name = "button9";
             this.button9.Size = new System.Drawing.Size(60, 23);
             this.button9.TabIndex = 17;
-            this.button9.Text = "0,89";
+            this.button9.Text = "89";
             this.button9.UseVisualStyleBackColor = true;
             this.button9.Click += new System.EventHandler(this.button_Click);
             // 
@@ -255,7 +255,7 @@ namespace ALLARA.Widok
             this.button10.Name = "button10";
             this.button10.Size = new System.Drawing.Size(60, 23);
             this.button10.TabIndex = 19;
-            this.button10.Text = "0,86";
+            this.button10.Text = "86";
             this.button10.UseVisualStyleBackColor = true;
             this.button10.Click += new System.EventHandler(this.button_Click);
             // 
@@ -277,7 +277,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocSprWytwarzaniaCWU";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sprawność wytwarzania ciepła na potrzeby ciepłej wody użytkowej";
+            this.Text = "Sprawność wytwarzania ciepła na potrzeby ciepłej wody użytkowej [%]";
             this.ResumeLayout(false);
         }
 

@@ -56,7 +56,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,80";
+            this.button1.Text = "0,45";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -77,7 +77,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "1,20";
+            this.button2.Text = "0,30";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -98,7 +98,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "1,60";
+            this.button3.Text = "0,25";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -119,7 +119,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "2,00";
+            this.button4.Text = "0,20";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -156,7 +156,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 9;
-            this.button5.Text = "1,00";
+            this.button5.Text = "0,55";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -177,7 +177,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 11;
-            this.button6.Text = "1,50";
+            this.button6.Text = "0,40";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -198,7 +198,7 @@ namespace ALLARA.Widok
             this.button7.Name = "button7";
             this.button7.Size = new System.Drawing.Size(60, 23);
             this.button7.TabIndex = 13;
-            this.button7.Text = "2,00";
+            this.button7.Text = "0,30";
             this.button7.UseVisualStyleBackColor = true;
             this.button7.Click += new System.EventHandler(this.button_Click);
             // 
@@ -219,7 +219,7 @@ namespace ALLARA.Widok
             this.button8.Name = "button8";
             this.button8.Size = new System.Drawing.Size(60, 23);
             this.button8.TabIndex = 15;
-            this.button8.Text = "2,50";
+            this.button8.Text = "0,25";
             this.button8.UseVisualStyleBackColor = true;
             this.button8.Click += new System.EventHandler(this.button_Click);
             // 
@@ -257,7 +257,7 @@ namespace ALLARA.Widok
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocStratyPrzezZasobniki";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Straty ciepła zasobnika ciepłej wody użytkowej [kWh/d]";
+            this.Text = "Jednostkowe straty ciepła zasobnika ciepłej wody użytkowej [W/dm³]";
             this.ResumeLayout(false);
         }
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Straty ciepła zasobnika buforowego [kWh/d]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Jednostkowe straty ciepła zasobnika buforowego [W/dm³]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocStratyPrzezZasobnikiCO : Form
     {

@@ -26,16 +26,18 @@ namespace ALLARA.Widok
             this.label3 = new System.Windows.Forms.Label();
             this.button4 = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
+            this.button5 = new System.Windows.Forms.Button();
+            this.label5 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 138);
-            this.groupBox1.TabIndex = 8;
+            this.groupBox1.Size = new System.Drawing.Size(640, 166);
+            this.groupBox1.TabIndex = 10;
             this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Rodzaj pomieszczenia";
+            this.groupBox1.Text = "Szczelność przestrzeni nieogrzewanej";
             // 
             // button1
             // 
@@ -44,7 +46,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "0,5";
+            this.button1.Text = "0,1";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -54,7 +56,7 @@ namespace ALLARA.Widok
             this.label1.Location = new System.Drawing.Point(80, 25);
             this.label1.Name = "label1";
             this.label1.TabIndex = 1;
-            this.label1.Text = "Pomieszczenia mieszkalne";
+            this.label1.Text = "Brak drzwi, okien i otworów wentylacyjnych, wszystkie połączenia szczelne";
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Controls.Add(this.label1);
             // 
@@ -65,7 +67,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "1,0";
+            this.button2.Text = "0,5";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -75,7 +77,7 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Pomieszczenia biurowe";
+            this.label2.Text = "Wszystkie połączenia szczelne, brak otworów wentylacyjnych";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
@@ -86,7 +88,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "1,5";
+            this.button3.Text = "1,0";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -96,7 +98,7 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Sale lekcyjne";
+            this.label3.Text = "Wszystkie połączenia dobrze uszczelnione, małe otwory wentylacyjne";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
@@ -107,7 +109,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "2,0";
+            this.button4.Text = "3,0";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -117,18 +119,39 @@ namespace ALLARA.Widok
             this.label4.Location = new System.Drawing.Point(80, 109);
             this.label4.Name = "label4";
             this.label4.TabIndex = 7;
-            this.label4.Text = "Kuchnie, łazienki";
+            this.label4.Text = "Nieszczelna z powodu miejscowych otwartych połączeń lub stałych otworów wentylacyjnych";
             this.groupBox1.Controls.Add(this.button4);
             this.groupBox1.Controls.Add(this.label4);
             // 
+            // button5
+            // 
+            this.button5.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button5.Location = new System.Drawing.Point(10, 132);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(60, 23);
+            this.button5.TabIndex = 8;
+            this.button5.Text = "10,0";
+            this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(80, 137);
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 9;
+            this.label5.Text = "Nieszczelna z powodu wielu otwartych połączeń lub dużych albo licznych stałych otworów wentylacyjnych";
+            this.groupBox1.Controls.Add(this.button5);
+            this.groupBox1.Controls.Add(this.label5);
+            // 
             // PomocUmownaKrotnoscWymianyPow
             // 
-            this.ClientSize = new System.Drawing.Size(656, 154);
+            this.ClientSize = new System.Drawing.Size(656, 182);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocUmownaKrotnoscWymianyPow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Umowna krotność wymiany powietrza [1/h]";
+            this.Text = "Umowna krotność wymiany powietrza przestrzeni nieogrzewanej nue [1/h]";
             this.ResumeLayout(false);
         }
 
@@ -143,5 +166,7 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Label label5;
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Umowna krotność wymiany powietrza [1/h]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Umowna krotność wymiany powietrza przestrzeni nieogrzewanej nue [1/h]: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocUmownaKrotnoscWymianyPow : Form
     {

@@ -24,16 +24,27 @@ namespace ALLARA.Widok
             this.label2 = new System.Windows.Forms.Label();
             this.button3 = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
+            this.button4 = new System.Windows.Forms.Button();
+            this.label4 = new System.Windows.Forms.Label();
+            this.button5 = new System.Windows.Forms.Button();
+            this.label5 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.button6 = new System.Windows.Forms.Button();
+            this.label6 = new System.Windows.Forms.Label();
+            this.button7 = new System.Windows.Forms.Button();
+            this.label7 = new System.Windows.Forms.Label();
+            this.button8 = new System.Windows.Forms.Button();
+            this.label8 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 110);
-            this.groupBox1.TabIndex = 6;
+            this.groupBox1.Size = new System.Drawing.Size(640, 166);
+            this.groupBox1.TabIndex = 10;
             this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Położenie budynku";
+            this.groupBox1.Text = "Wentylacja naturalna";
             // 
             // button1
             // 
@@ -42,7 +53,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "1,00";
+            this.button1.Text = "1,35";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -52,7 +63,7 @@ namespace ALLARA.Widok
             this.label1.Location = new System.Drawing.Point(80, 25);
             this.label1.Name = "label1";
             this.label1.TabIndex = 1;
-            this.label1.Text = "Budynek w miejscu osłoniętym";
+            this.label1.Text = "okna bardzo nieszczelne lub obserwowana nadmierna wentylacja powodująca wyziębianie pomieszczeń (1,2-1,5)";
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Controls.Add(this.label1);
             // 
@@ -63,7 +74,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "1,10";
+            this.button2.Text = "1,00";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -73,7 +84,7 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Budynek w miejscu średnio osłoniętym";
+            this.label2.Text = "okna szczelne (0,5<a<1); warunki wentylacji normalne";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
@@ -84,7 +95,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "1,30";
+            this.button3.Text = "0,90";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -94,18 +105,133 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Budynek w miejscu nieosłoniętym";
+            this.label3.Text = "okna bardzo szczelne (a<0,3) z nawiewnikami powietrza regulowanymi ręcznie";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
+            // button4
+            // 
+            this.button4.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button4.Location = new System.Drawing.Point(10, 104);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(60, 23);
+            this.button4.TabIndex = 6;
+            this.button4.Text = "0,80";
+            this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(80, 109);
+            this.label4.Name = "label4";
+            this.label4.TabIndex = 7;
+            this.label4.Text = "okna bardzo szczelne (a<0,3) z nawiewnikami powietrza regulowanymi automatycznie";
+            this.groupBox1.Controls.Add(this.button4);
+            this.groupBox1.Controls.Add(this.label4);
+            // 
+            // button5
+            // 
+            this.button5.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button5.Location = new System.Drawing.Point(10, 132);
+            this.button5.Name = "button5";
+            this.button5.Size = new System.Drawing.Size(60, 23);
+            this.button5.TabIndex = 8;
+            this.button5.Text = "0,70";
+            this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(80, 137);
+            this.label5.Name = "label5";
+            this.label5.TabIndex = 9;
+            this.label5.Text = "okna szczelne, obserwowana niewystarczająca wentylacja (0,6-0,8)";
+            this.groupBox1.Controls.Add(this.button5);
+            this.groupBox1.Controls.Add(this.label5);
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Location = new System.Drawing.Point(8, 182);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(640, 110);
+            this.groupBox2.TabIndex = 17;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Wentylacja mechaniczna wywiewna";
+            // 
+            // button6
+            // 
+            this.button6.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button6.Location = new System.Drawing.Point(10, 20);
+            this.button6.Name = "button6";
+            this.button6.Size = new System.Drawing.Size(60, 23);
+            this.button6.TabIndex = 11;
+            this.button6.Text = "1,35";
+            this.button6.UseVisualStyleBackColor = true;
+            this.button6.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(80, 25);
+            this.label6.Name = "label6";
+            this.label6.TabIndex = 12;
+            this.label6.Text = "otwory nawiewne bez możliwości regulacji lub okna bardzo nieszczelne (1,2-1,5)";
+            this.groupBox2.Controls.Add(this.button6);
+            this.groupBox2.Controls.Add(this.label6);
+            // 
+            // button7
+            // 
+            this.button7.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button7.Location = new System.Drawing.Point(10, 48);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(60, 23);
+            this.button7.TabIndex = 13;
+            this.button7.Text = "1,00";
+            this.button7.UseVisualStyleBackColor = true;
+            this.button7.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(80, 53);
+            this.label7.Name = "label7";
+            this.label7.TabIndex = 14;
+            this.label7.Text = "okna bardzo szczelne (a<0,3) z nawiewnikami powietrza regulowanymi ręcznie lub automatycznie";
+            this.groupBox2.Controls.Add(this.button7);
+            this.groupBox2.Controls.Add(this.label7);
+            // 
+            // button8
+            // 
+            this.button8.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button8.Location = new System.Drawing.Point(10, 76);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(60, 23);
+            this.button8.TabIndex = 15;
+            this.button8.Text = "0,70";
+            this.button8.UseVisualStyleBackColor = true;
+            this.button8.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(80, 81);
+            this.label8.Name = "label8";
+            this.label8.TabIndex = 16;
+            this.label8.Text = "współczesne szczelne okna bez nawiewników powietrza, obserwowana niewystarczająca wentylacja (0,6-0,8)";
+            this.groupBox2.Controls.Add(this.button8);
+            this.groupBox2.Controls.Add(this.label8);
+            // 
             // PomocWspCR
             // 
-            this.ClientSize = new System.Drawing.Size(656, 126);
+            this.ClientSize = new System.Drawing.Size(656, 300);
             this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBox2);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocWspCR";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Współczynnik cr";
+            this.Text = "Współczynnik korekcyjny cr";
             this.ResumeLayout(false);
         }
 
@@ -118,5 +244,16 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button button3;
         private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Label label8;
     }
 }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ALLARA.Widok
 {
     /// <summary>
-    /// Współczynnik cr: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
+    /// Współczynnik korekcyjny cr: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
     public partial class PomocWspCR : Form
     {

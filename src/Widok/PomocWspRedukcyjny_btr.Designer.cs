@@ -30,14 +30,16 @@ namespace ALLARA.Widok
             this.label5 = new System.Windows.Forms.Label();
             this.button6 = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
+            this.button7 = new System.Windows.Forms.Button();
+            this.label7 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 194);
-            this.groupBox1.TabIndex = 12;
+            this.groupBox1.Size = new System.Drawing.Size(640, 222);
+            this.groupBox1.TabIndex = 14;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Przegrody";
             // 
@@ -69,7 +71,7 @@ namespace ALLARA.Widok
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(60, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "0,60";
+            this.button2.Text = "0,50";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button_Click);
             // 
@@ -79,7 +81,7 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Strop nad nieogrzewaną piwnicą bez okien";
+            this.label2.Text = "Strop nad nieogrzewaną piwnicą bez okien i drzwi zewnętrznych";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
@@ -100,7 +102,7 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Strop nad nieogrzewaną piwnicą z oknami";
+            this.label3.Text = "Strop nad nieogrzewaną piwnicą z oknami lub drzwiami zewnętrznymi";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
@@ -111,7 +113,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "0,80";
+            this.button4.Text = "0,90";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -121,7 +123,7 @@ namespace ALLARA.Widok
             this.label4.Location = new System.Drawing.Point(80, 109);
             this.label4.Name = "label4";
             this.label4.TabIndex = 7;
-            this.label4.Text = "Strop pod nieogrzewanym poddaszem, dach bez izolacji";
+            this.label4.Text = "Strop pod nieogrzewanym poddaszem, dach bez izolacji cieplnej";
             this.groupBox1.Controls.Add(this.button4);
             this.groupBox1.Controls.Add(this.label4);
             // 
@@ -132,7 +134,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "0,50";
+            this.button5.Text = "0,70";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -142,7 +144,7 @@ namespace ALLARA.Widok
             this.label5.Location = new System.Drawing.Point(80, 137);
             this.label5.Name = "label5";
             this.label5.TabIndex = 9;
-            this.label5.Text = "Ściana do nieogrzewanej klatki schodowej";
+            this.label5.Text = "Strop pod nieogrzewanym poddaszem, dach z izolacją cieplną";
             this.groupBox1.Controls.Add(this.button5);
             this.groupBox1.Controls.Add(this.label5);
             // 
@@ -163,13 +165,34 @@ namespace ALLARA.Widok
             this.label6.Location = new System.Drawing.Point(80, 165);
             this.label6.Name = "label6";
             this.label6.TabIndex = 11;
-            this.label6.Text = "Ściana do przyległego budynku";
+            this.label6.Text = "Ściana do pomieszczenia nieogrzewanego z jedną ścianą zewnętrzną";
             this.groupBox1.Controls.Add(this.button6);
             this.groupBox1.Controls.Add(this.label6);
             // 
+            // button7
+            // 
+            this.button7.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.button7.Location = new System.Drawing.Point(10, 188);
+            this.button7.Name = "button7";
+            this.button7.Size = new System.Drawing.Size(60, 23);
+            this.button7.TabIndex = 12;
+            this.button7.Text = "0,50";
+            this.button7.UseVisualStyleBackColor = true;
+            this.button7.Click += new System.EventHandler(this.button_Click);
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(80, 193);
+            this.label7.Name = "label7";
+            this.label7.TabIndex = 13;
+            this.label7.Text = "Ściana do pomieszczenia nieogrzewanego z co najmniej dwiema ścianami zewnętrznymi, bez drzwi zewnętrznych";
+            this.groupBox1.Controls.Add(this.button7);
+            this.groupBox1.Controls.Add(this.label7);
+            // 
             // PomocWspRedukcyjny_btr
             // 
-            this.ClientSize = new System.Drawing.Size(656, 210);
+            this.ClientSize = new System.Drawing.Size(656, 238);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocWspRedukcyjny_btr";
@@ -193,5 +216,7 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button button6;
         private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Label label7;
     }
 }

@@ -30,16 +30,14 @@ namespace ALLARA.Widok
             this.label5 = new System.Windows.Forms.Label();
             this.button6 = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
-            this.button7 = new System.Windows.Forms.Button();
-            this.label7 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // groupBox1
             // 
             this.groupBox1.Location = new System.Drawing.Point(8, 8);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(640, 222);
-            this.groupBox1.TabIndex = 14;
+            this.groupBox1.Size = new System.Drawing.Size(640, 194);
+            this.groupBox1.TabIndex = 12;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Rodzaj budynku";
             // 
@@ -50,7 +48,7 @@ namespace ALLARA.Widok
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(60, 23);
             this.button1.TabIndex = 0;
-            this.button1.Text = "48,0";
+            this.button1.Text = "35,0";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button_Click);
             // 
@@ -81,7 +79,7 @@ namespace ALLARA.Widok
             this.label2.Location = new System.Drawing.Point(80, 53);
             this.label2.Name = "label2";
             this.label2.TabIndex = 3;
-            this.label2.Text = "Budynki mieszkalne wielorodzinne z wodomierzami";
+            this.label2.Text = "Budynki mieszkalne wielorodzinne";
             this.groupBox1.Controls.Add(this.button2);
             this.groupBox1.Controls.Add(this.label2);
             // 
@@ -92,7 +90,7 @@ namespace ALLARA.Widok
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(60, 23);
             this.button3.TabIndex = 4;
-            this.button3.Text = "100,0";
+            this.button3.Text = "5,0";
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new System.EventHandler(this.button_Click);
             // 
@@ -102,7 +100,7 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Budynki mieszkalne wielorodzinne bez wodomierzy";
+            this.label3.Text = "Budynki biurowe";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 
@@ -113,7 +111,7 @@ namespace ALLARA.Widok
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(60, 23);
             this.button4.TabIndex = 6;
-            this.button4.Text = "5,0";
+            this.button4.Text = "7,0";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new System.EventHandler(this.button_Click);
             // 
@@ -123,7 +121,7 @@ namespace ALLARA.Widok
             this.label4.Location = new System.Drawing.Point(80, 109);
             this.label4.Name = "label4";
             this.label4.TabIndex = 7;
-            this.label4.Text = "Budynki biurowe";
+            this.label4.Text = "Szkoły";
             this.groupBox1.Controls.Add(this.button4);
             this.groupBox1.Controls.Add(this.label4);
             // 
@@ -134,7 +132,7 @@ namespace ALLARA.Widok
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(60, 23);
             this.button5.TabIndex = 8;
-            this.button5.Text = "7,0";
+            this.button5.Text = "112,0";
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new System.EventHandler(this.button_Click);
             // 
@@ -144,7 +142,7 @@ namespace ALLARA.Widok
             this.label5.Location = new System.Drawing.Point(80, 137);
             this.label5.Name = "label5";
             this.label5.TabIndex = 9;
-            this.label5.Text = "Szkoły";
+            this.label5.Text = "Hotele";
             this.groupBox1.Controls.Add(this.button5);
             this.groupBox1.Controls.Add(this.label5);
             // 
@@ -155,7 +153,7 @@ namespace ALLARA.Widok
             this.button6.Name = "button6";
             this.button6.Size = new System.Drawing.Size(60, 23);
             this.button6.TabIndex = 10;
-            this.button6.Text = "112,0";
+            this.button6.Text = "325,0";
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new System.EventHandler(this.button_Click);
             // 
@@ -165,34 +163,13 @@ namespace ALLARA.Widok
             this.label6.Location = new System.Drawing.Point(80, 165);
             this.label6.Name = "label6";
             this.label6.TabIndex = 11;
-            this.label6.Text = "Hotele";
+            this.label6.Text = "Szpitale";
             this.groupBox1.Controls.Add(this.button6);
             this.groupBox1.Controls.Add(this.label6);
             // 
-            // button7
-            // 
-            this.button7.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.button7.Location = new System.Drawing.Point(10, 188);
-            this.button7.Name = "button7";
-            this.button7.Size = new System.Drawing.Size(60, 23);
-            this.button7.TabIndex = 12;
-            this.button7.Text = "325,0";
-            this.button7.UseVisualStyleBackColor = true;
-            this.button7.Click += new System.EventHandler(this.button_Click);
-            // 
-            // label7
-            // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(80, 193);
-            this.label7.Name = "label7";
-            this.label7.TabIndex = 13;
-            this.label7.Text = "Szpitale";
-            this.groupBox1.Controls.Add(this.button7);
-            this.groupBox1.Controls.Add(this.label7);
-            // 
             // PomocZuzycieWody
             // 
-            this.ClientSize = new System.Drawing.Size(656, 238);
+            this.ClientSize = new System.Drawing.Size(656, 210);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "PomocZuzycieWody";
@@ -216,7 +193,5 @@ namespace ALLARA.Widok
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button button6;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Button button7;
-        private System.Windows.Forms.Label label7;
     }
 }

@@ -720,7 +720,6 @@ namespace ALLARA.Tests
         [Fact]
         public void Figury_PolaWedlugWzorow()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
             Prostokat prostokat = new Prostokat { BokA = "4", BokB = "3" };
             Trojkat trojkat = new Trojkat { BokA = "3", BokB = "4", BokC = "5" };
             TrojkatRownoboczny rownoboczny = new TrojkatRownoboczny { BokA = "2" };
@@ -752,7 +751,6 @@ namespace ALLARA.Tests
         [Fact]
         public void Bryly_KubaturyWedlugWzorow()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
             Szescian szescian = new Szescian { KrawedzA = "2" };
             Czworoscian czworoscian = new Czworoscian { KrawedzA = "3" };
             GraniastoslupProstyWalec graniastoslup = new GraniastoslupProstyWalec { PolePodstawy = "10", WysokoscH = "3" };

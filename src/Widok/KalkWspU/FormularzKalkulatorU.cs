@@ -14,8 +14,6 @@ namespace ALLARA.Widok.KalkWspU
     {
         private KWPC kwpc;
         private OporyPrzejmowaniaCiepla opory;
-        private KlasaBudynkuNFOS klasaBudynku;
-        private SasiedztwaPrzegrody sasiedztwo;
 
         /// <param name="nazwa">Nazwa przegrody (lokal / pomieszczenie / przegroda) dopisywana do tytułu okna.</param>
         /// <param name="czyDlaPrzegrody">Okno otwarte dla przegrody projektu (wynik jest przenoszony); false - z menu głównego.</param>
@@ -24,9 +22,6 @@ namespace ALLARA.Widok.KalkWspU
         {
             InitializeComponent();
             MaximumSize = Size;
-
-            this.klasaBudynku = klasaBudynku;
-            this.sasiedztwo = sasiedztwo;
 
             Text = Stale.NazwaKalkulatoraU + (nazwa != string.Empty ? " - " + nazwa : string.Empty);
             L_RodzajPrzegrodyWartosc.Text = rodzajPrzegrody;

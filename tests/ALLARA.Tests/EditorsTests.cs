@@ -1,0 +1,399 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using ALLARA.Model;
+using ALLARA.Widok;
+using ALLARA.Widok.KalkWspU;
+using Xunit;
+using static ALLARA.Tests.MainWindowTests;
+
+namespace ALLARA.Tests
+{
+    /// <summary>
+    /// The unit and room editors opened from the main window's lists as a person opens them, each joined to its own
+    /// controller by the program's own code: the unit, the room with its partitions, openings and linear bridges, the
+    /// storage elements and the gains of an adjacent zone. Modal windows are answered as a person would, by filling
+    /// their fields and clicking their buttons; a window left unanswered fails the test (MainWindowTests.NaWatkuOkna).
+    /// </summary>
+    public class EditorsTests
+    {
+        private static T Kontrolka<T>(Form okno, string nazwa) where T : Control
+        {
+            return (T)okno.Controls.Find(nazwa, true)[0];
+        }
+
+        private static void Pole(Form okno, string nazwa, string tekst)
+        {
+            Kontrolka<Control>(okno, nazwa).Text = tekst;
+        }
+
+        /// <summary>
+        /// Clicks a button as a person does: first brings up the tab it sits on.
+        /// </summary>
+        private static void Klik(Form okno, string przycisk)
+        {
+            Button b = Kontrolka<Button>(okno, przycisk);
+            for (Control c = b; c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+            b.PerformClick();
+        }
+
+        /// <summary>
+        /// A double click on a list, as a person opens its selected item.
+        /// </summary>
+        private static void Podwojnie(ListView lista, int indeks)
+        {
+            lista.SelectedIndices.Clear();
+            lista.SelectedIndices.Add(indeks);
+            typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(lista, new object[] { EventArgs.Empty });
+        }
+
+        private static void Zaznacz(ListView lista, int indeks)
+        {
+            lista.SelectedIndices.Clear();
+            lista.SelectedIndices.Add(indeks);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A residential building with one unit "M1", selected in the units list.
+        /// </summary>
+        private static void BudynekZLokalem(FormularzGlowny okno)
+        {
+            okno.CB_Przeznaczenie.SelectedItem = "mieszkalny wielorodzinny";
+            PokazZakladke(okno, "TP_Lokale");
+            DodajLokalPrzyciskiem(okno.B_DodajLokal, "M1");
+            Zaznacz(okno.LV_Lokale, 0);
+        }
+
+        /// <summary>
+        /// The room's own data that its check requires of a heated residential room with natural ventilation.
+        /// </summary>
+        private static void WpiszDanePomieszczenia(Form pokoj, string nazwa)
+        {
+            Pole(pokoj, "TB_NazwaPomieszczenia", nazwa);
+            Pole(pokoj, "CB_Przeznaczenie", "pokój");
+            Pole(pokoj, "TB_Powierzchnia", "20");
+            Pole(pokoj, "TB_Wysokosc", "2,5");
+            Pole(pokoj, "TB_Kubatura", "50");
+            Kontrolka<ComboBox>(pokoj, "CB_Wentylacja").SelectedItem = "naturalna";
+            Kontrolka<ComboBox>(pokoj, "CB_IloscOdslonietychOtworow").SelectedItem = "1";
+            Pole(pokoj, "TB_KrotnoscWymian", "1");
+        }
+
+        /// <summary>
+        /// Opens the bridge dialog with the given button and takes the first bridge of the first group of the program's
+        /// catalogue, 5 m long.
+        /// </summary>
+        private static void WybierzMostekZKatalogu(Form okno, string przycisk)
+        {
+            OdpowiedzNaOkno(f => f is FormularzMostekLiniowy, mostek =>
+            {
+                Kontrolka<ComboBox>(mostek, "CB_Grupa").SelectedIndex = 0;
+                Kontrolka<ComboBox>(mostek, "CB_Nazwa").SelectedIndex = 0;
+                Pole(mostek, "TB_Dlugosc", "5");
+                Klik(mostek, "B_OK");
+            });
+            Klik(okno, przycisk);
+        }
+
+        /// <summary>
+        /// Computes the partition's U in its U calculator, from one material layer added through the calculator's
+        /// own dialogs (10 cm at λ 0,04 with Rsi 0,13 and Rse 0,04: U = 1 / 2,67 = 0,375).
+        /// </summary>
+        private static void PoliczU(Form przegroda)
+        {
+            OdpowiedzNaOkno(f => f is FormularzKalkulatorU, kalkulator =>
+            {
+                OdpowiedzNaOkno(f => f is FormularzKalkulatorU_RodzajWarstwy, rodzaj =>
+                {
+                    OdpowiedzNaOkno(f => f is FormularzKalkulatorU_WarstwaMaterialowa, material =>
+                    {
+                        Pole(material, "TB_NazwaMaterialu", "wełna mineralna");
+                        Pole(material, "TB_LambdaSW", "0,04");
+                        Pole(material, "TB_LambdaW", "0,04");
+                        Pole(material, "TB_Gestosc", "100");
+                        Pole(material, "TB_CieploWlasciwe", "840");
+                        Pole(material, "TB_Grubosc", "0,10");
+                        Klik(material, "B_Dodaj");
+                        Klik(material, "B_Zatwierdz");
+                    });
+                    Kontrolka<RadioButton>(rodzaj, "RB_WarstwaMaterialowa").Checked = true;
+                    Klik(rodzaj, "B_ZatwierdzRodzaj");
+                });
+                Klik(kalkulator, "B_DodajWarstwe");
+                Klik(kalkulator, "B_Oblicz");
+                // The frame bridge that the openings of this wall get by default.
+                WybierzMostekZKatalogu(kalkulator, "B_MLS");
+                Klik(kalkulator, "B_Zakoncz");
+            });
+            Klik(przegroda, "B_WspU_KALK");
+        }
+
+        /// <summary>
+        /// Adds through the room's own button an outer wall facing south, its U from the U calculator.
+        /// </summary>
+        private static void DodajScianeZewnetrzna(Form pokoj, string nazwa)
+        {
+            OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
+            {
+                Kontrolka<ComboBox>(sciana, "CB_Rodzaj").SelectedItem = "ściana zewnętrzna";
+                Pole(sciana, "TB_Nazwa", nazwa);
+                PoliczU(sciana);
+                Pole(sciana, "TB_Powierzchnia", "12");
+                Kontrolka<ComboBox>(sciana, "CB_Orientacja").SelectedItem = "S";
+                Pole(sciana, "TB_WysokoscWarstwyKrawedziowej", "0");
+                Klik(sciana, "B_OK");
+            });
+            Klik(pokoj, "B_DodajPrzegrode");
+        }
+
+        private static string[] Teksty(ListView lista)
+        {
+            return lista.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        [Fact]
+        public void PomieszczenieZeScianaOknemIMostkiemWidacWlistachIPoZapisie()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                string[] przegrody = null, otwory = null, mostki = null;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, "Pokój");
+                    DodajScianeZewnetrzna(pokoj, "SZ_1");
+                    ListView lvPrzegrody = Kontrolka<ListView>(pokoj, "LV_Przegrody");
+                    Zaznacz(lvPrzegrody, 0);
+
+                    OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
+                    {
+                        Pole(otwor, "TB_Nazwa", "O_1");
+                        Pole(otwor, "TB_WspU", "0,9");
+                        Pole(otwor, "TB_Wsp_g", "0,5");
+                        Pole(otwor, "TB_Szerokosc", "1,5");
+                        Pole(otwor, "TB_Wysokosc", "1,5");
+                        Klik(otwor, "B_OK");
+                    });
+                    Klik(pokoj, "B_DodajOtwor");
+
+                    WybierzMostekZKatalogu(pokoj, "B_DodajMLP");
+
+                    przegrody = Teksty(lvPrzegrody);
+                    otwory = Teksty(Kontrolka<ListView>(pokoj, "LV_OtworyPrzegrody"));
+                    mostki = Teksty(Kontrolka<ListView>(pokoj, "LV_MostkiLiniowePrzegrody"));
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                Assert.Equal(new[] { "SZ_1" }, przegrody);
+                Assert.Equal(new[] { "O_1" }, otwory);
+                Assert.Single(mostki);
+                Assert.Equal(new[] { "Pokój" }, Teksty(okno.LV_Pomieszczenia));
+
+                string plik = Path.Combine(Path.GetTempPath(), "EditorsTests" + Stale.RozszerzeniePliku);
+                Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
+                OdpowiedzNaOkno(Komunikat, Kliknij("Nie", "No"));
+                okno.MI_Nowy.PerformClick();
+                Assert.Empty(Program.certyfikat.budynek.Lokale);
+                Program.k_Menu.OtworzProjekt(plik);
+
+                Pomieszczenie pokojZPliku = Program.certyfikat.budynek.Lokale[0].Pomieszczenia.Single();
+                Przegroda scianaZPliku = pokojZPliku.Przegrody.Single();
+                Assert.Equal("Pokój", pokojZPliku.Nazwa);
+                Assert.Equal(RodzajePrzegrod.ScianaZewnetrzna, scianaZPliku.RodzajPrzegrody);
+                Assert.Equal(0.375m, scianaZPliku.WspU);
+                Assert.NotNull(scianaZPliku.kalkulatorU);
+                Assert.Equal("O_1", scianaZPliku.Otwory.Single().Nazwa);
+                Assert.Equal(2.25m, scianaZPliku.Otwory[0].Powierzchnia_NUM);
+                Assert.Equal(5m, scianaZPliku.MostkiLiniowe.Single().Dlugosc_NUM);
+            });
+        }
+        [Fact]
+        public void LokalOtwartyZListyZapisujeZmiany()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                OdpowiedzNaOkno(f => f is FormularzLokal, lokal =>
+                {
+                    Assert.Equal("M1", Kontrolka<TextBox>(lokal, "TB_NazwaLokalu").Text);
+                    Pole(lokal, "TB_Wlasciciel", "Jan Kowalski");
+                    Kontrolka<NumericUpDown>(lokal, "NUD_TemperaturaWewnetrzna").Value = 21;
+                    Klik(lokal, "B_OK");
+                });
+                Podwojnie(okno.LV_Lokale, 0);
+
+                Lokal zapisany = Program.certyfikat.budynek.Lokale.Single();
+                Assert.Equal("Jan Kowalski", zapisany.WlascicielLokalu);
+                Assert.Equal(21m, zapisany.TemperaturaWewnetrzna);
+            });
+        }
+
+        [Fact]
+        public void PomieszczenieBezNazwyJestOdrzucane()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                bool otwartePoOdmowie = false;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, string.Empty);
+                    // "Niepoprawne dane: nazwa..." - OK; the room dialog stays open.
+                    OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                    Klik(pokoj, "B_OK");
+                    otwartePoOdmowie = pokoj.Visible;
+                    Pole(pokoj, "TB_NazwaPomieszczenia", "Kuchnia");
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                Assert.True(otwartePoOdmowie);
+                Assert.Equal(new[] { "Kuchnia" }, Teksty(okno.LV_Pomieszczenia));
+            });
+        }
+
+        [Fact]
+        public void UjemnaPowierzchniaPrzegrodyJestOdrzucana()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                string poUjemnej = null;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
+                    {
+                        Pole(sciana, "TB_Powierzchnia", "12");
+                        Pole(sciana, "TB_Powierzchnia", "-5");
+                        poUjemnej = Kontrolka<TextBox>(sciana, "TB_Powierzchnia").Text;
+                        // Closing without OK: "close without saving?" - Yes.
+                        OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                        sciana.Close();
+                    });
+                    Klik(pokoj, "B_DodajPrzegrode");
+                    Assert.Empty(Kontrolka<ListView>(pokoj, "LV_Przegrody").Items);
+                    OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                    pokoj.Close();
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                // The model keeps the last valid area and the field shows it again.
+                Assert.Equal("12", poUjemnej);
+                Assert.Empty(Program.certyfikat.budynek.Lokale[0].Pomieszczenia);
+            });
+        }
+
+        [Fact]
+        public void PrzegrodaPonadUmaxKlasyNfosJestCzerwona()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                okno.CB_KlasaNfos.SelectedItem = "NF40";
+                okno.CB_StrefaKlimatyczna.SelectedItem = "III";
+                Color kolor = Color.Empty;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, "Pokój");
+                    DodajScianeZewnetrzna(pokoj, "SZ_1");
+                    // U 0,375 of an outer wall against the NF40 limit for walls, 0,15.
+                    kolor = Kontrolka<ListView>(pokoj, "LV_Przegrody").Items[0].SubItems[3].ForeColor;
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                Assert.Equal(Color.Red, kolor);
+                Assert.Equal(0.15m, FormularzPrzegroda.Umax(KlasaBudynkuNFOS.NF40, RodzajBudynkuMieszkalnegoNFOS.Wielorodzinny,
+                    StrefyKlimatyczne.StrefaIII, RodzajePrzegrod.ScianaZewnetrzna, SasiedztwaPrzegrody.PrzestrzenNieogrzewana));
+            });
+        }
+
+        [Fact]
+        public void ElementPojemnosciowyDodanyDoPomieszczeniaZeZrodlemLokalu()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                ZrodloCieplaNaCWU kociol = new ZrodloCieplaNaCWU();
+                kociol.Nazwa = "kocioł";
+                Program.certyfikat.budynek.Lokale[0].DodajZrodloCieplaNaCWU(kociol);
+                string[] elementy = null;
+                bool odrzuconyBezZrodla = false;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, "Łazienka");
+                    OdpowiedzNaOkno(f => f is FormularzElementPojemnosciowy, element =>
+                    {
+                        Pole(element, "TB_Opis", "zasobnik");
+                        Pole(element, "TB_Pojemnosc", "120");
+                        Pole(element, "TB_Straty", "1,5");
+                        // Without a heat source the element is refused: "Niepoprawne dane: ..." - OK.
+                        OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
+                        Klik(element, "B_Dodaj");
+                        odrzuconyBezZrodla = Program.certyfikat.budynek.Lokale[0].ZrodlaCieplaNaCWU.Count == 1
+                            && Kontrolka<ListView>(pokoj, "LV_ElementyPojemnosciowe").Items.Count == 0;
+                        Kontrolka<ComboBox>(element, "CB_ZrodloCiepla").SelectedItem = "kocioł";
+                        Klik(element, "B_Dodaj");
+                        Klik(element, "B_OK");
+                    });
+                    Klik(pokoj, "B_DodajElement");
+                    elementy = Kontrolka<ListView>(pokoj, "LV_ElementyPojemnosciowe").Items.Cast<ListViewItem>()
+                        .Select(i => i.SubItems[1].Text + "/" + i.SubItems[4].Text).ToArray();
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                Assert.True(odrzuconyBezZrodla);
+                Assert.Equal(new[] { "zasobnik/kocioł" }, elementy);
+                Assert.Equal(120m, Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].ElementyPojemnosciowe.Single().Pojemnosc_NUM);
+            });
+        }
+
+        [Fact]
+        public void ZyskiWPrzyleglejStrefiePrzegrodyDoPrzestrzeniNieogrzewanej()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                Przegroda zapisana = null;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, "Pokój");
+                    OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
+                    {
+                        Kontrolka<ComboBox>(sciana, "CB_Rodzaj").SelectedItem = "ściana wewnętrzna";
+                        Pole(sciana, "TB_Nazwa", "SW_1");
+                        PoliczU(sciana);
+                        Pole(sciana, "TB_Powierzchnia", "8");
+                        Kontrolka<RadioButton>(sciana, "RB_PrzestrzenNieogrzewana").Checked = true;
+                        OdpowiedzNaOkno(f => f is FormularzZyskiWprzyleglejStrefie, zyski =>
+                        {
+                            for (int m = 1; m <= 12; m++) Pole(zyski, "TB_ZyskiSloneczne_" + m, "10");
+                            Pole(zyski, "TB_ZyskiWewnetrzne", "50");
+                            Klik(zyski, "B_OK");
+                        });
+                        Klik(sciana, "B_ZyskiZprzyleglejStrefy");
+                        Klik(sciana, "B_OK");
+                    });
+                    Klik(pokoj, "B_DodajPrzegrode");
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                zapisana = Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody.Single();
+                Assert.Equal(SasiedztwaPrzegrody.PrzestrzenNieogrzewana, zapisana.Sasiedztwo);
+                Assert.Equal(50m, zapisana.ZyskiZprzyleglejStrefy.ZyskiWewnetrzne_NUM);
+                Assert.Equal(10m, zapisana.ZyskiZprzyleglejStrefy.ZyskiOdSlonca_12_NUM);
+            });
+        }
+    }
+}
