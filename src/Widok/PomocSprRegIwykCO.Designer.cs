@@ -102,7 +102,7 @@ namespace ALLARA.Widok
             this.label3.Location = new System.Drawing.Point(80, 81);
             this.label3.Name = "label3";
             this.label3.TabIndex = 5;
-            this.label3.Text = "Ogrzewanie wodne, grzejniki członowe lub płytowe, regulacja centralna bez zaworów termostatycznych";
+            this.label3.Text = "Ogrzewanie wodne, grzejniki członowe lub płytowe, regulacja centralna bez miejscowej";
             this.groupBox1.Controls.Add(this.button3);
             this.groupBox1.Controls.Add(this.label3);
             // 

@@ -140,7 +140,7 @@ namespace ALLARA.Widok
             this.label5.Location = new System.Drawing.Point(80, 137);
             this.label5.Name = "label5";
             this.label5.TabIndex = 9;
-            this.label5.Text = "Nieszczelna z powodu wielu otwartych połączeń lub dużych albo licznych stałych otworów wentylacyjnych";
+            this.label5.Text = "Nieszczelna z powodu wielu otwartych połączeń lub dużych stałych otworów wentylacyjnych";
             this.groupBox1.Controls.Add(this.button5);
             this.groupBox1.Controls.Add(this.label5);
             // 

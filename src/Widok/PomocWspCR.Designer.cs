@@ -63,7 +63,7 @@ namespace ALLARA.Widok
             this.label1.Location = new System.Drawing.Point(80, 25);
             this.label1.Name = "label1";
             this.label1.TabIndex = 1;
-            this.label1.Text = "okna bardzo nieszczelne lub obserwowana nadmierna wentylacja powodująca wyziębianie pomieszczeń (1,2-1,5)";
+            this.label1.Text = "okna bardzo nieszczelne lub nadmierna wentylacja wyziębiająca pomieszczenia (1,2-1,5)";
             this.groupBox1.Controls.Add(this.button1);
             this.groupBox1.Controls.Add(this.label1);
             // 
@@ -219,7 +219,7 @@ namespace ALLARA.Widok
             this.label8.Location = new System.Drawing.Point(80, 81);
             this.label8.Name = "label8";
             this.label8.TabIndex = 16;
-            this.label8.Text = "współczesne szczelne okna bez nawiewników powietrza, obserwowana niewystarczająca wentylacja (0,6-0,8)";
+            this.label8.Text = "szczelne okna bez nawiewników, obserwowana niewystarczająca wentylacja (0,6-0,8)";
             this.groupBox2.Controls.Add(this.button8);
             this.groupBox2.Controls.Add(this.label8);
             // 

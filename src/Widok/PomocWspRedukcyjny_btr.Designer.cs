@@ -186,7 +186,7 @@ namespace ALLARA.Widok
             this.label7.Location = new System.Drawing.Point(80, 193);
             this.label7.Name = "label7";
             this.label7.TabIndex = 13;
-            this.label7.Text = "Ściana do pomieszczenia nieogrzewanego z co najmniej dwiema ścianami zewnętrznymi, bez drzwi zewnętrznych";
+            this.label7.Text = "Ściana do pomieszczenia nieogrzewanego z dwiema ścianami zewnętrznymi, bez drzwi zewn.";
             this.groupBox1.Controls.Add(this.button7);
             this.groupBox1.Controls.Add(this.label7);
             // 
