@@ -26,9 +26,15 @@ namespace ALLARA.Tests
         private static readonly uint[] DniOgrzewania = { 31, 28, 31, 30, 10, 0, 0, 0, 10, 31, 30, 31 };
         private static readonly decimal[] TemperaturyZewn = { -2, -1, 3, 8, 13, 16, 18, 17, 13, 8, 3, -1 };
 
+        /// <summary>
+        /// Runs the test body on an STA thread under the Polish culture; the open project the body registers with
+        /// the program is given back afterwards, so later tests find the program as they left it.
+        /// </summary>
         private static void NaWatkuOkna(Action test)
         {
             Exception blad = null;
+            CertyfikatEnergetyczny certyfikat = Program.certyfikat;
+            K_CertyfikatEnergetyczny kontroler = Program.k_CertyfikatEnergetyczny;
             Thread watek = new Thread(() =>
             {
                 try
@@ -37,6 +43,11 @@ namespace ALLARA.Tests
                     test();
                 }
                 catch (Exception e) { blad = e; }
+                finally
+                {
+                    Program.certyfikat = certyfikat;
+                    Program.k_CertyfikatEnergetyczny = kontroler;
+                }
             });
             watek.SetApartmentState(ApartmentState.STA);
             watek.Start();

@@ -154,6 +154,23 @@ namespace ALLARA.Tests
             Klik(pokoj, "B_DodajPrzegrode");
         }
 
+        /// <summary>
+        /// Adds through the room's own button a 1,5 x 1,5 m window to the selected partition.
+        /// </summary>
+        private static void DodajOkno(Form pokoj, string nazwa)
+        {
+            OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
+            {
+                Pole(otwor, "TB_Nazwa", nazwa);
+                Pole(otwor, "TB_WspU", "0,9");
+                Pole(otwor, "TB_Wsp_g", "0,5");
+                Pole(otwor, "TB_Szerokosc", "1,5");
+                Pole(otwor, "TB_Wysokosc", "1,5");
+                Klik(otwor, "B_OK");
+            });
+            Klik(pokoj, "B_DodajOtwor");
+        }
+
         private static string[] Teksty(ListView lista)
         {
             return lista.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
@@ -173,16 +190,7 @@ namespace ALLARA.Tests
                     ListView lvPrzegrody = Kontrolka<ListView>(pokoj, "LV_Przegrody");
                     Zaznacz(lvPrzegrody, 0);
 
-                    OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
-                    {
-                        Pole(otwor, "TB_Nazwa", "O_1");
-                        Pole(otwor, "TB_WspU", "0,9");
-                        Pole(otwor, "TB_Wsp_g", "0,5");
-                        Pole(otwor, "TB_Szerokosc", "1,5");
-                        Pole(otwor, "TB_Wysokosc", "1,5");
-                        Klik(otwor, "B_OK");
-                    });
-                    Klik(pokoj, "B_DodajOtwor");
+                    DodajOkno(pokoj, "O_1");
 
                     WybierzMostekZKatalogu(pokoj, "B_DodajMLP");
 
@@ -216,6 +224,46 @@ namespace ALLARA.Tests
                 Assert.Equal(5m, scianaZPliku.MostkiLiniowe.Single().Dlugosc_NUM);
             });
         }
+        [Fact]
+        public void OtworKopiowanyIUsuwanyZListyPrzegrody()
+        {
+            NaWatkuOkna(okno =>
+            {
+                BudynekZLokalem(okno);
+                string[] poKopii = null, poUsunieciu = null;
+                OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                {
+                    WpiszDanePomieszczenia(pokoj, "Pokój");
+                    DodajScianeZewnetrzna(pokoj, "SZ_1");
+                    Zaznacz(Kontrolka<ListView>(pokoj, "LV_Przegrody"), 0);
+                    DodajOkno(pokoj, "O_1");
+                    ListView lvOtwory = Kontrolka<ListView>(pokoj, "LV_OtworyPrzegrody");
+
+                    // The copy opens in the opening dialog, where it gets its own name.
+                    Zaznacz(lvOtwory, 0);
+                    OdpowiedzNaOkno(f => f is FormularzOtwor, kopia =>
+                    {
+                        Assert.Equal("1,5", Kontrolka<TextBox>(kopia, "TB_Szerokosc").Text);
+                        Pole(kopia, "TB_Nazwa", "O_2");
+                        Klik(kopia, "B_OK");
+                    });
+                    Klik(pokoj, "B_KopiujZaznaczonyOtwor");
+                    poKopii = Teksty(lvOtwory);
+
+                    Zaznacz(lvOtwory, 0);
+                    OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                    Klik(pokoj, "B_UsunOtwor");
+                    poUsunieciu = Teksty(lvOtwory);
+                    Klik(pokoj, "B_OK");
+                });
+                okno.B_DodajPomieszczenie.PerformClick();
+
+                Assert.Equal(new[] { "O_1", "O_2" }, poKopii);
+                Assert.Equal(new[] { "O_2" }, poUsunieciu);
+                Assert.Equal("O_2", Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].Przegrody[0].Otwory.Single().Nazwa);
+            });
+        }
+
         [Fact]
         public void LokalOtwartyZListyZapisujeZmiany()
         {
