@@ -1,14 +1,13 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ALLARA.Kontroler;
 using ALLARA.Model;
 using ALLARA.Widok;
 using ALLARA.Wydruki.GeneratorWydrukow;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -25,70 +24,6 @@ namespace ALLARA.Tests
         /// <summary>Heating days of the months January to December and their mean outdoor temperatures.</summary>
         private static readonly uint[] DniOgrzewania = { 31, 28, 31, 30, 10, 0, 0, 0, 10, 31, 30, 31 };
         private static readonly decimal[] TemperaturyZewn = { -2, -1, 3, 8, 13, 16, 18, 17, 13, 8, 3, -1 };
-
-        /// <summary>
-        /// Runs the test body on an STA thread under the Polish culture; the open project the body registers with
-        /// the program is given back afterwards, so later tests find the program as they left it.
-        /// </summary>
-        private static void NaWatkuOkna(Action test)
-        {
-            Exception blad = null;
-            CertyfikatEnergetyczny certyfikat = Program.certyfikat;
-            K_CertyfikatEnergetyczny kontroler = Program.k_CertyfikatEnergetyczny;
-            Thread watek = new Thread(() =>
-            {
-                try
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    test();
-                }
-                catch (Exception e) { blad = e; }
-                finally
-                {
-                    Program.certyfikat = certyfikat;
-                    Program.k_CertyfikatEnergetyczny = kontroler;
-                }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.Message, blad);
-        }
-
-        /// <summary>
-        /// Answers the next modal window with the given action, from the window's own message loop.
-        /// </summary>
-        private static void OdpowiedzNaOkno(Action<Form> odpowiedz)
-        {
-            Form poprzednie = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
-            zegar.Interval = 200;
-            zegar.Tick += (s, e) =>
-            {
-                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (okno != null && okno != poprzednie)
-                {
-                    zegar.Stop();
-                    zegar.Dispose();
-                    odpowiedz(okno);
-                }
-            };
-            zegar.Start();
-        }
-
-        private static Action<Form> Kliknij(params string[] napisy)
-        {
-            return okno => Przyciski(okno).First(b => napisy.Contains(b.Text.Replace("&", string.Empty))).PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
-        {
-            foreach (Control d in c.Controls)
-            {
-                if (d is Button) yield return (Button)d;
-                foreach (Button b in Przyciski(d)) yield return b;
-            }
-        }
 
         /// <summary>
         /// A project with one outer wall "SZ1" of the given U in room "P1" of unit "L1", registered with
@@ -172,12 +107,9 @@ namespace ALLARA.Tests
         [Fact]
         public void AudytObliczonegoProjektuWskazujeOptymalneUlepszenia()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
-                Konfiguracja.ReinicjalizujKonfiguracje();
-                string dane = System.IO.Path.GetFullPath(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "dane"));
-                ALLARA.InstalujDane.Program.Main(new[] { dane });
-                typeof(Program).GetMethod("SpopulujBazyDanych", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                WczytajBazyDanych();
                 CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
                 Program.certyfikat = certyfikat;
                 Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
@@ -288,7 +220,7 @@ namespace ALLARA.Tests
         [Fact]
         public void OszczednoscWariantuWynikaZPoprawionegoU()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
                 Optymalizacja optymalizacja = new Optymalizacja();
@@ -318,7 +250,7 @@ namespace ALLARA.Tests
         [Fact]
         public void OptymalneDocieplenieToNajkrotszySPBTSposrodSpelniajacychMinimalnyOpor()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
                 Optymalizacja optymalizacja = new Optymalizacja();
@@ -343,7 +275,7 @@ namespace ALLARA.Tests
         [Fact]
         public void OptymalnyWariantKotlaToNajkrotszySPBTWariantuZOszczednoscia()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
                 Optymalizacja optymalizacja = new Optymalizacja();
@@ -371,7 +303,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PozycjeKosztorysuKotlaTrafiajaDoWariantu()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
                 Optymalizacja optymalizacja = new Optymalizacja();
@@ -414,7 +346,7 @@ namespace ALLARA.Tests
         [Fact]
         public void UjemnaLambdaJestOdrzucanaAOKNieZamykaOkna()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(1.0m);
                 Optymalizacja optymalizacja = new Optymalizacja();
@@ -465,7 +397,7 @@ namespace ALLARA.Tests
         [Fact]
         public void NFOSWskazujeScianePonadLimitKlasy()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 CertyfikatEnergetyczny certyfikat = Projekt(0.20m);
                 certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;

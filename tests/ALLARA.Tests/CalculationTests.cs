@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ALLARA.Kontroler;
 using ALLARA.Kontroler.KalkWspU;
@@ -11,6 +8,7 @@ using ALLARA.Model;
 using ALLARA.Model.KalkWspU;
 using ALLARA.Widok;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -23,27 +21,6 @@ namespace ALLARA.Tests
     /// </summary>
     public class CalculationTests
     {
-        /// <summary>
-        /// Runs the body on an STA thread under the Polish culture the program requires.
-        /// </summary>
-        private static void NaWatku(Action test)
-        {
-            Exception blad = null;
-            Thread watek = new Thread(() =>
-            {
-                try
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    test();
-                }
-                catch (Exception e) { blad = e; }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.ToString(), blad);
-        }
-
         // Warsaw-like climate: monthly mean temperatures [°C] and mean monthly solar irradiance [W/m²].
         private static readonly decimal[] Temperatury = { -3.0m, -2.0m, 2.0m, 8.0m, 13.5m, 17.0m, 18.5m, 18.0m, 13.0m, 8.0m, 3.0m, -1.0m };
         private static readonly uint[] PromieniowaniePoziom = { 26, 49, 86, 139, 192, 206, 200, 169, 108, 62, 28, 19 };
@@ -247,25 +224,6 @@ namespace ALLARA.Tests
         private static string[] Komunikaty()
         {
             return FormularzListaKomunikacyjna.PobierzInstancje().LV_Komunikaty.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
-        }
-
-        /// <summary>
-        /// The main window and its controllers as Program.Main joins them, with the project opened by the program's
-        /// own opening code.
-        /// </summary>
-        private static FormularzGlowny OknoZProjektem(CertyfikatEnergetyczny certyfikat)
-        {
-            Konfiguracja.ReinicjalizujKonfiguracje();
-            FormularzGlowny okno = new FormularzGlowny();
-            typeof(Program).GetField("formularzGlowny", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, okno);
-            Program.k_Menu = new KontrolerMenu();
-            Program.k_Certyfikator = new Certyfikator();
-            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-            okno.Show();
-            Application.DoEvents();
-            Program.OtworzProjekt(certyfikat);
-            Application.DoEvents();
-            return okno;
         }
 
         /// <summary>

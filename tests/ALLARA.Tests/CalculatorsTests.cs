@@ -1,9 +1,5 @@
 using System;
-using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ALLARA.Kontroler;
 using ALLARA.Kontroler.KalkKosztowCieplowni;
@@ -26,6 +22,7 @@ using ALLARA.Widok.KalkPowierzchni;
 using ALLARA.Widok.KalkUw;
 using ALLARA.Widok.KalkWspU;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -36,103 +33,21 @@ namespace ALLARA.Tests
     /// </summary>
     public class CalculatorsTests
     {
-        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Static;
-
         // Wall of the issue: plaster 1.5 cm, brick 25 cm, mineral wool 10 cm; Rsi 0.13, Rse 0.04.
         private const float Rsi = 0.13f, Rse = 0.04f;
         private static readonly float RWelny = 0.10f / 0.04f;
         private static readonly float RSciany = Rsi + 0.015f / 0.82f + 0.25f / 0.77f + RWelny + Rse;
 
         /// <summary>
-        /// Runs the body on an STA thread under the Polish culture the program requires (comma as decimal separator).
-        /// </summary>
-        private static void NaWatkuOkna(Action test)
-        {
-            Exception blad = null;
-            Thread watek = new Thread(() =>
-            {
-                try
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    test();
-                }
-                catch (Exception e) { blad = e; }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.Message, blad);
-        }
-
-        /// <summary>
-        /// Reference data in place and read, as the program does at its start (the material dialog lists them).
-        /// </summary>
-        private static void WczytajBazyDanych()
-        {
-            Konfiguracja.ReinicjalizujKonfiguracje();
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (katalog != null && !Directory.Exists(Path.Combine(katalog, "dane", "InstalujDane")))
-            {
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            Type instalator = Type.GetType("ALLARA.InstalujDane.Program, InstalujDane");
-            instalator.GetMethod("Main", Prywatne).Invoke(null, new object[] { new string[] { Path.Combine(katalog, "dane") } });
-            typeof(Program).GetMethod("SpopulujBazyDanych", Prywatne).Invoke(null, null);
-        }
-
-        /// <summary>
-        /// Answers the next visible modal window that matches, from the window's own message loop.
-        /// </summary>
-        private static void Odpowiedz(Func<Form, bool> ktore, Action<Form> odpowiedz)
-        {
-            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
-            zegar.Interval = 100;
-            zegar.Tick += (s, e) =>
-            {
-                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && ktore(f));
-                if (okno != null)
-                {
-                    zegar.Stop();
-                    zegar.Dispose();
-                    odpowiedz(okno);
-                }
-            };
-            zegar.Start();
-        }
-
-        private static void Odpowiedz<T>(Action<T> odpowiedz) where T : Form
-        {
-            Odpowiedz(f => f is T, f => odpowiedz((T)f));
-        }
-
-        /// <summary>
         /// Closes the next message box with OK and keeps its text.
         /// </summary>
         private static void ZamknijKomunikat(Action<string> tresc = null)
         {
-            Odpowiedz(f => f.GetType().Name.Contains("MessageBox"), okno =>
+            OdpowiedzNaOkno(Komunikat, okno =>
             {
                 if (tresc != null) tresc(TekstyOkna(okno));
-                Przyciski(okno).First(b => b.Text.Replace("&", string.Empty) == "OK").PerformClick();
+                Kliknij("OK")(okno);
             });
-        }
-
-        /// <summary>
-        /// The text of a message box (under Mono a form that keeps its message in a field and draws it).
-        /// </summary>
-        private static string TekstyOkna(Form okno)
-        {
-            FieldInfo tekst = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            return tekst != null ? (string)tekst.GetValue(okno) : okno.Text;
-        }
-
-        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
-        {
-            foreach (Control d in c.Controls)
-            {
-                if (d is Button) yield return (Button)d;
-                foreach (Button b in Przyciski(d)) yield return b;
-            }
         }
 
         private static WarstwaMaterialowa Material(string grubosc, string lambda, bool izolacyjna = false)
@@ -164,9 +79,9 @@ namespace ALLARA.Tests
         /// </summary>
         private static void DodajWarstweMaterialowa(FormularzKalkulatorU okno, string nazwa, string grubosc, string lambda, bool izolacyjna)
         {
-            Odpowiedz<FormularzKalkulatorU_RodzajWarstwy>(rodzaj =>
+            OdpowiedzNaOkno<FormularzKalkulatorU_RodzajWarstwy>(rodzaj =>
             {
-                Odpowiedz<FormularzKalkulatorU_WarstwaMaterialowa>(material =>
+                OdpowiedzNaOkno<FormularzKalkulatorU_WarstwaMaterialowa>(material =>
                 {
                     material.TB_NazwaMaterialu.Text = nazwa;
                     material.TB_LambdaSW.Text = lambda;
@@ -189,7 +104,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorU_TynkCeglaWelnaDajaUzPoprawka()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 WczytajBazyDanych();
                 KWPC kwpc = new KWPC();
@@ -212,7 +127,7 @@ namespace ALLARA.Tests
 
                 // Leakage in the insulation (layer 3, level 0.01) through its dialog.
                 okno.CHB_PoprawkaNieszczelnosc.Checked = true;
-                Odpowiedz<FormularzNieszczelnosc>(f =>
+                OdpowiedzNaOkno<FormularzNieszczelnosc>(f =>
                 {
                     f.CB_LpWarstwyIzolacji.Text = "3";
                     f.CB_PoziomNieszczelnosci.Text = "0,01";
@@ -232,7 +147,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorU_BezWarstwNieOddajeWyniku()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KWPC kwpc = new KWPC();
                 kwpc.ZainicjalizujOpory(Rsi, Rse);
@@ -256,7 +171,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorUw_RamaISzybaDajaUw()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 WspUw wspUw = new WspUw();
                 FormularzKalkUw okno = new FormularzKalkUw(false);
@@ -281,7 +196,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorUw_BezUgNieOddajeWyniku()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 WspUw wspUw = new WspUw();
                 FormularzKalkUw okno = new FormularzKalkUw(false);
@@ -306,7 +221,7 @@ namespace ALLARA.Tests
         /// </summary>
         private static void DodajFigure(Button przycisk, Action<FormularzKalkulatorP_Figura> wypelnij)
         {
-            Odpowiedz<FormularzKalkulatorP_Figura>(f =>
+            OdpowiedzNaOkno<FormularzKalkulatorP_Figura>(f =>
             {
                 wypelnij(f);
                 f.B_Dodaj.PerformClick();
@@ -318,7 +233,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorP_ProstokatITrojkatSumujaPowierzchnie()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KP kp = new KP();
                 FormularzKalkulatorP okno = new FormularzKalkulatorP(false);
@@ -340,7 +255,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorP_TrojkatBezBokuNieJestDodawany()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KP kp = new KP();
                 FormularzKalkulatorP okno = new FormularzKalkulatorP(false);
@@ -351,7 +266,7 @@ namespace ALLARA.Tests
                 okno.Show();
 
                 string komunikat = null;
-                Odpowiedz<FormularzKalkulatorP_Figura>(f =>
+                OdpowiedzNaOkno<FormularzKalkulatorP_Figura>(f =>
                 {
                     f.TB_BokA_Trojkat.Text = "3";
                     f.TB_BokB_Trojkat.Text = "4";
@@ -370,7 +285,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorK_SzescianIGraniastoslupSumujaKubature()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KK kk = new KK();
                 FormularzKalkulatorK okno = new FormularzKalkulatorK(false);
@@ -380,9 +295,9 @@ namespace ALLARA.Tests
                 kk.OdswiezDane();
                 okno.Show();
 
-                Odpowiedz<FormularzKalkulatorK_Bryla>(f => { f.TB_KrawedzWieloscianForemny.Text = "2"; f.B_Dodaj.PerformClick(); f.B_OK.PerformClick(); });
+                OdpowiedzNaOkno<FormularzKalkulatorK_Bryla>(f => { f.TB_KrawedzWieloscianForemny.Text = "2"; f.B_Dodaj.PerformClick(); f.B_OK.PerformClick(); });
                 okno.B_Szescian.PerformClick();
-                Odpowiedz<FormularzKalkulatorK_Bryla>(f => { f.TB_PolePodstawyGpWOS.Text = "10"; f.TB_WysokoscGpWOS.Text = "3"; f.B_Dodaj.PerformClick(); f.B_OK.PerformClick(); });
+                OdpowiedzNaOkno<FormularzKalkulatorK_Bryla>(f => { f.TB_PolePodstawyGpWOS.Text = "10"; f.TB_WysokoscGpWOS.Text = "3"; f.B_Dodaj.PerformClick(); f.B_OK.PerformClick(); });
                 okno.B_GraniastoslupProstyWalec.PerformClick();
 
                 Assert.Equal(2, kk.Bryly.Count);
@@ -394,7 +309,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorN50_ZDanychBudynku()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 K_N50 n50 = new K_N50();
                 FormularzK_N50 okno = new FormularzK_N50(false);
@@ -425,7 +340,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorKC_OplatyNettoDajaKosztyBrutto()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KKC kkc = new KKC();
                 FormularzKalkulatorKC okno = new FormularzKalkulatorKC(false);
@@ -453,38 +368,15 @@ namespace ALLARA.Tests
             });
         }
 
-        /// <summary>
-        /// The main window with its controllers, as Program.Main makes it, then the body.
-        /// </summary>
-        private static void ZOknemGlownym(Action<FormularzGlowny> test)
-        {
-            NaWatkuOkna(() =>
-            {
-                WczytajBazyDanych();
-                FormularzGlowny okno = new FormularzGlowny();
-                try
-                {
-                    typeof(Program).GetField("formularzGlowny", Prywatne).SetValue(null, okno);
-                    Program.k_Menu = new KontrolerMenu();
-                    Program.k_Certyfikator = new Certyfikator();
-                    Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-                    okno.Show();
-                    Application.DoEvents();
-                    test(okno);
-                }
-                finally { okno.Dispose(); }
-            });
-        }
-
         [Fact]
         public void KazdyKalkulatorOtwieraSieZMenuGlownego()
         {
-            ZOknemGlownym(okno =>
+            NaWatkuOkna(okno =>
             {
                 string otwarte = string.Empty;
                 Action<ToolStripMenuItem, string> otworz = (pozycja, przycisk) =>
                 {
-                    Odpowiedz(f => f.Name.StartsWith("Formularz"), f =>
+                    OdpowiedzNaOkno(f => f.Name.StartsWith("Formularz"), f =>
                     {
                         otwarte += f.GetType().Name + " ";
                         ((Button)f.Controls.Find(przycisk, true)[0]).PerformClick();
@@ -505,9 +397,9 @@ namespace ALLARA.Tests
         [Fact]
         public void KalkulatorN50ZOknaGlownegoOddajeWynikDoPolaBudynku()
         {
-            ZOknemGlownym(okno =>
+            NaWatkuOkna(okno =>
             {
-                Odpowiedz<FormularzK_N50>(f =>
+                OdpowiedzNaOkno<FormularzK_N50>(f =>
                 {
                     f.CB_TypKonstrukcji.SelectedItem = "Rama drewniana izolowana, budynek niski";
                     ZamknijKomunikat();
@@ -622,7 +514,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PoprawkaLacznikiIso2004_TypLacznikaZOknaDajeAlfe()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KWPC kwpc = Sciana();
                 PoprawkaLacznikiMechaniczne poprawka = kwpc.PoprawkaLaczniki;
@@ -693,7 +585,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PoprawkaNieszczelnosc_BezNumeruWarstwyOknoNieZamyka()
         {
-            NaWatkuOkna(() =>
+            NaWatku(() =>
             {
                 KWPC kwpc = Sciana();
                 PoprawkaNieszczelnoscIzolacji poprawka = kwpc.PoprawkaNieszczelnosc;

@@ -12,7 +12,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PlikiDanychReferencyjnychWracajaDoTabelPrzezKodProgramu()
         {
-            string dane = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "dane"));
+            string dane = Pomocnicy.KatalogDanych();
             Assert.Equal(0, ALLARA.InstalujDane.Program.Main(new[] { dane }));
 
             typeof(ALLARA.Program).GetMethod("SpopulujBazyDanych", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);

@@ -7,7 +7,7 @@ using ALLARA.Model;
 using ALLARA.Widok;
 using ALLARA.Widok.KalkWspU;
 using Xunit;
-using static ALLARA.Tests.MainWindowTests;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -15,34 +15,10 @@ namespace ALLARA.Tests
     /// The unit and room editors opened from the main window's lists as a person opens them, each joined to its own
     /// controller by the program's own code: the unit, the room with its partitions, openings and linear bridges, the
     /// storage elements and the gains of an adjacent zone. Modal windows are answered as a person would, by filling
-    /// their fields and clicking their buttons; a window left unanswered fails the test (MainWindowTests.NaWatkuOkna).
+    /// their fields and clicking their buttons; a window left unanswered fails the test (Pomocnicy.NaWatkuOkna).
     /// </summary>
     public class EditorsTests
     {
-        private static T Kontrolka<T>(Form okno, string nazwa) where T : Control
-        {
-            return (T)okno.Controls.Find(nazwa, true)[0];
-        }
-
-        private static void Pole(Form okno, string nazwa, string tekst)
-        {
-            Kontrolka<Control>(okno, nazwa).Text = tekst;
-        }
-
-        /// <summary>
-        /// Clicks a button as a person does: first brings up the tab it sits on.
-        /// </summary>
-        private static void Klik(Form okno, string przycisk)
-        {
-            Button b = Kontrolka<Button>(okno, przycisk);
-            for (Control c = b; c != null; c = c.Parent)
-            {
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            }
-            Application.DoEvents();
-            b.PerformClick();
-        }
-
         /// <summary>
         /// A double click on a list, as a person opens its selected item.
         /// </summary>
@@ -77,14 +53,14 @@ namespace ALLARA.Tests
         /// </summary>
         private static void WpiszDanePomieszczenia(Form pokoj, string nazwa)
         {
-            Pole(pokoj, "TB_NazwaPomieszczenia", nazwa);
-            Pole(pokoj, "CB_Przeznaczenie", "pokój");
-            Pole(pokoj, "TB_Powierzchnia", "20");
-            Pole(pokoj, "TB_Wysokosc", "2,5");
-            Pole(pokoj, "TB_Kubatura", "50");
+            Wpisz(pokoj, "TB_NazwaPomieszczenia", nazwa);
+            Wpisz(pokoj, "CB_Przeznaczenie", "pokój");
+            Wpisz(pokoj, "TB_Powierzchnia", "20");
+            Wpisz(pokoj, "TB_Wysokosc", "2,5");
+            Wpisz(pokoj, "TB_Kubatura", "50");
             Kontrolka<ComboBox>(pokoj, "CB_Wentylacja").SelectedItem = "naturalna";
             Kontrolka<ComboBox>(pokoj, "CB_IloscOdslonietychOtworow").SelectedItem = "1";
-            Pole(pokoj, "TB_KrotnoscWymian", "1");
+            Wpisz(pokoj, "TB_KrotnoscWymian", "1");
         }
 
         /// <summary>
@@ -97,10 +73,10 @@ namespace ALLARA.Tests
             {
                 Kontrolka<ComboBox>(mostek, "CB_Grupa").SelectedIndex = 0;
                 Kontrolka<ComboBox>(mostek, "CB_Nazwa").SelectedIndex = 0;
-                Pole(mostek, "TB_Dlugosc", "5");
-                Klik(mostek, "B_OK");
+                Wpisz(mostek, "TB_Dlugosc", "5");
+                KliknijW(mostek, "B_OK");
             });
-            Klik(okno, przycisk);
+            KliknijW(okno, przycisk);
         }
 
         /// <summary>
@@ -115,25 +91,25 @@ namespace ALLARA.Tests
                 {
                     OdpowiedzNaOkno(f => f is FormularzKalkulatorU_WarstwaMaterialowa, material =>
                     {
-                        Pole(material, "TB_NazwaMaterialu", "wełna mineralna");
-                        Pole(material, "TB_LambdaSW", "0,04");
-                        Pole(material, "TB_LambdaW", "0,04");
-                        Pole(material, "TB_Gestosc", "100");
-                        Pole(material, "TB_CieploWlasciwe", "840");
-                        Pole(material, "TB_Grubosc", "0,10");
-                        Klik(material, "B_Dodaj");
-                        Klik(material, "B_Zatwierdz");
+                        Wpisz(material, "TB_NazwaMaterialu", "wełna mineralna");
+                        Wpisz(material, "TB_LambdaSW", "0,04");
+                        Wpisz(material, "TB_LambdaW", "0,04");
+                        Wpisz(material, "TB_Gestosc", "100");
+                        Wpisz(material, "TB_CieploWlasciwe", "840");
+                        Wpisz(material, "TB_Grubosc", "0,10");
+                        KliknijW(material, "B_Dodaj");
+                        KliknijW(material, "B_Zatwierdz");
                     });
                     Kontrolka<RadioButton>(rodzaj, "RB_WarstwaMaterialowa").Checked = true;
-                    Klik(rodzaj, "B_ZatwierdzRodzaj");
+                    KliknijW(rodzaj, "B_ZatwierdzRodzaj");
                 });
-                Klik(kalkulator, "B_DodajWarstwe");
-                Klik(kalkulator, "B_Oblicz");
+                KliknijW(kalkulator, "B_DodajWarstwe");
+                KliknijW(kalkulator, "B_Oblicz");
                 // The frame bridge that the openings of this wall get by default.
                 WybierzMostekZKatalogu(kalkulator, "B_MLS");
-                Klik(kalkulator, "B_Zakoncz");
+                KliknijW(kalkulator, "B_Zakoncz");
             });
-            Klik(przegroda, "B_WspU_KALK");
+            KliknijW(przegroda, "B_WspU_KALK");
         }
 
         /// <summary>
@@ -144,14 +120,14 @@ namespace ALLARA.Tests
             OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
             {
                 Kontrolka<ComboBox>(sciana, "CB_Rodzaj").SelectedItem = "ściana zewnętrzna";
-                Pole(sciana, "TB_Nazwa", nazwa);
+                Wpisz(sciana, "TB_Nazwa", nazwa);
                 PoliczU(sciana);
-                Pole(sciana, "TB_Powierzchnia", "12");
+                Wpisz(sciana, "TB_Powierzchnia", "12");
                 Kontrolka<ComboBox>(sciana, "CB_Orientacja").SelectedItem = "S";
-                Pole(sciana, "TB_WysokoscWarstwyKrawedziowej", "0");
-                Klik(sciana, "B_OK");
+                Wpisz(sciana, "TB_WysokoscWarstwyKrawedziowej", "0");
+                KliknijW(sciana, "B_OK");
             });
-            Klik(pokoj, "B_DodajPrzegrode");
+            KliknijW(pokoj, "B_DodajPrzegrode");
         }
 
         /// <summary>
@@ -161,14 +137,14 @@ namespace ALLARA.Tests
         {
             OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
             {
-                Pole(otwor, "TB_Nazwa", nazwa);
-                Pole(otwor, "TB_WspU", "0,9");
-                Pole(otwor, "TB_Wsp_g", "0,5");
-                Pole(otwor, "TB_Szerokosc", "1,5");
-                Pole(otwor, "TB_Wysokosc", "1,5");
-                Klik(otwor, "B_OK");
+                Wpisz(otwor, "TB_Nazwa", nazwa);
+                Wpisz(otwor, "TB_WspU", "0,9");
+                Wpisz(otwor, "TB_Wsp_g", "0,5");
+                Wpisz(otwor, "TB_Szerokosc", "1,5");
+                Wpisz(otwor, "TB_Wysokosc", "1,5");
+                KliknijW(otwor, "B_OK");
             });
-            Klik(pokoj, "B_DodajOtwor");
+            KliknijW(pokoj, "B_DodajOtwor");
         }
 
         private static string[] Teksty(ListView lista)
@@ -197,7 +173,7 @@ namespace ALLARA.Tests
                     przegrody = Teksty(lvPrzegrody);
                     otwory = Teksty(Kontrolka<ListView>(pokoj, "LV_OtworyPrzegrody"));
                     mostki = Teksty(Kontrolka<ListView>(pokoj, "LV_MostkiLiniowePrzegrody"));
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 
@@ -244,17 +220,17 @@ namespace ALLARA.Tests
                     OdpowiedzNaOkno(f => f is FormularzOtwor, kopia =>
                     {
                         Assert.Equal("1,5", Kontrolka<TextBox>(kopia, "TB_Szerokosc").Text);
-                        Pole(kopia, "TB_Nazwa", "O_2");
-                        Klik(kopia, "B_OK");
+                        Wpisz(kopia, "TB_Nazwa", "O_2");
+                        KliknijW(kopia, "B_OK");
                     });
-                    Klik(pokoj, "B_KopiujZaznaczonyOtwor");
+                    KliknijW(pokoj, "B_KopiujZaznaczonyOtwor");
                     poKopii = Teksty(lvOtwory);
 
                     Zaznacz(lvOtwory, 0);
                     OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
-                    Klik(pokoj, "B_UsunOtwor");
+                    KliknijW(pokoj, "B_UsunOtwor");
                     poUsunieciu = Teksty(lvOtwory);
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 
@@ -273,9 +249,9 @@ namespace ALLARA.Tests
                 OdpowiedzNaOkno(f => f is FormularzLokal, lokal =>
                 {
                     Assert.Equal("M1", Kontrolka<TextBox>(lokal, "TB_NazwaLokalu").Text);
-                    Pole(lokal, "TB_Wlasciciel", "Jan Kowalski");
+                    Wpisz(lokal, "TB_Wlasciciel", "Jan Kowalski");
                     Kontrolka<NumericUpDown>(lokal, "NUD_TemperaturaWewnetrzna").Value = 21;
-                    Klik(lokal, "B_OK");
+                    KliknijW(lokal, "B_OK");
                 });
                 Podwojnie(okno.LV_Lokale, 0);
 
@@ -297,10 +273,10 @@ namespace ALLARA.Tests
                     WpiszDanePomieszczenia(pokoj, string.Empty);
                     // "Niepoprawne dane: nazwa..." - OK; the room dialog stays open.
                     OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_OK");
                     otwartePoOdmowie = pokoj.Visible;
-                    Pole(pokoj, "TB_NazwaPomieszczenia", "Kuchnia");
-                    Klik(pokoj, "B_OK");
+                    Wpisz(pokoj, "TB_NazwaPomieszczenia", "Kuchnia");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 
@@ -320,14 +296,14 @@ namespace ALLARA.Tests
                 {
                     OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
                     {
-                        Pole(sciana, "TB_Powierzchnia", "12");
-                        Pole(sciana, "TB_Powierzchnia", "-5");
+                        Wpisz(sciana, "TB_Powierzchnia", "12");
+                        Wpisz(sciana, "TB_Powierzchnia", "-5");
                         poUjemnej = Kontrolka<TextBox>(sciana, "TB_Powierzchnia").Text;
                         // Closing without OK: "close without saving?" - Yes.
                         OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
                         sciana.Close();
                     });
-                    Klik(pokoj, "B_DodajPrzegrode");
+                    KliknijW(pokoj, "B_DodajPrzegrode");
                     Assert.Empty(Kontrolka<ListView>(pokoj, "LV_Przegrody").Items);
                     OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
                     pokoj.Close();
@@ -355,7 +331,7 @@ namespace ALLARA.Tests
                     DodajScianeZewnetrzna(pokoj, "SZ_1");
                     // U 0,375 of an outer wall against the NF40 limit for walls, 0,15.
                     kolor = Kontrolka<ListView>(pokoj, "LV_Przegrody").Items[0].SubItems[3].ForeColor;
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 
@@ -381,22 +357,22 @@ namespace ALLARA.Tests
                     WpiszDanePomieszczenia(pokoj, "Łazienka");
                     OdpowiedzNaOkno(f => f is FormularzElementPojemnosciowy, element =>
                     {
-                        Pole(element, "TB_Opis", "zasobnik");
-                        Pole(element, "TB_Pojemnosc", "120");
-                        Pole(element, "TB_Straty", "1,5");
+                        Wpisz(element, "TB_Opis", "zasobnik");
+                        Wpisz(element, "TB_Pojemnosc", "120");
+                        Wpisz(element, "TB_Straty", "1,5");
                         // Without a heat source the element is refused: "Niepoprawne dane: ..." - OK.
                         OdpowiedzNaOkno(Komunikat, Kliknij("OK"));
-                        Klik(element, "B_Dodaj");
+                        KliknijW(element, "B_Dodaj");
                         odrzuconyBezZrodla = Program.certyfikat.budynek.Lokale[0].ZrodlaCieplaNaCWU.Count == 1
                             && Kontrolka<ListView>(pokoj, "LV_ElementyPojemnosciowe").Items.Count == 0;
                         Kontrolka<ComboBox>(element, "CB_ZrodloCiepla").SelectedItem = "kocioł";
-                        Klik(element, "B_Dodaj");
-                        Klik(element, "B_OK");
+                        KliknijW(element, "B_Dodaj");
+                        KliknijW(element, "B_OK");
                     });
-                    Klik(pokoj, "B_DodajElement");
+                    KliknijW(pokoj, "B_DodajElement");
                     elementy = Kontrolka<ListView>(pokoj, "LV_ElementyPojemnosciowe").Items.Cast<ListViewItem>()
                         .Select(i => i.SubItems[1].Text + "/" + i.SubItems[4].Text).ToArray();
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 
@@ -419,21 +395,21 @@ namespace ALLARA.Tests
                     OdpowiedzNaOkno(f => f is FormularzPrzegroda, sciana =>
                     {
                         Kontrolka<ComboBox>(sciana, "CB_Rodzaj").SelectedItem = "ściana wewnętrzna";
-                        Pole(sciana, "TB_Nazwa", "SW_1");
+                        Wpisz(sciana, "TB_Nazwa", "SW_1");
                         PoliczU(sciana);
-                        Pole(sciana, "TB_Powierzchnia", "8");
+                        Wpisz(sciana, "TB_Powierzchnia", "8");
                         Kontrolka<RadioButton>(sciana, "RB_PrzestrzenNieogrzewana").Checked = true;
                         OdpowiedzNaOkno(f => f is FormularzZyskiWprzyleglejStrefie, zyski =>
                         {
-                            for (int m = 1; m <= 12; m++) Pole(zyski, "TB_ZyskiSloneczne_" + m, "10");
-                            Pole(zyski, "TB_ZyskiWewnetrzne", "50");
-                            Klik(zyski, "B_OK");
+                            for (int m = 1; m <= 12; m++) Wpisz(zyski, "TB_ZyskiSloneczne_" + m, "10");
+                            Wpisz(zyski, "TB_ZyskiWewnetrzne", "50");
+                            KliknijW(zyski, "B_OK");
                         });
-                        Klik(sciana, "B_ZyskiZprzyleglejStrefy");
-                        Klik(sciana, "B_OK");
+                        KliknijW(sciana, "B_ZyskiZprzyleglejStrefy");
+                        KliknijW(sciana, "B_OK");
                     });
-                    Klik(pokoj, "B_DodajPrzegrode");
-                    Klik(pokoj, "B_OK");
+                    KliknijW(pokoj, "B_DodajPrzegrode");
+                    KliknijW(pokoj, "B_OK");
                 });
                 okno.B_DodajPomieszczenie.PerformClick();
 

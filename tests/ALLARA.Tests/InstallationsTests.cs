@@ -1,14 +1,13 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ALLARA.Kontroler;
 using ALLARA.Model;
 using ALLARA.Widok;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -21,73 +20,16 @@ namespace ALLARA.Tests
     public class InstallationsTests
     {
         /// <summary>
-        /// Runs the test body on an STA thread with the Polish culture the program's numbers are typed in.
+        /// Runs the test body on the shared STA thread with a project open: the sources' checks read the open
+        /// project's NFOŚ class, as in the program.
         /// </summary>
-        private static void NaWatkuOkna(Action test)
+        private static void NaWatkuZProjektem(Action test)
         {
-            Exception blad = null;
-            Thread watek = new Thread(() =>
+            NaWatku(() =>
             {
-                try
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    // The sources' checks read the open project's NFOŚ class, as in the program.
-                    if (Program.certyfikat == null) Program.certyfikat = new CertyfikatEnergetyczny();
-                    test();
-                }
-                catch (Exception e) { blad = e; }
+                if (Program.certyfikat == null) Program.certyfikat = new CertyfikatEnergetyczny();
+                test();
             });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.Message, blad);
-        }
-
-        /// <summary>
-        /// Answers the next modal window with the given action, from the window's own message loop.
-        /// </summary>
-        private static void OdpowiedzNaOkno(Action<Form> odpowiedz)
-        {
-            Form poprzednie = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            System.Windows.Forms.Timer zegar = new System.Windows.Forms.Timer();
-            zegar.Interval = 200;
-            zegar.Tick += (s, e) =>
-            {
-                Form okno = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (okno != null && okno != poprzednie)
-                {
-                    zegar.Stop();
-                    zegar.Dispose();
-                    odpowiedz(okno);
-                }
-            };
-            zegar.Start();
-        }
-
-        /// <summary>
-        /// Clicks the message box button with one of the given captions.
-        /// </summary>
-        private static Action<Form> Kliknij(params string[] napisy)
-        {
-            return okno => Przyciski(okno).First(b => napisy.Contains(b.Text.Replace("&", string.Empty))).PerformClick();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
-        {
-            foreach (Control d in c.Controls)
-            {
-                if (d is Button) yield return (Button)d;
-                foreach (Button b in Przyciski(d)) yield return b;
-            }
-        }
-
-        /// <summary>
-        /// Shows the dialog modally and lets the answer fill and close it.
-        /// </summary>
-        private static DialogResult Pokaz(Form okno, Action odpowiedz)
-        {
-            OdpowiedzNaOkno(f => odpowiedz());
-            return okno.ShowDialog();
         }
 
         /// <summary>
@@ -119,50 +61,10 @@ namespace ALLARA.Tests
             return wybierz((CertyfikatEnergetyczny)serializator.Deserialize(strumien));
         }
 
-        /// <summary>
-        /// The steps of Program.Main from the configuration to Application.Run, as MainWindowTests takes them:
-        /// reference data put in place and read, the main window and its controllers created and shown.
-        /// </summary>
-        private static FormularzGlowny UruchomOknoGlowne()
-        {
-            const System.Reflection.BindingFlags prywatne = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
-            Konfiguracja.ReinicjalizujKonfiguracje();
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (katalog != null && !Directory.Exists(Path.Combine(katalog, "dane", "InstalujDane")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            Type.GetType("ALLARA.InstalujDane.Program, InstalujDane").GetMethod("Main", prywatne)
-                .Invoke(null, new object[] { new string[] { Path.Combine(katalog, "dane") } });
-            typeof(Program).GetMethod("SpopulujBazyDanych", prywatne).Invoke(null, null);
-            FormularzGlowny okno = new FormularzGlowny();
-            typeof(Program).GetField("formularzGlowny", prywatne).SetValue(null, okno);
-            Program.k_Menu = new KontrolerMenu();
-            Program.k_Certyfikator = new Certyfikator();
-            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-            okno.Show();
-            Application.DoEvents();
-            return okno;
-        }
-
-        /// <summary>
-        /// Clicks a control of a dialog as a person would: its tab page brought to the front first.
-        /// </summary>
-        private static void KliknijW(Form okno, string nazwa)
-        {
-            Control przycisk = okno.Controls.Find(nazwa, true)[0];
-            for (Control c = przycisk; c != null; c = c.Parent)
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            ((Button)przycisk).PerformClick();
-        }
-
-        private static T Kontrolka<T>(Form okno, string nazwa) where T : Control
-        {
-            return (T)okno.Controls.Find(nazwa, true)[0];
-        }
-
         [Fact]
         public void ZrodloIUrzadzenieDodaneWEdytorzeLokaluWracajaPoZapisieIOdczycie()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 FormularzGlowny okno = UruchomOknoGlowne();
                 try
@@ -228,7 +130,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KociolGazowyNaCOzapisujeNosnikSprawnosciIRodzajPaliwa()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Lokal lokal = new Lokal();
                 ZrodloCieplaNaCOlubWent nowe = new ZrodloCieplaNaCOlubWent();
@@ -269,7 +171,7 @@ namespace ALLARA.Tests
         [Fact]
         public void ZrodloBezNosnikaEnergiiJestOdrzucane()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 ZrodloCieplaNaCWU nowe = new ZrodloCieplaNaCWU();
                 FormularzZrodloCiepla form = new FormularzZrodloCiepla("Lokal 1", KlasaBudynkuNFOS.Nieokreslona, RodzajBudynkuMieszkalnegoNFOS.Nieokreslony);
@@ -290,7 +192,7 @@ namespace ALLARA.Tests
         [Fact]
         public void TemperaturaWodyCWUUstawiaMnoznikKorekcyjny()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 ZrodloCieplaNaCWU nowe = new ZrodloCieplaNaCWU();
                 FormularzZrodloCiepla form = new FormularzZrodloCiepla("Lokal 1", KlasaBudynkuNFOS.Nieokreslona, RodzajBudynkuMieszkalnegoNFOS.Nieokreslony);
@@ -316,7 +218,7 @@ namespace ALLARA.Tests
         [Fact]
         public void ChlodziarkaLiczyESEERzCzterechEER()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 ZrodloChlodu nowe = new ZrodloChlodu();
                 FormularzZrodloCiepla form = new FormularzZrodloCiepla("Lokal 1", KlasaBudynkuNFOS.Nieokreslona, RodzajBudynkuMieszkalnegoNFOS.Nieokreslony);
@@ -346,7 +248,7 @@ namespace ALLARA.Tests
         [Fact]
         public void OdcinekSieciDodanyWEdytorzeZrodlaJestNaLiscie()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 ZrodloCieplaNaCOlubWent nowe = new ZrodloCieplaNaCOlubWent();
                 FormularzZrodloCiepla form = new FormularzZrodloCiepla("Lokal 1", KlasaBudynkuNFOS.Nieokreslona, RodzajBudynkuMieszkalnegoNFOS.Nieokreslony);
@@ -385,7 +287,7 @@ namespace ALLARA.Tests
         [Fact]
         public void WentylacjaMechanicznaZOdzyskiemCiepla()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Lokal lokal = new Lokal();
                 Pomieszczenie pomieszczenie = new Pomieszczenie();
@@ -421,7 +323,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PompaObiegowaJakoUrzadzeniePomocnicze()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Lokal lokal = new Lokal();
                 UrzadzeniePomocnicze nowe = new UrzadzeniePomocnicze();
@@ -457,7 +359,7 @@ namespace ALLARA.Tests
         [Fact]
         public void UrzadzenieBezNazwyJestOdrzucane()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 UrzadzeniePomocnicze nowe = new UrzadzeniePomocnicze();
                 FormularzUrzadzeniePomocnicze form = new FormularzUrzadzeniePomocnicze("Lokal 1", TypyLokali.OgrzewanyNiemieszkalny);
@@ -483,7 +385,7 @@ namespace ALLARA.Tests
         [Fact]
         public void UrzadzenieKopiowaneZInnegoLokaluDoNieogrzewanego()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 CertyfikatEnergetyczny certyfikat = new CertyfikatEnergetyczny();
                 Lokal a = new Lokal();
@@ -525,7 +427,7 @@ namespace ALLARA.Tests
         [Fact]
         public void TygodniowaPrzerwaWOgrzewaniuTrafiaDoMiesiaca()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Pomieszczenie pomieszczenie = new Pomieszczenie();
                 PrzerwyWregulowaniuTemperatury przerwy = new PrzerwyWregulowaniuTemperatury();
@@ -571,7 +473,7 @@ namespace ALLARA.Tests
         [Fact]
         public void PrzerwaBezTemperaturyJestOdrzucana()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Przerwa przerwa = new Przerwa();
                 FormularzPrzerwa form = new FormularzPrzerwa("I");
@@ -599,7 +501,7 @@ namespace ALLARA.Tests
         [Fact]
         public void ZyskiOdLudziIOswietleniaDodaneDoPomieszczenia()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Pomieszczenie pomieszczenie = new Pomieszczenie();
 
@@ -663,7 +565,7 @@ namespace ALLARA.Tests
         [Fact]
         public void ZyskOdCieczyWEdycjiSprawdzaDane()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 Pomieszczenie pomieszczenie = new Pomieszczenie();
                 ZZciecz ciecz = new ZZciecz();
@@ -702,7 +604,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KosztyCieplaZCieplowni()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 KosztyCiepla koszty = new KosztyCiepla();
                 FormularzKosztyCiepla form = new FormularzKosztyCiepla(PrzeznaczeniaZrodelCiepla.COwent, false, 0.0m, 0.0m);
@@ -735,7 +637,7 @@ namespace ALLARA.Tests
         [Fact]
         public void KolektorDostajeZeroweKosztyAKotlowniaBezPaliwaJestOdrzucana()
         {
-            NaWatkuOkna(() =>
+            NaWatkuZProjektem(() =>
             {
                 KosztyCiepla koszty = new KosztyCiepla();
                 FormularzKosztyCiepla form = new FormularzKosztyCiepla(PrzeznaczeniaZrodelCiepla.CWU, false, 0, 0);

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ALLARA.Kontroler;
@@ -11,6 +9,7 @@ using ALLARA.Model;
 using ALLARA.Model.KalkWspU;
 using ALLARA.Widok;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -21,45 +20,7 @@ namespace ALLARA.Tests
     /// </summary>
     public class ModelTests
     {
-        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Static;
         private const float Rsi = 0.13f, Rse = 0.04f;
-
-        /// <summary>
-        /// Runs the test body on an STA thread with the main window built as Program.Main builds it (reference
-        /// data installed and read, window and controllers created and shown), and passes its failure on.
-        /// </summary>
-        private static void NaWatkuOkna(Action<FormularzGlowny> test)
-        {
-            Exception blad = null;
-            Thread watek = new Thread(() =>
-            {
-                FormularzGlowny okno = null;
-                try
-                {
-                    Konfiguracja.ReinicjalizujKonfiguracje();
-                    string katalog = AppDomain.CurrentDomain.BaseDirectory;
-                    while (katalog != null && !Directory.Exists(Path.Combine(katalog, "dane", "InstalujDane")))
-                        katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-                    Type.GetType("ALLARA.InstalujDane.Program, InstalujDane").GetMethod("Main", Prywatne)
-                        .Invoke(null, new object[] { new string[] { Path.Combine(katalog, "dane") } });
-                    typeof(Program).GetMethod("SpopulujBazyDanych", Prywatne).Invoke(null, null);
-                    okno = new FormularzGlowny();
-                    typeof(Program).GetField("formularzGlowny", Prywatne).SetValue(null, okno);
-                    Program.k_Menu = new KontrolerMenu();
-                    Program.k_Certyfikator = new Certyfikator();
-                    Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-                    okno.Show();
-                    Application.DoEvents();
-                    test(okno);
-                }
-                catch (Exception e) { blad = e; }
-                finally { if (okno != null) okno.Dispose(); }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.ToString(), blad);
-        }
 
         private static WarstwaMaterialowa Material(string nazwa, string grubosc, string lambda, bool izolacyjna)
         {

@@ -22,9 +22,9 @@ namespace ALLARA.Tests
             where TPomoc : Form
         {
             Tuple<TabPage, string> wybor = null;
-            MainWindowTests.OdpowiedzNaOkno(f => f == edytor, e =>
+            Pomocnicy.OdpowiedzNaOkno(f => f == edytor, e =>
             {
-                MainWindowTests.OdpowiedzNaOkno(f => f is TPomoc, okno =>
+                Pomocnicy.OdpowiedzNaOkno(f => f is TPomoc, okno =>
                 {
                     TabPage zakladka = zakladki((TPomoc)okno).SelectedTab;
                     Button wartosc = zakladka.Controls.OfType<GroupBox>().First().Controls.OfType<Button>().First();
@@ -43,7 +43,7 @@ namespace ALLARA.Tests
         [InlineData(true)]
         public void OdcinekSieciOtwieraZakladkeWedlugWlasciciela(bool zeZrodlaCWU)
         {
-            MainWindowTests.NaWatkuOkna(glowne =>
+            Pomocnicy.NaWatkuOkna(glowne =>
             {
                 OdcinekSieci odcinek = new OdcinekSieci();
                 FormularzOdcinekSieci edytor = new FormularzOdcinekSieci(false, zeZrodlaCWU, new Lokal());
@@ -71,7 +71,7 @@ namespace ALLARA.Tests
         [InlineData(true)]
         public void ElementPojemnosciowyOtwieraZakladkeWedlugWlasciciela(bool zeZrodlaCWU)
         {
-            MainWindowTests.NaWatkuOkna(glowne =>
+            Pomocnicy.NaWatkuOkna(glowne =>
             {
                 ElementPojemnosciowy element = new ElementPojemnosciowy();
                 FormularzElementPojemnosciowy edytor = new FormularzElementPojemnosciowy(false, zeZrodlaCWU, new Lokal());
@@ -100,7 +100,7 @@ namespace ALLARA.Tests
         [Fact]
         public void SprawnoscWytworzeniaZPomocyTrafiaDoZrodla()
         {
-            MainWindowTests.NaWatkuOkna(glowne =>
+            Pomocnicy.NaWatkuOkna(glowne =>
             {
                 ZrodloCieplaNaCOlubWent nowe = new ZrodloCieplaNaCOlubWent();
                 FormularzZrodloCiepla form = new FormularzZrodloCiepla("Lokal 1", KlasaBudynkuNFOS.Nieokreslona, RodzajBudynkuMieszkalnegoNFOS.Nieokreslony);
@@ -109,12 +109,12 @@ namespace ALLARA.Tests
                 form.ZasubskrybujSieNaWlasciwosci(nowe);
                 nowe.OdswiezWszystkieDane();
 
-                MainWindowTests.OdpowiedzNaOkno(f => f == form, e =>
+                Pomocnicy.OdpowiedzNaOkno(f => f == form, e =>
                 {
                     form.TB_Id.Text = "K1";
                     form.CB_NosnikEnergii.Text = "gaz ziemny";
                     // Kotły kondensacyjne, parametry 70/55 °C
-                    MainWindowTests.OdpowiedzNaOkno(f => f is PomocSprWytwarzaniaCO, MainWindowTests.Kliknij("96"));
+                    Pomocnicy.OdpowiedzNaOkno(f => f is PomocSprWytwarzaniaCO, Pomocnicy.Kliknij("96"));
                     form.B_SprWytw.PerformClick();
                     form.B_OK.PerformClick();
                 });

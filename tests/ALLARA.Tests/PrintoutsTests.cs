@@ -1,17 +1,15 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using ALLARA.Kontroler;
 using ALLARA.Model;
 using ALLARA.Widok;
 using ALLARA.Wydruki.GeneratorWydrukow;
 using Xunit;
+using static ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
@@ -24,45 +22,6 @@ namespace ALLARA.Tests
     /// </summary>
     public class PrintoutsTests
     {
-        private const BindingFlags Prywatne = BindingFlags.NonPublic | BindingFlags.Static;
-
-        private static void NaWatku(Action test)
-        {
-            Exception blad = null;
-            Thread watek = new Thread(() =>
-            {
-                try
-                {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
-                    test();
-                }
-                catch (Exception e) { blad = e; }
-            });
-            watek.SetApartmentState(ApartmentState.STA);
-            watek.Start();
-            watek.Join();
-            if (blad != null) throw new Exception(blad.ToString(), blad);
-        }
-
-        /// <summary>
-        /// The main window and its controllers as Program.Main joins them, with the project opened by the program's
-        /// own opening code.
-        /// </summary>
-        private static FormularzGlowny OknoZProjektem(CertyfikatEnergetyczny certyfikat)
-        {
-            Konfiguracja.ReinicjalizujKonfiguracje();
-            FormularzGlowny okno = new FormularzGlowny();
-            typeof(Program).GetField("formularzGlowny", Prywatne).SetValue(null, okno);
-            Program.k_Menu = new KontrolerMenu();
-            Program.k_Certyfikator = new Certyfikator();
-            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-            okno.Show();
-            Application.DoEvents();
-            Program.OtworzProjekt(certyfikat);
-            Application.DoEvents();
-            return okno;
-        }
-
         /// <summary>
         /// Answers every modal window that shows up while the printout runs (the missing certifier's card
         /// question) with its Yes button, as a person who wants the printout does.
@@ -81,20 +40,6 @@ namespace ALLARA.Tests
             };
             zegar.Start();
             return zegar;
-        }
-
-        private static string TekstyOkna(Control c)
-        {
-            return c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(TekstyOkna));
-        }
-
-        private static System.Collections.Generic.IEnumerable<Button> Przyciski(Control c)
-        {
-            foreach (Control d in c.Controls)
-            {
-                if (d is Button) yield return (Button)d;
-                foreach (Button b in Przyciski(d)) yield return b;
-            }
         }
 
         /// <summary>The program's messages while the last printout ran, shown when a file is missing.</summary>
@@ -413,10 +358,7 @@ namespace ALLARA.Tests
             string[] spbt = null;
             NaWatku(() =>
             {
-                Konfiguracja.ReinicjalizujKonfiguracje();
-                string dane = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "dane"));
-                ALLARA.InstalujDane.Program.Main(new[] { dane });
-                typeof(Program).GetMethod("SpopulujBazyDanych", Prywatne).Invoke(null, null);
+                WczytajBazyDanych();
                 CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
                 Program.certyfikat = certyfikat;
                 Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();

@@ -12,7 +12,7 @@ using ALLARA.Widok;
 using ALLARA.Widok.Obrysowywanie;
 using Obrysowywanie.Widok;
 using Xunit;
-using Okno = ALLARA.Tests.MainWindowTests;
+using Okno = ALLARA.Tests.Pomocnicy;
 
 namespace ALLARA.Tests
 {
