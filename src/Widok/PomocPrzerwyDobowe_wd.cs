@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace ALLARA.Widok
@@ -6,24 +5,13 @@ namespace ALLARA.Widok
     /// <summary>
     /// Współczynnik korekcyjny wd uwzględniający przerwy w ogrzewaniu w ciągu doby: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
-    public partial class PomocPrzerwyDobowe_wd : Form
+    public partial class PomocPrzerwyDobowe_wd : PomocWartosc
     {
-        /// <summary>
-        /// Stays -1 until a button is clicked, so the caller can tell a closed dialog from a choice.
-        /// </summary>
-        internal decimal wybranaWartosc = -1;
-
         public PomocPrzerwyDobowe_wd()
         {
             InitializeComponent();
             // Locks the window at its designed size.
             MaximumSize = Size;
-        }
-
-        private void button_Click(object sender, EventArgs e)
-        {
-            // The button's text is the value, parsed with the current culture.
-            wybranaWartosc = decimal.Parse((sender as Button).Text);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace ALLARA.Widok
@@ -6,24 +5,13 @@ namespace ALLARA.Widok
     /// <summary>
     /// Współczynnik korekcyjny cr: typowe wartości do wyboru; kliknięty przycisk zwraca swoją wartość.
     /// </summary>
-    public partial class PomocWspCR : Form
+    public partial class PomocWspCR : PomocWartosc
     {
-        /// <summary>
-        /// Stays -1 until a button is clicked, so the caller can tell a closed dialog from a choice.
-        /// </summary>
-        internal decimal wybranaWartosc = -1;
-
         public PomocWspCR()
         {
             InitializeComponent();
             // Locks the window at its designed size.
             MaximumSize = Size;
-        }
-
-        private void button_Click(object sender, EventArgs e)
-        {
-            // The button's text is the value, parsed with the current culture.
-            wybranaWartosc = decimal.Parse((sender as Button).Text);
         }
     }
 }
