@@ -83,10 +83,10 @@ namespace ALLARA.Widok
                     zrodloCiepla.NosnikEnergiiKoncowej,
                     rodzajZrodlaCieplnego,
                     zd.wynikiMocIenergia != null ? Math.Round(zd.wynikiMocIenergia.QK, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataZmienna != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.oplataZmienna, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataZmienna != ALLARA.Model.KosztyCiepla.kosztyZmienne_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.oplataZmienna, 2).ToString("0.00") : "?",
                     zd.wynikiMocIenergia != null ? Math.Round(zd.wynikiMocIenergia.moc / 1000, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataStala != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.oplataStala, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.abonament != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.abonament, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataStala != ALLARA.Model.KosztyCiepla.kosztyStale_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.oplataStala, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.abonament != ALLARA.Model.KosztyCiepla.abonament_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.abonament, 2).ToString("0.00") : "?",
                 });
                 if (rodzajZrodlaCieplnego == "?")
                     lvi.ImageIndex = -1;
@@ -124,10 +124,10 @@ namespace ALLARA.Widok
                     zrodloCiepla.NosnikEnergiiKoncowej,
                     rodzajZrodlaCieplnego,
                     zd.wynikiMocIenergia != null ? Math.Round(zd.wynikiMocIenergia.QK, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataZmienna != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.oplataZmienna, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataZmienna != ALLARA.Model.KosztyCiepla.kosztyZmienne_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.oplataZmienna, 2).ToString("0.00") : "?",
                     zd.wynikiMocIenergia != null ? Math.Round(zd.wynikiMocIenergia.moc / 1000, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataStala != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.oplataStala, 2).ToString("0.00") : "?",
-                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.abonament != (decimal)-1 ? Math.Round(zd.wynikiOplatyJednostkowe.abonament, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.oplataStala != ALLARA.Model.KosztyCiepla.kosztyStale_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.oplataStala, 2).ToString("0.00") : "?",
+                    zd.wynikiOplatyJednostkowe != null && zd.wynikiOplatyJednostkowe.abonament != ALLARA.Model.KosztyCiepla.abonament_C_NIEPOPRAWNY ? Math.Round(zd.wynikiOplatyJednostkowe.abonament, 2).ToString("0.00") : "?",
                 });
                 if (rodzajZrodlaCieplnego == "?")
                     lvi.ImageIndex = -1;

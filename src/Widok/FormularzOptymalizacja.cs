@@ -356,10 +356,10 @@ namespace ALLARA.Widok
                             Math.Round(otwor.WspU_NUM, Stale.SC_NstRPU).ToString("0.000"),
                             Math.Round(otwor.Wsp_g_NUM, Stale.SC_NstRPU).ToString("0.00"),
                             Math.Round(otwor.wyniki.powierzchniaLaczna, Stale.SC_NstRPow).ToString("0.00"),
-                            (otworIter.WspPrzeplywu_a_NUM.Equals(-1)) ? ((otworIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(otworIter.WspPrzeplywu_a_NUM, Stale.SC_NstRW).ToString("0.0"),
-                            (otworIter.DlugoscSzczelin_l_NUM.Equals(-1)) ? ((otworIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(otworIter.DlugoscSzczelin_l_NUM, Stale.SC_NstRdl).ToString("0.00"),
-                            (otworIter.WspCr_NUM.Equals(-1)) ? ((otworIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(otworIter.WspCr_NUM, Stale.SC_NstRdl).ToString("0.00"),
-                            (otworIter.WspCm_NUM.Equals(-1)) ? ((otworIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(otworIter.WspCm_NUM, Stale.SC_NstRdl).ToString("0.00")                                                        
+                            (otworIter.WspPrzeplywu_a_NUM == ALLARA.Model.OGOopt.wspPrzeplywu_a_NIEPOPRAWNY) ? ((otworIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(otworIter.WspPrzeplywu_a_NUM, Stale.SC_NstRW).ToString("0.0"),
+                            (otworIter.DlugoscSzczelin_l_NUM == ALLARA.Model.OGOopt.dlugoscSzczelin_l_NIEPOPRAWNY) ? ((otworIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(otworIter.DlugoscSzczelin_l_NUM, Stale.SC_NstRdl).ToString("0.00"),
+                            (otworIter.WspCr_NUM == ALLARA.Model.OGOopt.wspCr_NIEPOPRAWNY) ? ((otworIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(otworIter.WspCr_NUM, Stale.SC_NstRdl).ToString("0.00"),
+                            (otworIter.WspCm_NUM == ALLARA.Model.OGOopt.wspCm_NIEPOPRAWNY) ? ((otworIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(otworIter.WspCm_NUM, Stale.SC_NstRdl).ToString("0.00")                                                        
                         });
                 LVI.ImageIndex = otworIter.CzyOptymalizowac.GetHashCode();
                 LV.Items.Add(LVI);
@@ -486,10 +486,10 @@ namespace ALLARA.Widok
                                 orientacja,
                                 (goIter.CzyUsredniowazone) ? Math.Round(Kontroler.K_OptymalizacjaHelper.ObliczSredniowazoneU(goIter), Stale.SC_NstRPU).ToString("0.000") : Math.Round(goIter.WspU_NUM, Stale.SC_NstRPU).ToString("0.000"),
                                 Math.Round(Kontroler.K_OptymalizacjaHelper.PowierzchniaCalkowita(goIter), Stale.SC_NstRPow).ToString("0.00"),
-                                (goIter.WspPrzeplywu_a_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.WspPrzeplywu_a_NUM, Stale.SC_NstRW).ToString("0.0"),
-                                (goIter.DlugoscSzczelin_l_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.DlugoscSzczelin_l_NUM, Stale.SC_NstRdl).ToString("0.00"),
-                                (goIter.WspCr_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(goIter.WspCr_NUM, Stale.SC_NstRdl).ToString("0.00"),
-                                (goIter.WspCm_NUM.Equals(-1)) ? ((goIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu == "WENT") ? "?" : "-") : Math.Round(goIter.WspCm_NUM, Stale.SC_NstRdl).ToString("0.00")     
+                                (goIter.WspPrzeplywu_a_NUM == ALLARA.Model.OGOopt.wspPrzeplywu_a_NIEPOPRAWNY) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.WspPrzeplywu_a_NUM, Stale.SC_NstRW).ToString("0.0"),
+                                (goIter.DlugoscSzczelin_l_NUM == ALLARA.Model.OGOopt.dlugoscSzczelin_l_NIEPOPRAWNY) ? ((goIter.CzyOptymalizowac == Bool3.Tak) ? "?" : "-") : Math.Round(goIter.DlugoscSzczelin_l_NUM, Stale.SC_NstRdl).ToString("0.00"),
+                                (goIter.WspCr_NUM == ALLARA.Model.OGOopt.wspCr_NIEPOPRAWNY) ? ((goIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu=="WENT") ? "?" : "-") : Math.Round(goIter.WspCr_NUM, Stale.SC_NstRdl).ToString("0.00"),
+                                (goIter.WspCm_NUM == ALLARA.Model.OGOopt.wspCm_NIEPOPRAWNY) ? ((goIter.CzyOptymalizowac == Bool3.Tak && rodzajOtworu == "WENT") ? "?" : "-") : Math.Round(goIter.WspCm_NUM, Stale.SC_NstRdl).ToString("0.00")     
                             });
                     LVI.ImageIndex = goIter.CzyOptymalizowac.GetHashCode();
                     LV.Items.Add(LVI);
