@@ -218,6 +218,56 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void OknoAudytuPokazujeBrakDanychJakoZnakZapytaniaLubKreske()
+        {
+            NaWatku(() =>
+            {
+                WczytajBazyDanych();
+                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+                Program.certyfikat = certyfikat;
+                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
+                Certyfikator certyfikator = new Certyfikator();
+                certyfikator.PodlinkujObiektDanych(certyfikat);
+                certyfikator.WynikiObliczenBudynku(false);
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
+                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
+                kontroler.OdswiezZrodlaCiepla();
+                kontroler.ObliczZrodlaCieplaMocIenergia();
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                kontroler.OdswiezPrzegrody();
+                kontroler.OdswiezStolarke();
+                optymalizacja.OdswiezWszystkieDane();
+                Func<ListView, int, string[]> komorki = (lv, od) => lv.Items.Cast<ListViewItem>()
+                    .SelectMany(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(od).Select(s => s.Text)).ToArray();
+
+                // No heat costs and no window audit data: the charges show "?", the window's a, l, cr and cm "-".
+                Assert.NotEmpty(form.LV_StolarkaNiezgrupowana.Items);
+                Assert.All(komorki(form.LV_StolarkaNiezgrupowana, 10), t => Assert.Equal("-", t));
+                Assert.All(new[] { 5, 7, 8 }, k => Assert.Equal("?", form.LV_ZrodlaCieplaCOiWent.Items[0].SubItems[k].Text));
+
+                foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent)
+                {
+                    z.Koszty.KosztyZmienne_C = "50";
+                    z.Koszty.KosztyStale_C = "3000";
+                    z.Koszty.Abonament_C = "12";
+                }
+                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                optymalizacja.OtworyNiezgrupowane[0].WspPrzeplywu_a = "0,5";
+                form.OdswiezZrodlaCieplaNaCOiWent();
+                form.OdswiezStolarkeNiezgrupowana();
+                Assert.Equal(new[] { "50,00", "3000,00", "12,00" }, new[] { 5, 7, 8 }.Select(k => form.LV_ZrodlaCieplaCOiWent.Items[0].SubItems[k].Text));
+                Assert.Equal("0,5", form.LV_StolarkaNiezgrupowana.Items[0].SubItems[10].Text);
+                kontroler.OdsubskrybujSieOdKontrolek();
+                form.OdsubskrybujSieOdWlasciwosci();
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void OszczednoscWariantuWynikaZPoprawionegoU()
         {
             NaWatku(() =>
