@@ -1539,7 +1539,7 @@ namespace ALLARA.Widok
             // 
             // CH_KategorieZyskow_1
             // 
-            this.CH_KategorieZyskow_1.Text = "Ciepło [W]";
+            this.CH_KategorieZyskow_1.Text = "Ciepło [kW]";
             this.CH_KategorieZyskow_1.Width = 90;
             // 
             // CH_KategorieZyskow_2
@@ -1579,7 +1579,7 @@ namespace ALLARA.Widok
             // 
             // CH_ZrodlaZyskow_1
             // 
-            this.CH_ZrodlaZyskow_1.Text = "Ciepło [W]";
+            this.CH_ZrodlaZyskow_1.Text = "Ciepło [kW]";
             this.CH_ZrodlaZyskow_1.Width = 100;
             // 
             // CH_ZrodlaZyskow_2

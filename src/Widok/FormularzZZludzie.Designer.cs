@@ -161,12 +161,18 @@ namespace ALLARA.Widok {
 			// 
 			// CB_RodzajPracy
 			// 
+			this.CB_RodzajPracy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.CB_RodzajPracy.FormattingEnabled = true;
 			this.CB_RodzajPracy.Items.AddRange(new object[] {
-			"praca siedząca",
-			"praca lekka",
-			"praca średnio ciężka",
-			"praca ciężka"});
+			"odpoczynek w postawie siedzącej",
+			"odpoczynek w postawie stojącej",
+			"praca biurowa, praca krawiecka (aktywność umiarkowana); praca lekka",
+			"pracownik w postawie stojącej (aktywność mała); praca lekka",
+			"pracownik w postawie stojącej (aktywność duża); praca lekka",
+			"praca siedząca w fabryce; praca lekka",
+			"mechanik, malarz pokojowy; praca średnio-ciężka",
+			"obsługa w restauracji; praca bardzo aktywna; praca ciężka",
+			"osoby w szybkim tańcu; praca bardzo ciężka"});
 			this.CB_RodzajPracy.Location = new System.Drawing.Point(238, 147);
 			this.CB_RodzajPracy.Name = "CB_RodzajPracy";
 			this.CB_RodzajPracy.Size = new System.Drawing.Size(300, 21);

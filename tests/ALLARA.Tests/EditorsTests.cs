@@ -3,6 +3,7 @@ using System.IO;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using ALLARA.Kontroler;
 using ALLARA.Model;
 using ALLARA.Widok;
 using ALLARA.Widok.KalkWspU;
@@ -417,6 +418,65 @@ namespace ALLARA.Tests
                 Assert.Equal(SasiedztwaPrzegrody.PrzestrzenNieogrzewana, zapisana.Sasiedztwo);
                 Assert.Equal(50m, zapisana.ZyskiZprzyleglejStrefy.ZyskiWewnetrzne_NUM);
                 Assert.Equal(10m, zapisana.ZyskiZprzyleglejStrefy.ZyskiOdSlonca_12_NUM);
+            });
+        }
+
+        /// <summary>
+        /// Two people sources of two activities, added through the people dialog opened from the gains of a room in an
+        /// office unit: the room's gains list shows the heat of both, and the unit's computed internal gains hold them.
+        /// </summary>
+        [Fact]
+        public void ZyskiOdLudziWidacWLiscieIWObliczeniuLokalu()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny projekt = CalculationTests.ProjektRecznie(0.10m);
+                projekt.budynek.PrzeznaczenieBudynkuWT2014 = PrzeznaczenieBudynku2014.Biurowy;
+                FormularzGlowny okno = OknoZProjektem(projekt);
+                try
+                {
+                    PokazZakladke(okno, "TP_Lokale");
+                    Zaznacz(okno.LV_Lokale, 0);
+                    string[] zrodla = null;
+                    OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                    {
+                        Kontrolka<RadioButton>(pokoj, "RB_MocObliczeniowa").Checked = true;
+                        Zaznacz(Kontrolka<ListView>(pokoj, "LV_KategorieZyskow"), 0);
+                        OdpowiedzNaOkno(f => f is FormularzZZludzie, ludzie =>
+                        {
+                            ComboBox rodzaj = Kontrolka<ComboBox>(ludzie, "CB_RodzajPracy");
+                            rodzaj.SelectedIndex = 0;
+                            Wpisz(ludzie, "TB_Nazwa", "goście");
+                            Wpisz(ludzie, "TB_Ilosc", "2");
+                            Wpisz(ludzie, "TB_WspJednoczesnosci", "1");
+                            KliknijW(ludzie, "B_Dodaj");
+                            rodzaj.SelectedIndex = 3;
+                            Wpisz(ludzie, "TB_Nazwa", "obsługa");
+                            Wpisz(ludzie, "TB_Ilosc", "1");
+                            KliknijW(ludzie, "B_Dodaj");
+                            KliknijW(ludzie, "B_OK");
+                        });
+                        KliknijW(pokoj, "B_DodajZrodloZyskow");
+                        zrodla = Kontrolka<ListView>(pokoj, "LV_ZrodlaZyskow").Items.Cast<ListViewItem>()
+                            .Select(i => i.Text + "/" + i.SubItems[1].Text).ToArray();
+                        KliknijW(pokoj, "B_OK");
+                    });
+                    Podwojnie(okno.LV_Pomieszczenia, 0);
+
+                    // At 20 °C: 2 x (86,0 + 40,0 x 2500 / 3600) / 1000 and 1 x (101,2 + 110,0 x 2500 / 3600) / 1000 kW.
+                    Assert.Equal(new[] { "goście/0,23", "obsługa/0,18" }, zrodla);
+                    Lokal lokal = Program.certyfikat.budynek.Lokale[0];
+                    Assert.Equal(new[] { "odpoczynek w postawie siedzącej", "pracownik w postawie stojącej (aktywność mała); praca lekka" },
+                        lokal.Pomieszczenia[0].ZrodlaZyskowCiepla.Cast<ZZludzie>().Select(z => z.RodzajPracy).ToArray());
+
+                    Certyfikator certyfikator = new Certyfikator();
+                    certyfikator.PodlinkujObiektDanych(Program.certyfikat);
+                    certyfikator.WynikiObliczenBudynku(false);
+                    // The people's yearly gains [kWh] and the kitchen's 6,8 W/m² of the building over 25 m² and 8760 h.
+                    decimal zyskiLudzi = lokal.Pomieszczenia[0].ZrodlaZyskowCiepla.Sum(z => z.Zyski(20m));
+                    Assert.Equal(Math.Round(zyskiLudzi + 6.8m * 25m * 8760m / 1000m, 2), Math.Round(lokal.wynikiCieplo.wewnetrzneZyskiCiepla[0], 2));
+                }
+                finally { okno.Dispose(); }
             });
         }
     }
