@@ -515,7 +515,7 @@ namespace ALLARA.Tests
                 {
                     fLudzie.TB_Nazwa.Text = "domownicy";
                     fLudzie.TB_Ilosc.Text = "4";
-                    fLudzie.CB_RodzajPracy.Text = "praca siedząca";
+                    fLudzie.CB_RodzajPracy.Text = "praca siedząca w fabryce; praca lekka";
                     fLudzie.TB_WspJednoczesnosci.Text = "0,8";
                     fLudzie.NUD_CzasWnocy.Value = 10;
                     fLudzie.B_Dodaj.PerformClick();
@@ -543,7 +543,7 @@ namespace ALLARA.Tests
                 ZZludzie l = (ZZludzie)pomieszczenie.ZrodlaZyskowCiepla[0];
                 Assert.Equal("domownicy", l.Nazwa);
                 Assert.Equal(4m, l.Ilosc_NUM);
-                Assert.Equal("praca siedząca", l.RodzajPracy);
+                Assert.Equal("praca siedząca w fabryce; praca lekka", l.RodzajPracy);
                 Assert.Equal(10u, l.CzasWnocy);
                 ZZoswietlenie o = (ZZoswietlenie)pomieszczenie.ZrodlaZyskowCiepla[1];
                 Assert.Equal(60m, o.Moc_NUM);
