@@ -2954,6 +2954,11 @@ namespace ALLARA.Widok
             this.CB_StacjaMeteorologicznaOptymalizacja.Size = new System.Drawing.Size(140, 21);
             this.CB_StacjaMeteorologicznaOptymalizacja.TabIndex = 70;
             this.CB_StacjaMeteorologicznaOptymalizacja.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_StacjaMeteorologicznaOptymalizacja.Items.AddRange(new object[] {
+            "j.w.",
+            "Aleksandrowice",
+            "Wałcz",
+            "Zgorzelec"});
             this.CB_StacjaMeteorologicznaOptymalizacja.FormattingEnabled = true;
             // 
             // L_StacjaMeteorologicznaOptymalizacja

@@ -19,7 +19,7 @@ namespace ALLARA.Widok
             MaximumSize = Size;
             Text = Stale.NazwaProgramu + " - historia wersji";
             TB_Historia.Text = string.Format("{0}, wersja {1}{2}{2}Zmiany wprowadzone w kolejnych wersjach programu opisują dokumenty \"Co nowego\" dostępne w menu Pomoc | Poradniki i nowości:{2}- wersja 5.5{2}- wersja 5.4{2}- wersja 4.2{2}- wersja 3.5{2}- wersja 3.1{2}- wersja 2.2.9{2}- wersja 2.2{2}- wersja 2",
-                Stale.NazwaProgramu, Application.ProductVersion, Environment.NewLine);
+                Stale.NazwaProgramu, Stale.WersjaProgramu, Environment.NewLine);
         }
 
         private void P_OKanuluj_Paint(object sender, PaintEventArgs e)

@@ -19,7 +19,7 @@ namespace ALLARA.Widok
             MaximumSize = Size;
             Text = Stale.NazwaProgramu + " - o programie";
             L_NazwaProgramu.Text = Stale.NazwaProgramu;
-            L_Wersja.Text = "Wersja " + Application.ProductVersion;
+            L_Wersja.Text = "Wersja " + Stale.WersjaProgramu;
             L_Tryb.Text = Program.CzyDemo(true) == WersjaProgramu.Demo ? "Program działa w trybie demonstracyjno-edukacyjnym." : "Program działa w trybie pełnym.";
         }
 

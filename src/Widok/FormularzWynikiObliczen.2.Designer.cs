@@ -557,8 +557,10 @@ namespace ALLARA.Widok
             this.B_Optymalizuj.Size = new System.Drawing.Size(150, 60);
             this.B_Optymalizuj.TabIndex = 11;
             this.B_Optymalizuj.TabStop = false;
+            this.B_Optymalizuj.Text = "Optymalizacja";
             this.B_Optymalizuj.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.B_Optymalizuj.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.TT.SetToolTip(this.B_Optymalizuj, "uruchom moduł optymalizacyjny");
             this.B_Optymalizuj.UseVisualStyleBackColor = true;
             this.B_Optymalizuj.Click += new System.EventHandler(this.B_Optymalizuj_Click);
             // 
@@ -570,6 +572,7 @@ namespace ALLARA.Widok
             this.B_Nfos.Size = new System.Drawing.Size(150, 60);
             this.B_Nfos.TabIndex = 12;
             this.B_Nfos.TabStop = false;
+            this.B_Nfos.Text = "Weryfikacja NFOŚ";
             this.B_Nfos.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.B_Nfos.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.TT.SetToolTip(this.B_Nfos, "uruchom moduł weryfikacyjny NFOŚ");

@@ -217,6 +217,76 @@ namespace ALLARA.Tests
             });
         }
 
+        /// <summary>
+        /// The audit station picked in the main window is the one the audit of the computed project reads: Wałcz
+        /// gives its own heating days and other results than "j.w." for the certificate's station, Warszawa. The
+        /// choice is saved with the project and shown again when the project opens.
+        /// </summary>
+        [Fact]
+        public void StacjaAudytuWybranaWOknieGlownymZmieniaWynikiIZostajeWProjekcie()
+        {
+            NaWatkuOkna(okno =>
+            {
+                Program.OtworzProjekt(CalculationTests.ProjektRecznie(0.05m));
+                CertyfikatEnergetyczny certyfikat = Program.certyfikat;
+                Program.k_Certyfikator.WynikiObliczenBudynku(false);
+                // The audit window joined as WynikiObliczenBudynku joins it, heat bought at 50 zł/GJ and 3000 zł/MW a
+                // month, water and sewage prices, no improvement, and its results asked for with its button.
+                Func<WynikiOptymalizacji> audyt = () =>
+                {
+                    Optymalizacja optymalizacja = new Optymalizacja();
+                    K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+                    FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
+                    kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
+                    form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
+                    kontroler.OdswiezZrodlaCiepla();
+                    kontroler.ObliczZrodlaCieplaMocIenergia();
+                    kontroler.OdswiezPrzegrody();
+                    kontroler.OdswiezStolarke();
+                    optymalizacja.OdswiezWszystkieDane();
+                    foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
+                    {
+                        z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
+                        z.Koszty.KosztyZmienne_C = "50";
+                        z.Koszty.KosztyStale_C = "3000";
+                        z.Koszty.Abonament_C = "0";
+                    }
+                    kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+                    optymalizacja.KosztyWody = "10";
+                    optymalizacja.KosztySciekow = "8";
+                    foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane) p.CzyOptymalizowac = Bool3.Nie;
+                    foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
+                    OdpowiedzNaOkno(wyniki => wyniki.Close());
+                    form.Show();
+                    form.B_Wyniki.PerformClick();
+                    kontroler.OdsubskrybujSieOdKontrolek();
+                    form.OdsubskrybujSieOdWlasciwosci();
+                    form.Close();
+                    return optymalizacja.wyniki;
+                };
+                WynikiOptymalizacji jw = audyt();
+
+                okno.CB_StacjaMeteorologicznaOptymalizacja.SelectedItem = "Wałcz";
+                WynikiOptymalizacji walcz = audyt();
+
+                Assert.Equal("Warszawa", jw.stacjaMeteorologiczna);
+                Assert.Equal("Wałcz", walcz.stacjaMeteorologiczna);
+                // Wałcz's heating days are read, not twelve zeros, and they change the ventilation heat demand.
+                Assert.Equal(31u, walcz.liczbyDniOgrzewania[0]);
+                Assert.NotEqual(jw.liczbyDniOgrzewania, walcz.liczbyDniOgrzewania);
+                Assert.NotEqual(jw.zapotrzebowanieNaCieploNaWentBudynku, walcz.zapotrzebowanieNaCieploNaWentBudynku);
+
+                string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AuditTests" + Stale.RozszerzeniePliku);
+                Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
+                OdpowiedzNaOkno(Komunikat, Kliknij("Nie", "No"));
+                okno.MI_Nowy.PerformClick();
+                Assert.Equal("j.w.", okno.CB_StacjaMeteorologicznaOptymalizacja.SelectedItem);
+                Program.k_Menu.OtworzProjekt(plik);
+                Assert.Equal("Wałcz", Program.certyfikat.srodowisko.StacjaMeteorologicznaOptymalizacja);
+                Assert.Equal("Wałcz", okno.CB_StacjaMeteorologicznaOptymalizacja.SelectedItem);
+            });
+        }
+
         [Fact]
         public void OszczednoscWariantuWynikaZPoprawionegoU()
         {
