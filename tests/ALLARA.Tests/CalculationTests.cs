@@ -355,5 +355,61 @@ namespace ALLARA.Tests
                 Assert.Contains("[Budynek] Brak danych: krotność wymiany powietrza n50", Komunikaty());
             });
         }
+
+        /// <summary>
+        /// A room cooled by an air conditioner, with the weather station picked in the main window from the environmental
+        /// data file: the model check passes, the detailed results show a cooling need, and the final energy for cooling
+        /// follows the source's ESEER (EK = QC,nd / ESEER with the other efficiencies at 100%).
+        /// </summary>
+        [Fact]
+        public void ChlodzeniePokojuWedlugESEER()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                Lokal lokal = certyfikat.budynek.Lokale[0];
+                lokal.TemperaturaWewnetrznaChlodzenie = "25";
+                lokal.Pomieszczenia[0].TemperaturaWewnetrznaChlodzenie = "25";
+                ZrodloChlodu klimatyzator = new ZrodloChlodu();
+                klimatyzator.Nazwa = "klimatyzator";
+                klimatyzator.Producent = "producent";
+                klimatyzator.NosnikEnergiiKoncowej = "energia elektryczna - produkcja mieszana";
+                klimatyzator.WspolczynnikNakladu_w = "3";
+                klimatyzator.UdzialZrodla = 100;
+                klimatyzator.SprawnoscAkumulacji = 100;
+                klimatyzator.SprawnoscTransportu = 100;
+                klimatyzator.SprawnoscRegulacjiIwykorzystania = 100;
+                klimatyzator.WspESEER = "3";
+                lokal.Pomieszczenia[0].DodajZrodloChlodu(klimatyzator);
+
+                FormularzGlowny okno = OknoZProjektem(certyfikat);
+                try
+                {
+                    okno.CB_StacjaMeteorologiczna.SelectedIndex = okno.CB_StacjaMeteorologiczna.FindStringExact("Warszawa Okęcie");
+                    Application.DoEvents();
+                    // The rows "chłodzenie" of useful (1) and final (5) energy [kWh/rok] in the detailed results.
+                    Func<string[]> chlodzenie = () =>
+                    {
+                        Oblicz(certyfikat);
+                        Assert.DoesNotContain("[Budynek] Brak danych klimatycznych dla trybu chłodzenia", Komunikaty());
+                        using (FormularzWynikiObliczen wyniki = new FormularzWynikiObliczen(certyfikat, true, null))
+                        {
+                            wyniki.Show();
+                            return new[] { wyniki.LV_BudynekEnergia.Items[1].SubItems[1].Text, wyniki.LV_BudynekEnergia.Items[5].SubItems[1].Text };
+                        }
+                    };
+                    string[] eseer3 = chlodzenie();
+                    decimal qcnd = certyfikat.budynek.wynikiCertyfikat.energiaUzytkowa.chlodzenie[0];
+                    klimatyzator.WspESEER = "4,5";
+                    string[] eseer45 = chlodzenie();
+
+                    Assert.True(qcnd > 0);
+                    Assert.Equal(Math.Round(qcnd, 2).ToString("0.00"), eseer3[0]);
+                    Assert.Equal(Math.Round(qcnd / 3m, 2).ToString("0.00"), eseer3[1]);
+                    Assert.Equal(Math.Round(qcnd / 4.5m, 2).ToString("0.00"), eseer45[1]);
+                }
+                finally { okno.Dispose(); }
+            });
+        }
     }
 }
