@@ -104,45 +104,71 @@ namespace ALLARA.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>
+        /// The hand-made project of CalculationTests, registered with the program's controllers and computed as the
+        /// results window has it when it opens the audit.
+        /// </summary>
+        internal static CertyfikatEnergetyczny ObliczonyProjekt()
+        {
+            WczytajBazyDanych();
+            CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+            Program.certyfikat = certyfikat;
+            Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
+            Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
+            Certyfikator certyfikator = new Certyfikator();
+            certyfikator.PodlinkujObiektDanych(certyfikat);
+            certyfikator.WynikiObliczenBudynku(false);
+            return certyfikat;
+        }
+
+        /// <summary>
+        /// The audit window joined as WynikiObliczenBudynku joins it for a new audit, with the project's heat sources,
+        /// partitions and openings read in.
+        /// </summary>
+        internal static FormularzOptymalizacja OknoAudytu(CertyfikatEnergetyczny certyfikat, Optymalizacja optymalizacja, TypGenerowanegoPliku typ, out K_Optymalizacja kontroler)
+        {
+            kontroler = new K_Optymalizacja(certyfikat, typ);
+            FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
+            kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
+            form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
+            kontroler.OdswiezZrodlaCiepla();
+            kontroler.ObliczZrodlaCieplaMocIenergia();
+            kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+            kontroler.OdswiezPrzegrody();
+            kontroler.OdswiezStolarke();
+            optymalizacja.OdswiezWszystkieDane();
+            return form;
+        }
+
+        /// <summary>
+        /// Heat bought at 50 zł/GJ and 3000 zł/MW a month for every source; water and sewage prices.
+        /// </summary>
+        internal static void KupioneCieplo(Optymalizacja optymalizacja, K_Optymalizacja kontroler)
+        {
+            foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
+            {
+                z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
+                z.Koszty.KosztyZmienne_C = "50";
+                z.Koszty.KosztyStale_C = "3000";
+                z.Koszty.Abonament_C = "0";
+            }
+            kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
+            optymalizacja.KosztyWody = "10";
+            optymalizacja.KosztySciekow = "8";
+        }
+
         [Fact]
         public void AudytObliczonegoProjektuWskazujeOptymalneUlepszenia()
         {
             NaWatku(() =>
             {
-                WczytajBazyDanych();
-                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
-                Program.certyfikat = certyfikat;
-                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
-                Certyfikator certyfikator = new Certyfikator();
-                certyfikator.PodlinkujObiektDanych(certyfikat);
-                certyfikator.WynikiObliczenBudynku(false);
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt();
                 Assert.True(WeryfikatorModelu.SprawdzBudynekPrzedOptymalizacja(certyfikat, new System.Collections.Generic.List<string>()));
 
-                // The audit window joined as WynikiObliczenBudynku joins it for a new audit.
                 Optymalizacja optymalizacja = new Optymalizacja();
-                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
-                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
-                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
-                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
-                kontroler.OdswiezZrodlaCiepla();
-                kontroler.ObliczZrodlaCieplaMocIenergia();
-                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                kontroler.OdswiezPrzegrody();
-                kontroler.OdswiezStolarke();
-                optymalizacja.OdswiezWszystkieDane();
-
-                // Heat bought at 50 zł/GJ and 3000 zł/MW a month; water and sewage prices.
-                foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
-                {
-                    z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
-                    z.Koszty.KosztyZmienne_C = "50";
-                    z.Koszty.KosztyStale_C = "3000";
-                    z.Koszty.Abonament_C = "0";
-                }
-                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                optymalizacja.KosztyWody = "10";
-                optymalizacja.KosztySciekow = "8";
+                K_Optymalizacja kontroler;
+                FormularzOptymalizacja form = OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.PDF, out kontroler);
+                KupioneCieplo(optymalizacja, kontroler);
                 // The three outer walls are insulated; the roofs, floors and the window stay as they are.
                 foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane)
                 {
@@ -235,25 +261,9 @@ namespace ALLARA.Tests
                 Func<WynikiOptymalizacji> audyt = () =>
                 {
                     Optymalizacja optymalizacja = new Optymalizacja();
-                    K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
-                    FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
-                    kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
-                    form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
-                    kontroler.OdswiezZrodlaCiepla();
-                    kontroler.ObliczZrodlaCieplaMocIenergia();
-                    kontroler.OdswiezPrzegrody();
-                    kontroler.OdswiezStolarke();
-                    optymalizacja.OdswiezWszystkieDane();
-                    foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
-                    {
-                        z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
-                        z.Koszty.KosztyZmienne_C = "50";
-                        z.Koszty.KosztyStale_C = "3000";
-                        z.Koszty.Abonament_C = "0";
-                    }
-                    kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                    optymalizacja.KosztyWody = "10";
-                    optymalizacja.KosztySciekow = "8";
+                    K_Optymalizacja kontroler;
+                    FormularzOptymalizacja form = OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.PDF, out kontroler);
+                    KupioneCieplo(optymalizacja, kontroler);
                     foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane) p.CzyOptymalizowac = Bool3.Nie;
                     foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
                     OdpowiedzNaOkno(wyniki => wyniki.Close());
@@ -292,25 +302,10 @@ namespace ALLARA.Tests
         {
             NaWatku(() =>
             {
-                WczytajBazyDanych();
-                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
-                Program.certyfikat = certyfikat;
-                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
-                Certyfikator certyfikator = new Certyfikator();
-                certyfikator.PodlinkujObiektDanych(certyfikat);
-                certyfikator.WynikiObliczenBudynku(false);
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt();
                 Optymalizacja optymalizacja = new Optymalizacja();
-                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
-                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
-                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
-                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
-                kontroler.OdswiezZrodlaCiepla();
-                kontroler.ObliczZrodlaCieplaMocIenergia();
-                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                kontroler.OdswiezPrzegrody();
-                kontroler.OdswiezStolarke();
-                optymalizacja.OdswiezWszystkieDane();
+                K_Optymalizacja kontroler;
+                FormularzOptymalizacja form = OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.PDF, out kontroler);
                 Func<ListView, int, string[]> komorki = (lv, od) => lv.Items.Cast<ListViewItem>()
                     .SelectMany(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(od).Select(s => s.Text)).ToArray();
 

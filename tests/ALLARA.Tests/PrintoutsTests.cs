@@ -358,36 +358,11 @@ namespace ALLARA.Tests
             string[] spbt = null;
             NaWatku(() =>
             {
-                WczytajBazyDanych();
-                CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
-                Program.certyfikat = certyfikat;
-                Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
-                Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
-                Certyfikator certyfikator = new Certyfikator();
-                certyfikator.PodlinkujObiektDanych(certyfikat);
-                certyfikator.WynikiObliczenBudynku(false);
-
+                CertyfikatEnergetyczny certyfikat = AuditTests.ObliczonyProjekt();
                 Optymalizacja optymalizacja = new Optymalizacja();
-                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.HTML);
-                FormularzOptymalizacja form = new FormularzOptymalizacja(kontroler);
-                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, optymalizacja);
-                form.ZasubskrybujSieNaWlasciwosci(optymalizacja);
-                kontroler.OdswiezZrodlaCiepla();
-                kontroler.ObliczZrodlaCieplaMocIenergia();
-                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                kontroler.OdswiezPrzegrody();
-                kontroler.OdswiezStolarke();
-                optymalizacja.OdswiezWszystkieDane();
-                foreach (ZrodlaCiepla z in optymalizacja.ZrodlaCieplaNaCOiWent.Concat(optymalizacja.ZrodlaCieplaNaCWU))
-                {
-                    z.Koszty.RodzajZrodla = TypyZrodelCiepla.Cieplownia;
-                    z.Koszty.KosztyZmienne_C = "50";
-                    z.Koszty.KosztyStale_C = "3000";
-                    z.Koszty.Abonament_C = "0";
-                }
-                kontroler.ObliczZrodlaCieplaOplatyJednostkowe();
-                optymalizacja.KosztyWody = "10";
-                optymalizacja.KosztySciekow = "8";
+                K_Optymalizacja kontroler;
+                FormularzOptymalizacja form = AuditTests.OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.HTML, out kontroler);
+                AuditTests.KupioneCieplo(optymalizacja, kontroler);
                 foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane)
                 {
                     bool sciana = p.Przegroda.Przegroda.StartsWith("ściana");
