@@ -47,7 +47,7 @@ namespace ALLARA.Kontroler
                 {
                     decimal temperaturaWewnetrznaSasiada = ZnajdzTemperatureWewnSasiedniegoPomieszczeniaInnegoLokaluMOC(przegroda, budynek, przegroda.NazwaSasiedniegoLokalu);
                     wspB = 1m;
-                    srTempWewSasPomieszMOC = temperaturaWewnetrznaSasiada + srodowisko.SredniaRocznaTemperaturaZewnetrzna / 2;
+                    srTempWewSasPomieszMOC = (temperaturaWewnetrznaSasiada + srodowisko.SredniaRocznaTemperaturaZewnetrzna) / 2;
                     wspBmoc = (pomieszczenie.TemperaturaWewnetrzna - (srTempWewSasPomieszMOC)) / (pomieszczenie.TemperaturaWewnetrzna - srodowisko.TemperaturaZewnetrzna);
                     if (CzySasiedniLokalWtejSamejCzesciBuydnku(lokal, przegroda.NazwaSasiedniegoLokalu))
                     {
