@@ -184,13 +184,14 @@ namespace ALLARA.Kontroler
         private int WspNagrzewania_fRH(TypyLokali typLokalu, int czasNagrzewania, decimal zakladaneObnizenieTempWewn, MasyBudynku masaBudynku)
         {
             int[,] tablica;
-            // A heat-up time of 0 means no setback is used, so there is no extra reheat power.
-            if (czasNagrzewania == 0) // Obniżanie temperatury wewnętrznej nie jest stosowane
+            // A heat-up time of 0 or less means no setback is used, so there is no extra reheat power.
+            if (czasNagrzewania <= 0) // Obniżanie temperatury wewnętrznej nie jest stosowane
             {
                 return 0;
             }
             else
             {
+                czasNagrzewania = Math.Min(czasNagrzewania, 4);
                 if (typLokalu == TypyLokali.OgrzewanyMieszkalny)
                 {
                     // The setback is rounded up to the next table column. For example, 1.5 becomes
@@ -209,7 +210,7 @@ namespace ALLARA.Kontroler
                     tablica = new int[,] { { 11, 22, 45 }, { 6, 11, 22 }, { 4, 9, 16 }, { 2, 7, 13 } };
 
                     // Rows are heat-up times of 1 to 4 hours, and columns are the setback rounded
-                    // up to 1, 2 or 3 K. Any other heat-up time falls outside the array bounds.
+                    // up to 1, 2 or 3 K. Longer heat-up times use the 4-hour row.
                     return tablica[czasNagrzewania - 1, (int)zakladaneObnizenieTempWewn - 1];
                 }
 
