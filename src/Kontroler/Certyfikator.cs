@@ -197,8 +197,8 @@ namespace ALLARA.Kontroler
                     nazwaPlikuDoWydruku += " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
                 }
                 // DateTime.Now.ToString() follows the current culture. Colons are replaced because
-                // Windows file names cannot contain them.
-                nazwaPlikuDoWydruku += " " + DateTime.Now.ToString().Replace(":", "-");
+                // Windows file names cannot contain them; slashes are replaced as path separators.
+                nazwaPlikuDoWydruku += " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
                 nazwaPlikuDoWydruku += " DANE_DO_WYDRUKU" + Stale.RozszerzeniePlikuStudent;
                 // The directory and file name are joined by plain concatenation, so
                 // SciezkaWydrukow must already end with a path separator.
