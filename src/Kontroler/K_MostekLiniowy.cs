@@ -278,9 +278,19 @@ namespace ALLARA.Kontroler
                     if (dlgResult == DialogResult.Yes)
                     {
                         DataTable tabelaLokalnaMostkiLiniowe = Program.BazaDanychUzytkownika_MostkiLiniowe.Tables[Konfiguracja.TabelaLokalnaMostkiLiniowe];
-                        // Assumes the combo items are in the same order as the table rows. A typed
-                        // name that is not in the list gives index -1, and RemoveAt rejects it.
-                        tabelaLokalnaMostkiLiniowe.Rows.RemoveAt(formularz.CB_Nazwa.SelectedIndex);
+                        // Removes the row whose group and name match the current bridge exactly.
+                        DataRow usuwanyWiersz = null;
+                        foreach (DataRow tabelaLokalnaMostkiLiniowe_row in tabelaLokalnaMostkiLiniowe.Rows)
+                        {
+                            if (mostekLiniowy.Rodzaj == tabelaLokalnaMostkiLiniowe_row[Konfiguracja.PoleNazwaGrupy_TabelaLokalnaMostkiLiniowe].ToString()
+                                && mostekLiniowy.Nazwa == tabelaLokalnaMostkiLiniowe_row[Konfiguracja.PoleNazwaMostka_TabelaLokalnaMostkiLiniowe].ToString())
+                            {
+                                usuwanyWiersz = tabelaLokalnaMostkiLiniowe_row;
+                                break;
+                            }
+                        }
+                        if (usuwanyWiersz != null)
+                            tabelaLokalnaMostkiLiniowe.Rows.Remove(usuwanyWiersz);
                         // Commits every pending change in the table before PrzeladujMostki refills
                         // the list from it.
                         tabelaLokalnaMostkiLiniowe.AcceptChanges();
@@ -407,7 +417,7 @@ namespace ALLARA.Kontroler
 
             if (mostekLiniowy.ZrodloDanych == ZrodlaDanych.Schock)
             {
-                CB_TypLacznikaSchock_Changed(sender, e);
+                CB_TypLacznikaSchock_Changed(formularz.CB_TypLacznikaSchock, e);
             }
         }
 
