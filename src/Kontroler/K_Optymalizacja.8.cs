@@ -343,10 +343,10 @@ namespace ALLARA.Kontroler
                 sprawnoscTransportu += zc.Zrodlo.SprawnoscTransportu * zc.wynikiMocIenergia.QK;              
                 QK += zc.wynikiMocIenergia.QK;
             }
-            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU = sprawnoscCalkowitaSuma / QK;
-            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscWytworzeniaCWU = sprawnoscWytworzenia / QK;
-            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscAkumulacjiCWU = sprawnoscAkumulacji / QK;
-            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscTransportuCWU = sprawnoscTransportu / QK;
+            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU = QK == 0 ? 0 : sprawnoscCalkowitaSuma / QK;
+            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscWytworzeniaCWU = QK == 0 ? 0 : sprawnoscWytworzenia / QK;
+            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscAkumulacjiCWU = QK == 0 ? 0 : sprawnoscAkumulacji / QK;
+            usprawnienie.wynikiPrzerwyIsprawnosc.sprawnoscTransportuCWU = QK == 0 ? 0 : sprawnoscTransportu / QK;
         }
         internal void ObliczZrodlaCieplaMocIenergia()
         {
