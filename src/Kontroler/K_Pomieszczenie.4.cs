@@ -549,6 +549,7 @@ namespace ALLARA.Kontroler
                 doModyfikacji.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
             }
 
+            doModyfikacji.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
             foreach (ElementPojemnosciowy element in wzorzec.ElementyPojemnosciowe)
             {
                 doModyfikacji.ElementyPojemnosciowe.Add((ElementPojemnosciowy)element.Clone());
