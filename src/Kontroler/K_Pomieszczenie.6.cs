@@ -57,9 +57,9 @@ namespace ALLARA.Kontroler {
     private void AktualizujOtwory(Otwor oryginal, Otwor kopia, string oryginalnaNazwaPomieszczenia,
                                   Lokal lokalPomieszczenia) {
       K_PomieszczenieHelper pomOtwory = new K_PomieszczenieHelper();
-      // The flag is overwritten by every call, so only the last update's result decides whether
-      // closing without OK is blocked.
-      globalnaAktualizacja = pomOtwory.AktualizujOtwory(oryginal, kopia, pomieszczenie,
+      // The flag stays set once any update in this session was global, so closing without OK
+      // remains blocked.
+      globalnaAktualizacja |= pomOtwory.AktualizujOtwory(oryginal, kopia, pomieszczenie,
                                                         oryginalnaNazwaPomieszczenia, lokalPomieszczenia);
     }
 
