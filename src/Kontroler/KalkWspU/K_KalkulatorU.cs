@@ -1391,7 +1391,7 @@ namespace ALLARA.Kontroler.KalkWspU
                     }
                 }
                 //WYZNACZENIE OPORÓW TERMICZNYCH W KIERUNKU STRUMIENIA CIEPLNEGO
-                int iloscWarstwNiejednorodnych = LiczbaWarstwNiejednorodnych(kalkU, warstwyNiejednorodne[q], false);
+                int iloscWarstwNiejednorodnych = LiczbaWarstwNiejednorodnych(kwpcDoObliczen[q], warstwyNiejednorodne[q], false);
                 // Every inhomogeneous layer gets λ'' and R here, including those behind a well
                 // ventilated layer, because this list was gathered without stopping.
                 for (int i = 1; i <= iloscWarstwNiejednorodnych; i++)
@@ -1412,7 +1412,7 @@ namespace ALLARA.Kontroler.KalkWspU
                 // The list is refilled, now stopping at the first well ventilated layer, so only
                 // layers that count toward the total feed the two bounds below.
                 warstwyNiejednorodne[q].Clear();
-                iloscWarstwNiejednorodnych = LiczbaWarstwNiejednorodnych(kalkU, warstwyNiejednorodne[q], true);
+                iloscWarstwNiejednorodnych = LiczbaWarstwNiejednorodnych(kwpcDoObliczen[q], warstwyNiejednorodne[q], true);
                 //WYZNACZENIE OPORU CAŁKOWITEGO Z UWZGLĘDNIENIEM TYLKO DOBRZE WENTYLOWANYCH WARSTW POWIETRZA
                 if (iloscWarstwNiejednorodnych > 0)
                 {
