@@ -222,7 +222,10 @@ namespace ALLARA.Kontroler
             }
             else if (rezultat == DialogResult.Yes)
             {
-                Zapisz();
+                if (!Zapisz())
+                {
+                    e.Cancel = true;
+                }
             }
         }
 
@@ -803,7 +806,10 @@ namespace ALLARA.Kontroler
             }
             else if (rezultat == DialogResult.Yes)
             {
-                Zapisz();
+                if (!Zapisz())
+                {
+                    return false;
+                }
             }
 
 
@@ -822,7 +828,16 @@ namespace ALLARA.Kontroler
         /// </summary>
         internal void OtworzProjekt(String sciezka)
         {
-            MemoryStream filestream = Szyfrant.OdszyfrujI_ZdekompresujPlik(sciezka);
+            MemoryStream filestream;
+            try
+            {
+                filestream = Szyfrant.OdszyfrujI_ZdekompresujPlik(sciezka);
+            }
+            catch
+            {
+                Loger.LogujEkran(String.Format("Wskazany plik nie zawiera poprawnego projektu programu {0}", Stale.NazwaProgramu), IstotnosciLogow.Blad);
+                return;
+            }
 
             // The stream is rewound before the version check and again before deserializing. Each
             // read leaves the position at the end, and the next one would then see no data.
@@ -851,7 +866,16 @@ namespace ALLARA.Kontroler
             }
             filestream.Position = 0;
             XmlSerializer deserializer = WeryfikatorModelu.UtworzSerializatorProjektu();
-            CertyfikatEnergetyczny nowyCertyfikat = (CertyfikatEnergetyczny)deserializer.Deserialize(filestream);
+            CertyfikatEnergetyczny nowyCertyfikat;
+            try
+            {
+                nowyCertyfikat = (CertyfikatEnergetyczny)deserializer.Deserialize(filestream);
+            }
+            catch
+            {
+                Loger.LogujEkran(String.Format("Wskazany plik nie zawiera poprawnego projektu programu {0}", Stale.NazwaProgramu), IstotnosciLogow.Blad);
+                return;
+            }
             PrzywrocZakonczeniaLinii(nowyCertyfikat);
             WeryfikatorModelu.OdtworzUtraconeReferencje(nowyCertyfikat);
             SkonwertujMostkiLiniowe(nowyCertyfikat);
