@@ -428,6 +428,7 @@ namespace ALLARA.Model
             FireKrotnoscWymianyPowietrza_n50ChangedEvent(EventArgs.Empty);
             FireKlasaOslonieciaChangedEvent(EventArgs.Empty);
             FireIloscNieoslonietychFasadChangedEvent(EventArgs.Empty);
+            FireWspolczynnikOsloniecia_eChangedEvent(EventArgs.Empty);
             FireWspolczynnikOsloniecia_fChangedEvent(EventArgs.Empty);
             FireWspolczynnikZacienienia_ZChangedEvent(EventArgs.Empty);
             FireSredniaMocJednostkowaWewnZyskowCiepla_qintChangedEvent(EventArgs.Empty);
