@@ -28,7 +28,8 @@ namespace ALLARA.Model.KalkPowierzchni
         /// <summary>
         /// Returns the name of the first invalid side, or an empty string when all sides pass; base
         /// checks go first. Empty or unparsable side text reads as zero, so it is reported like a
-        /// zero side.
+        /// zero side. A side longer than the other two together makes no triangle and is reported
+        /// too.
         /// </summary>
         internal override string Sprawdz()
         {
@@ -46,6 +47,18 @@ namespace ALLARA.Model.KalkPowierzchni
                 return BokB_NAZWA;
             }
             if (BokC_NUM.Equals(0.0f))
+            {
+                return BokC_NAZWA;
+            }
+            if (BokA_NUM > BokB_NUM + BokC_NUM)
+            {
+                return BokA_NAZWA;
+            }
+            if (BokB_NUM > BokA_NUM + BokC_NUM)
+            {
+                return BokB_NAZWA;
+            }
+            if (BokC_NUM > BokA_NUM + BokB_NUM)
             {
                 return BokC_NAZWA;
             }
