@@ -3394,6 +3394,7 @@ namespace ALLARA.Model
 
         internal String Sprawdz(PrzeznaczenieBudynku2014 przeznaczenieBudynku)
         {
+            Boolean CzyLokalOgrzewany = PrzeznaczenieLokaluWT2014przyjete(przeznaczenieBudynku) != PrzeznaczenieBudynku2014.Nieogrzewany;
             // The two mixed residential-service purposes are refused here. TypLokalu2014 maps them
             // to Nieokreslony, which leaves no way to choose between the residential and
             // non-residential checks further down. The effective purpose comes from the building
