@@ -209,10 +209,10 @@ namespace ALLARA.Model
         {
             get
             {
-                // With the rate unset, the sentinel makes the product overflow for a net cost of
-                // about 1 or more. The catch then returns 0.
+                // With the rate unset, 0 is returned. An overflow is also caught and returns 0.
                 try
                 {
+                    if (StawkaVAT_NUM == stawkaVAT_NIEPOPRAWNY) return 0;
                     decimal k = KosztJednostkowyNetto_NUM * (100 + StawkaVAT_NUM) / 100;
                     return k;
                 }
@@ -225,7 +225,7 @@ namespace ALLARA.Model
 
         /// <summary>
         /// VAT on one unit, not on the whole quantity. Net 100 at rate 23 gives 23. An unset rate
-        /// overflows and returns 0 as in KosztJednostkowyBrutto.
+        /// returns 0 as in KosztJednostkowyBrutto.
         /// </summary>
         public decimal KwotaVAT
         {
@@ -233,6 +233,7 @@ namespace ALLARA.Model
             {
                 try
                 {
+                    if (StawkaVAT_NUM == stawkaVAT_NIEPOPRAWNY) return 0;
                     decimal k = KosztJednostkowyNetto_NUM * StawkaVAT_NUM / 100;
                     return k;
                 }
