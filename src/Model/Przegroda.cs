@@ -1398,7 +1398,7 @@ namespace ALLARA.Model
                             if ((kalkulatorU.Warstwy[i] is WarstwaMaterialowa) && (kalkulatorU.Warstwy[i] as WarstwaMaterialowa).Izolacyjna ||
                                 (kalkulatorU.Warstwy[i] is WarstwaNiejednorodna) && (kalkulatorU.Warstwy[i] as WarstwaNiejednorodna).Izolacyjna)
                             {
-                                razem = razem + (kalkulatorU.Warstwy[i] as WarstwaMaterialowa).Grubosc_NUM;
+                                razem = razem + (kalkulatorU.Warstwy[i] as WarstwaZ_Gruboscia).Grubosc_NUM;
                             }
                             else
                             {
@@ -1445,7 +1445,7 @@ namespace ALLARA.Model
                             if ((kalkulatorU.Warstwy[i] is WarstwaMaterialowa) && (kalkulatorU.Warstwy[i] as WarstwaMaterialowa).Izolacyjna ||
                                 (kalkulatorU.Warstwy[i] is WarstwaNiejednorodna) && (kalkulatorU.Warstwy[i] as WarstwaNiejednorodna).Izolacyjna)
                             {
-                                razem = razem + (kalkulatorU.Warstwy[i] as WarstwaMaterialowa).OporCieplny;
+                                razem = razem + kalkulatorU.Warstwy[i].OporCieplny;
                             }
                             else
                             {
