@@ -51,9 +51,8 @@ namespace ALLARA.Model
             if (WspJednoczesnosci_NUM == 0)
                 return WspJednoczesnosci_NAZWA;
 
-            // Only blank text is rejected here. Text that matches no activity kind still passes
-            // this check.
-            if (RodzajPracy.Trim() == string.Empty)
+            // Blank text, and text that matches no activity kind, is rejected here.
+            if (RodzajPracy.Trim() == string.Empty || RodzajPracyNapisNaIndeks(RodzajPracy) < 0)
                 return RodzajPracy_NAZWA;
 
             return string.Empty;
