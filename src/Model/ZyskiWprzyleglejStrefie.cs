@@ -1290,11 +1290,12 @@ namespace ALLARA.Model
         /// </summary>
         internal bool CzySaZyskiSloneczneZryczaltowane()
         {
-            // Sums all twelve months whatever the current solar mode is. A month whose text does
-            // not parse adds decimal.MinValue, so one such month makes the sum negative and the
-            // result false. Two or more such months overflow the decimal addition and throw
-            // OverflowException. Zero in every month also gives false, since 12 × 0 = 0 is not
-            // greater than zero.
+            // Sums all twelve months whatever the current solar mode is. Any month whose text does
+            // not parse makes the result false before anything is summed. Zero in every month also
+            // gives false, since 12 × 0 = 0 is not greater than zero.
+            for (UInt32 miesiac = 1; miesiac <= 12; miesiac++)
+                if (ZyskiOdSlonca(miesiac) == decimal.MinValue)
+                    return false;
             return 
                 ZyskiOdSlonca_1_NUM + 
                 ZyskiOdSlonca_2_NUM + 
