@@ -191,7 +191,7 @@ namespace ALLARA.Obrysowywanie
         private void B_OK_Click(object sender, EventArgs e)
         {
             bool czyKontynuowacWProgramie = true;
-            if (!TB_PlikPodkladu.Text.Trim().Equals("") && File.Exists(TB_PlikPodkladu.Text))
+            if (TB_PlikPodkladu.Text.Trim().Equals("") || File.Exists(TB_PlikPodkladu.Text))
             {
                 nazwaRzutu = TB_NazwaRzutu.Text.Trim();
                 plikPodkladu = TB_PlikPodkladu.Text.Trim();
