@@ -723,7 +723,10 @@ namespace Obrysowywanie.Widok
                 // width or height.
                 float skala = panelRoboczy.Zoom / 100f;
                 Size nowy_rozmiar = new Size(Convert.ToInt32(obraz.Width * skala), Convert.ToInt32(obraz.Height * skala));
+                Image stary_obraz = pb_podklad.Image;
                 pb_podklad.Image = SkalujObrazek(obraz, nowy_rozmiar);
+                obraz.Dispose();
+                if (null != stary_obraz) stary_obraz.Dispose();
                 pb_podklad.SendToBack();
             }
         }
