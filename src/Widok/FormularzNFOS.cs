@@ -67,7 +67,7 @@ namespace ALLARA.Widok
 			czyWszystkieWymaganiaSpelnione1 &= WypelnijListePrzegrod(certyfikat, przegrody, RodzajePrzegrod.ScianaZewnetrzna, L_UmaxPrzegrodySciany, LV_PrzegrodySciany, KategoriaPrzegrodyNFOS.Sciany);
 			czyWszystkieWymaganiaSpelnione1 &= WypelnijListePrzegrod(certyfikat, przegrody, RodzajePrzegrod.Dach, L_UmaxPrzegrodyDachy, LV_PrzegrodyDachy, KategoriaPrzegrodyNFOS.Dachy);
 			czyWszystkieWymaganiaSpelnione1 &= WypelnijListePrzegrod(certyfikat, przegrody, RodzajePrzegrod.StropNadPomieszczeniemNieogrzewanym, L_UmaxPrzegrodyStropy, LV_PrzegrodyStropy, KategoriaPrzegrodyNFOS.Stropy);
-			if (czyWszystkieWymaganiaSpelnione1) this.TP_Przegrody.Text = this.TP_Przegrody.Text.Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
+			if (czyWszystkieWymaganiaSpelnione1) this.TP_Przegrody.Text = this.TP_Przegrody.Text.Replace("?", this.CheckBoxEmpty).Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
 			else this.TP_Przegrody.Text = this.TP_Przegrody.Text.Replace(this.CheckBoxPlusTick, this.CheckBoxEmpty);
 
 			List<Otwor> otwory = UtworzListeOtworow(certyfikat);
@@ -76,7 +76,7 @@ namespace ALLARA.Widok
 
 			czyWszystkieWymaganiaSpelnione2 &= WypelnijListeOtworow(certyfikat, otwory, false, L_UmaxOkien, LV_Okna);
 			czyWszystkieWymaganiaSpelnione2 &= WypelnijListeOtworow(certyfikat, otwory, true, L_UmaxDrzwi, LV_Drzwi);
-			if (czyWszystkieWymaganiaSpelnione2) this.TP_Stolarka.Text = this.TP_Stolarka.Text.Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
+			if (czyWszystkieWymaganiaSpelnione2) this.TP_Stolarka.Text = this.TP_Stolarka.Text.Replace("?", this.CheckBoxEmpty).Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
 			else this.TP_Stolarka.Text = this.TP_Stolarka.Text.Replace(this.CheckBoxPlusTick, this.CheckBoxEmpty);
 
 			List<ParaMostekWspUPrzegrody> mostki = UtworzListeMostkow(certyfikat);
@@ -85,7 +85,7 @@ namespace ALLARA.Widok
 
 			czyWszystkieWymaganiaSpelnione3 &= WypelnijListeMostkow(certyfikat, mostki, true, L_PsiMaxBalkony, LV_MostkiBalkonowe);
 			czyWszystkieWymaganiaSpelnione3 &= WypelnijListeMostkow(certyfikat, mostki, false, L_PsiMaxInne, LV_MostkiInne);
-			if (czyWszystkieWymaganiaSpelnione3) this.TP_Mostki.Text = this.TP_Mostki.Text.Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
+			if (czyWszystkieWymaganiaSpelnione3) this.TP_Mostki.Text = this.TP_Mostki.Text.Replace("?", this.CheckBoxEmpty).Replace(this.CheckBoxEmpty, this.CheckBoxPlusTick);
 			else this.TP_Mostki.Text = this.TP_Mostki.Text.Replace(this.CheckBoxPlusTick, this.CheckBoxEmpty);
 
 			this.L_n50.Text = System.Math.Round(certyfikat.budynek.KrotnoscWymianyPowietrza_n50_NUM, 1).ToString("0.0");
