@@ -386,7 +386,10 @@ namespace ALLARA.Widok
                 try
                 {
                     FileStream fs = new FileStream(sciezkaPliku, FileMode.Open, FileAccess.Read);
-                    PB_Zdjecie.Image = Image.FromStream(fs);
+                    using (Image obraz = Image.FromStream(fs))
+                    {
+                        PB_Zdjecie.Image = new Bitmap(obraz);
+                    }
                     fs.Close();
                 }
                 catch { }
