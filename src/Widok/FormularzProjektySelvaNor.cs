@@ -508,7 +508,10 @@ namespace ALLARA.Widok
                 try
                 {
                     FileStream fs = new FileStream(nazwaPliku, FileMode.Open, FileAccess.Read);
-                    PB_Zdjecie.Image = System.Drawing.Image.FromStream(fs);
+                    using (System.Drawing.Image obraz = System.Drawing.Image.FromStream(fs))
+                    {
+                        PB_Zdjecie.Image = new Bitmap(obraz);
+                    }
                     fs.Close();
                 }
                 catch
