@@ -43,9 +43,9 @@ namespace ALLARA.Widok
 
                 // Only the first entry of Zrodla is looked up, so it must not be empty.
                 zrodlo = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zc.Zrodla[0],null,out maPompe);
-                // Both powers positive gives a P row and a D row. Otherwise there is one row with
-                // whichever is positive, falling back to D when neither is.
-                if (zc.wynikiMocIenergia.mocPCB > 0 && zc.wynikiMocIenergia.mocDCB > 0)
+                // Both powers positive, or no results at all, gives a P row and a D row. Otherwise
+                // there is one row with whichever is positive, falling back to D when neither is.
+                if (zc.wynikiMocIenergia == null || (zc.wynikiMocIenergia.mocPCB > 0 && zc.wynikiMocIenergia.mocDCB > 0))
                 {
                     lvi = new ListViewItem(new string[6]);
                     lvi.SubItems[0].Text = zrodlo.Nazwa;
@@ -120,10 +120,11 @@ namespace ALLARA.Widok
         private void LV_ItemChecked(object sender, ItemCheckedEventArgs e)
         {
             decimal moc = 0;
+            decimal wartosc;
             foreach (ListViewItem lvi in LV.Items)
             {
-                if (lvi.Checked)
-                    moc += decimal.Parse(lvi.SubItems[5].Text);
+                if (lvi.Checked && decimal.TryParse(lvi.SubItems[5].Text, out wartosc))
+                    moc += wartosc;
             }
 
             L_MocLacznaWartosc.Text = Math.Round(moc,2).ToString("0.00");
