@@ -199,7 +199,7 @@ namespace ALLARA.Widok.KalkWspU
                             TB_LambdaSW.Text = wiersz[Konfiguracja.PoleLambdaSrednioWilgotne_TabelaMaterialy].ToString();
                             TB_LambdaW.Text = wiersz[Konfiguracja.PoleLambdaWilgotne_TabelaMaterialy].ToString();
                             TB_Gestosc.Text = wiersz[Konfiguracja.PoleGestoscObjetosciowa_TabelaMaterialy].ToString();
-                            TB_CieploWlasciwe.Text = wiersz[Konfiguracja.PoleCieploWlasciwe_TabelaWarstwy].ToString();
+                            TB_CieploWlasciwe.Text = wiersz[Konfiguracja.PoleCieploWlasciwe_TabelaMaterialy].ToString();
                             // Slices keep their relative area, so a catalogue thickness must not
                             // overwrite it.
                             if (!czyWycinek)
