@@ -299,13 +299,13 @@ namespace ALLARA.Widok.Obrysowywanie
 
 		private void TSMI_Wklej_Click(object sender, EventArgs e)
 		{
-			// Nothing is pasted without a clicked element, a clipboard and at least one stored
-			// item.
-			if (null != elementKlikniety && null != schowek &&
+			// Nothing is pasted without a clipboard and at least one stored item; with no clicked
+			// element only a unit can be pasted.
+			if (null != schowek &&
 				0 < schowek.Count)
 			{
 				// do wklejenia lokalu
-				if (elementKlikniety is ALLARA.Model.Lokal && schowek.Element is ALLARA.Model.Lokal)
+				if ((null == elementKlikniety || elementKlikniety is ALLARA.Model.Lokal) && schowek.Element is ALLARA.Model.Lokal)
 				{
 					ALLARA.Model.Lokal lokal = (ALLARA.Model.Lokal)schowek.Element;
 					// The index is looked up for the clipboard unit, not the clicked one, so the
