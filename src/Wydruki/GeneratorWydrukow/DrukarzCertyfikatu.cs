@@ -439,7 +439,11 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 {
                     Loger.Loguj("Generacja wydruku rozpoczęta...", IstotnosciLogow.Informacja);
 
-                    generatorCertyfikatu.GenerujWydruk(typ);
+                    if (0 != generatorCertyfikatu.GenerujWydruk(typ))
+                    {
+                        Loger.Loguj("Generacja wydruku nie powiodła się", IstotnosciLogow.Blad);
+                        return -1;
+                    }
 
                     // Only PDF output gets metadata and permissions. Other formats stay as
                     // exported.
