@@ -190,6 +190,10 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 rozwiazaniaProjektoweFileStream.Dispose();
                 outFile.Dispose();
             }
+            else
+            {
+                zwracanyKod = (0 != zwrotEksportCert) ? zwrotEksportCert : zwrotEksportObl;
+            }
 
 
             return zwracanyKod;
