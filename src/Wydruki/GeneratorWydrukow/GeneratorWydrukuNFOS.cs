@@ -969,6 +969,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
         private void PrzygotujDaneDoRaportu()
         {
             WypelnijNaglowekIStopke();
+            WypelnijStroneTytulowa();
             WypelnijListeSprawdzajaca();
         }
         /// <summary>
