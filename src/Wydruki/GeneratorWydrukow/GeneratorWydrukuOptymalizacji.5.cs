@@ -118,7 +118,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 #endregion
 
                 // i is 2 here because the summary used 1.
-                linia = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + (i++) + ".", "Charakterystyka ulepszeń przegród nieprzezroczystych");
+                linia = new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, lpSekcji + "." + i + ".", "Charakterystyka ulepszeń przegród nieprzezroczystych");
                 L_Przegrody.Add(linia);
 
                 // nr restarts so that detail headings match the summary rows. Summary row "3."
