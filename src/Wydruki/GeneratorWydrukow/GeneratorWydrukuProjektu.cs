@@ -1190,14 +1190,14 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // The same two ratios as for heating, with the zero guard written the other way round.
             linia.Pole03 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaKoncowa.cieplaWoda != 0 ?
                 certyfikat.budynek.wynikiCertyfikat.energiaUzytkowa.cieplaWoda / certyfikat.budynek.wynikiCertyfikat.energiaKoncowa.cieplaWoda : 0,
-                UstawieniaWydruku.RoundZapotrzebownieNaCieplo_kWh_rok).ToString(UstawieniaWydruku.FormatZapotrzebownieNaCieplo_kWh_rok);
+                UstawieniaWydruku.RoundSprawnosc).ToString(UstawieniaWydruku.FormatSprawnosc);
             L_ZapotrzebowanieNaCieploCWU.Add(linia);
 
             linia = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_2Kolumny);
             linia.Pole01 = "Średni współczynnik nakładu nieodnawialnej energii pierwotnej na c.w.u., w";
             linia.Pole03 = Math.Round(certyfikat.budynek.wynikiCertyfikat.energiaKoncowa.cieplaWoda != 0 ?
                 certyfikat.budynek.wynikiCertyfikat.energiaPierwotna.cieplaWoda / certyfikat.budynek.wynikiCertyfikat.energiaKoncowa.cieplaWoda : 0,
-                UstawieniaWydruku.RoundZapotrzebownieNaCieplo_kWh_rok).ToString(UstawieniaWydruku.FormatZapotrzebownieNaCieplo_kWh_rok);
+                UstawieniaWydruku.RoundSprawnosc).ToString(UstawieniaWydruku.FormatSprawnosc);
             L_ZapotrzebowanieNaCieploCWU.Add(linia);
 
             linia = new CRD_LiniaRaportu(StylLiniRaportu.PustaLinia);
@@ -1487,8 +1487,8 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                             // Dividing by the unit's total room area gives area-weighted means.
                             // Example: 20 m² at 10 W/m² and 30 m² at 5 W/m² give (200 + 150) / 50
                             // = 7 W/m².
-                            sredniaMocIczasOswie_PN = PmocOswietleniaPomieszczenia_PN / powPod;
-                            sredniaDlugoscOkresuOswie_tODDh = tODDhInne / powPod;
+                            sredniaMocIczasOswie_PN = powPod == 0 ? 0 : PmocOswietleniaPomieszczenia_PN / powPod;
+                            sredniaDlugoscOkresuOswie_tODDh = powPod == 0 ? 0 : tODDhInne / powPod;
 
                             linia = new CRD_LiniaRaportu(stylLini);
                             linia.Pole01 = lok.NazwaLokalu;
@@ -1836,6 +1836,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
         /// </summary>
         private void PrzygotujDaneDoRaportu()
         {
+            lpSekcji = 0;
             UstalTrybObliczen();
             WypelnijNaglowekIStopke();
             WypelnijStroneTytulowa();
