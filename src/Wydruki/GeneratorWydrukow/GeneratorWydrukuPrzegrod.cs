@@ -551,7 +551,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     {
                         try
                         {
-                            L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(cert.budynek.ZdjecieBudynku, 
+                            L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(null == this.lokal ? cert.budynek.ZdjecieBudynku : this.lokal.ZdjecieLokalu, 
                                 UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i,
                                 UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
                             WypelnijRaportDanymi();
@@ -619,7 +619,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     {
                         try
                         {
-                            L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(cert.budynek.ZdjecieBudynku,
+                            L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(null == this.lokal ? cert.budynek.ZdjecieBudynku : this.lokal.ZdjecieLokalu,
                                 UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i,
                                 UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
                             WypelnijRaportDanymi();
