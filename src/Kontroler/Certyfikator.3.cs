@@ -220,7 +220,7 @@ namespace ALLARA.Kontroler
 					}
 					// Colons are not allowed in Windows file names, so a time such as 14:30:05
 					// becomes 14-30-05. Names differ only down to the second.
-					nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-");
+					nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
 					nowaNazwaWydruku += " OBLICZENIA";
 					nowaNazwaWydruku += ".pdf";
 					// The folder and the name are joined without a separator, so SciezkaWydrukow
@@ -328,7 +328,7 @@ namespace ALLARA.Kontroler
 				{
 					nowaNazwaWydruku = nowaNazwaWydruku + " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
 				}
-				nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-");
+				nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
 				nowaNazwaWydruku += " OBLICZENIA";
 				nowaNazwaWydruku += ".pdf";
 				String pathWydruku = Konfiguracja.SciezkaWydrukow + nowaNazwaWydruku;
@@ -508,7 +508,7 @@ namespace ALLARA.Kontroler
 			{
 				nowaNazwaWydruku = nowaNazwaWydruku + " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
 			}
-			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-");
+			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
 			nowaNazwaWydruku += " PRZEGRODY";
 			// The first checked item, in the order PDF, DOC, RTF, XLS, HTML, sets both the
 			// generator format and the file extension.
@@ -625,7 +625,7 @@ namespace ALLARA.Kontroler
 			{
 				nowaNazwaWydruku = nowaNazwaWydruku + " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
 			}
-			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-");
+			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
 			nowaNazwaWydruku += " MOSTKI";
 			// The format is chosen the same way as for the partition summary, first checked item
 			// wins.
@@ -732,7 +732,7 @@ namespace ALLARA.Kontroler
 			{
 				nowaNazwaWykresu = nowaNazwaWykresu + " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
 			}
-			nowaNazwaWykresu = nowaNazwaWykresu + " " + DateTime.Now.ToString().Replace(":", "-");
+			nowaNazwaWykresu = nowaNazwaWykresu + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
 			nowaNazwaWykresu += " WYKRES";
 			nowaNazwaWykresu += ".jpg";
 			Int32 wynik;
