@@ -71,7 +71,7 @@ namespace ALLARA.Kontroler
 			{
 				nowaNazwaWydruku = nowaNazwaWydruku + " [" + Path.GetFileNameWithoutExtension(Program.k_Menu.sciezkaPlikuProjektu) + "]";
 			}
-			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-") + przyrostek;
+			nowaNazwaWydruku = nowaNazwaWydruku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + przyrostek;
 			switch (typPliku)
 			{
 				case TypGenerowanegoPliku.DOC: nowaNazwaWydruku += ".doc"; break;
