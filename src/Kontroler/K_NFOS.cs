@@ -135,7 +135,7 @@ namespace ALLARA.Kontroler
             {
                 Directory.CreateDirectory(Konfiguracja.SciezkaWydrukow);
             }
-            String pathWydruku = Konfiguracja.SciezkaWydrukow + Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-") + " LISTA SPRAWDZAJĄCA NFOŚ."
+            String pathWydruku = Konfiguracja.SciezkaWydrukow + Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + " LISTA SPRAWDZAJĄCA NFOŚ."
                 + (typPliku == TypGenerowanegoPliku.HTML ? "htm" : typPliku.ToString().ToLower());
             DrukarzNFOS drukarzNFOS = new DrukarzNFOS(pathWydruku, certyfikat, nfos);
             if (drukarzNFOS.GenerujWydruk(typPliku) == 0)
