@@ -150,7 +150,7 @@ namespace ALLARA.Widok
             {
                 Directory.CreateDirectory(Konfiguracja.SciezkaWydrukow);
             }
-            String pathWydruku = Konfiguracja.SciezkaWydrukow + Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-") + " AUDYT."
+            String pathWydruku = Konfiguracja.SciezkaWydrukow + Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + " AUDYT."
                 + (typGenerowanegoPliku == TypGenerowanegoPliku.HTML ? "htm" : typGenerowanegoPliku.ToString().ToLower());
             GeneratorWydrukuOptymalizacji generator = new GeneratorWydrukuOptymalizacji(pathWydruku, Program.certyfikat, optymalizacja,
                 f.CzyDrukowacCO, f.CzyDrukowacCWU, f.CzyDrukowacPrzegrody, f.CzyDrukowacStolarke, f.CzyDrukowacWentylacje);
