@@ -196,7 +196,7 @@ namespace ALLARA.Kontroler
             // Colons in the current-culture date and time are replaced because Windows does not
             // allow them in file names. The relative name puts the file in the current working
             // directory.
-            String nazwaAutozapisu = Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-") + ".xml";
+            String nazwaAutozapisu = Stale.NazwaProgramu + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xml";
 
             // Unlike ZapiszProjekt, this writes plain XML with no compression or encryption. It
             // also clears no results and sets no flags on the certificate.
