@@ -840,7 +840,7 @@ namespace ALLARA
                 nazwaPliku = Stale.NazwaProgramu + " AUTO";
                 if (k_Menu.sciezkaPlikuProjektu != string.Empty)
                     nazwaPliku = nazwaPliku + " [" + Path.GetFileNameWithoutExtension(k_Menu.sciezkaPlikuProjektu) + "]";
-                nazwaPliku = nazwaPliku + " " + DateTime.Now.ToString().Replace(":", "-");
+                nazwaPliku = nazwaPliku + " " + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-");
                 nazwaPliku = nazwaPliku + Stale.RozszerzeniePliku;
                 nazwaPliku = Konfiguracja.SciezkaAutozapisu + nazwaPliku;
                 k_Menu.ZapiszProjekt(nazwaPliku, true, TrybyZapisuProjektu.Pelny);
