@@ -223,7 +223,7 @@ namespace ALLARA.Kontroler
                 case SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoLokalu:
                     tempSasiada = ZnajdzTemperatureWewnSasiedniegoPomieszczeniaInnegoLokaluMOC(przegroda, budynek, przegroda.NazwaSasiedniegoLokalu);
                     btr = 1m;
-                    btrMOC = (pomieszczenie.TemperaturaWewnetrzna - (tempSasiada + srodowisko.SredniaRocznaTemperaturaZewnetrzna / 2)) / roznicaTempMOC;
+                    btrMOC = (pomieszczenie.TemperaturaWewnetrzna - (tempSasiada + srodowisko.SredniaRocznaTemperaturaZewnetrzna) / 2) / roznicaTempMOC;
                     break;
                 case SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoBudynku:
                     tempSasiada = przegroda.TempWewnGrzanie_NUM;
