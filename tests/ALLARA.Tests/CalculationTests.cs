@@ -342,6 +342,40 @@ namespace ALLARA.Tests
             });
         }
 
+        /// <summary>
+        /// A wall with a door between the unit's room and a heated room of a second unit, both at 20 °C: for the design
+        /// load the neighbour is taken at the mean of its temperature and the annual mean outdoor 7,6 °C, 13,8 °C, so
+        /// btr = (20 - 13,8) / (20 + 20) = 0,155 for the wall and for the door.
+        /// </summary>
+        [Fact]
+        public void ScianaDoInnegoLokaluDoMocyWedlugSredniejTemperatur()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                Lokal sasiad = ProjektRecznie(0.10m).budynek.Lokale[0];
+                sasiad.NazwaLokalu = "Sąsiad";
+                certyfikat.budynek.DodajLokal(sasiad);
+                Przegroda sciana = Przegroda("ściana do sąsiada", RodzajePrzegrod.ScianaWewnetrzna, 10m, string.Empty,
+                    Warstwa("tynk", 0.015m, "0,82", "1850", "840"), Warstwa("cegła", 0.25m, "0,77", "1800", "880"));
+                sciana.Sasiedztwo = SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoLokalu;
+                sciana.NazwaSasiedniegoLokalu = "Sąsiad";
+                sciana.NazwaSasiedniegoPomieszczenia = "pokój";
+                Otwor drzwi = new Otwor(90);
+                drzwi.Nazwa = "drzwi";
+                drzwi.WspU = "1,5";
+                drzwi.Wsp_g = "0";
+                drzwi.Powierzchnia = "2";
+                drzwi.Ilosc = 1;
+                sciana.Otwory.Add(drzwi);
+                certyfikat.budynek.Lokale[0].Pomieszczenia[0].DodajPrzegrode(sciana);
+                Oblicz(certyfikat);
+
+                Assert.Equal(0.155m * sciana.wyniki.powierzchniaBezOtworow * sciana.wyniki.wspU, sciana.wyniki.wspStratCieplaPrzezPrzenikanie_MOC);
+                Assert.Equal(0.155m * 2m * 1.5m, drzwi.wyniki.wspStratCieplaPrzezPrzenikanie_MOC);
+            });
+        }
+
         [Fact]
         public void BrakKrotnosciN50JestOdrzucany()
         {
