@@ -376,6 +376,33 @@ namespace ALLARA.Tests
             });
         }
 
+        /// <summary>
+        /// Both rooms set back to 16 °C on weekends with a heat-up time of 6 h, which the room window offers: the reheat
+        /// table of a dwelling ends at 4 h, whose row gives fRH = 13 W/m² for a setback of more than 2 K.
+        /// </summary>
+        [Fact]
+        public void CzasNagrzewaniaPonad4GodzinyBierzeWiersz4Godzin()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ProjektRecznie(0.10m);
+                foreach (Pomieszczenie pomieszczenie in certyfikat.budynek.Lokale[0].Pomieszczenia)
+                {
+                    for (int m = 0; m < 12; m++)
+                    {
+                        PrzerwyWregulowaniuTemperatury przerwy = new PrzerwyWregulowaniuTemperatury();
+                        przerwy.DodajPrzerwe(new Przerwa("48", "16", OkresyPrzerw.Weekendy, 1));
+                        pomieszczenie.UstawPrzerwyWogrzewaniu(m, przerwy);
+                    }
+                    pomieszczenie.CzasNagrzewaniaCO = "6";
+                }
+                Oblicz(certyfikat);
+
+                Pomieszczenie pokoj = certyfikat.budynek.Lokale[0].Pomieszczenia[0];
+                Assert.Equal(35m * 13m, pokoj.wynikiMocCO.nadwyzkaMocyCieplnej_FIRH);
+            });
+        }
+
         [Fact]
         public void BrakKrotnosciN50JestOdrzucany()
         {
