@@ -43,6 +43,7 @@ namespace ALLARA.Kontroler {
       if (DialogResult.OK ==
           pomOtwory.OtworzOknoEdycjiOtworu(otwor, przegroda, this.pomieszczenie, lokalPomieszczenia,
                                            indeksPrzegrody, indeksOtworu, ref rzuty)) {
+        globalnaAktualizacja |= pomOtwory.globalnaAktualizacjaOtworow;
         // lista została zaktualizowana w przypadku otwarcia nowego kreatora - zobacz opis metody po zamknięciu formularza w klasie pomocniczej
         formularz.OdswiezListeOtworow();
 

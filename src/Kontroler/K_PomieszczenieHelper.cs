@@ -9,6 +9,11 @@ namespace ALLARA.Kontroler
 {
     public class K_PomieszczenieHelper
     {
+        /// <summary>
+        /// Set by OtworzOknoEdycjiOtworu when the edit was also written into openings of other rooms.
+        /// </summary>
+        internal bool globalnaAktualizacjaOtworow = false;
+
         #region Przegroda
 
         internal System.Windows.Forms.DialogResult OtworzOknoDodajPrzegrode(Model.Lokal lokalPomieszczenia, Model.Pomieszczenie pomieszczenie, K_Pomieszczenie k_pomieszczenie)
@@ -804,7 +809,7 @@ namespace ALLARA.Kontroler
             if (System.Windows.Forms.DialogResult.OK == result)
             {
                 // Sprawdź czy przypadkiem reszta otworów w przegrodzie i w pomieszczeniu, posiada identyczne wsp U i Wsp g jak oryginał sprzed zmian. Jeśli tak, to zaproponuj użytkownikowi ich zaktualizowanie.
-                AktualizujOtwory(oryginalOtworu, otworKopia, pomieszczenie, pomieszczenie.Nazwa, lokalPomieszczenia);
+                globalnaAktualizacjaOtworow = AktualizujOtwory(oryginalOtworu, otworKopia, pomieszczenie, pomieszczenie.Nazwa, lokalPomieszczenia);
                 przegroda.PodmienOtwor(indeksOtworu, otworKopia);
                 // This runs against the copy's bridges, with the original's dimensions as the
                 // reference. Lengths that were derived from width or height follow the new size,
