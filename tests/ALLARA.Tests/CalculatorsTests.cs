@@ -498,6 +498,40 @@ namespace ALLARA.Tests
             Assert.Equal("względne powierzchnie wycinków nie sumują się do 1", wn.Sprawdz());
         }
 
+        /// <summary>
+        /// An inhomogeneous layer inside a weakly ventilated air gap (Av 1000 mm², the default): R is the mean of the
+        /// pass with the gap unventilated and the pass with it well ventilated, each the mean of the upper and lower
+        /// bound over the inhomogeneous layer's slices.
+        /// </summary>
+        [Fact]
+        public void WarstwaPowietrzaSlaboWentylowana_ZWarstwaNiejednorodnaToSredniaDwochPrzebiegow()
+        {
+            KWPC kwpc = new KWPC();
+            kwpc.ZainicjalizujOpory(Rsi, Rse);
+            WarstwaNiejednorodna wn = new WarstwaNiejednorodna();
+            wn.Grubosc = "0,1";
+            foreach (string[] wycinek in new[] { new[] { "0,9", "0,04" }, new[] { "0,1", "0,2" } })
+            {
+                WarstwaMaterialowa w = Material(wycinek[0], wycinek[1]);
+                w.czyWycinek = true;
+                wn.DodajWycinek(w);
+            }
+            kwpc.DodajWarstwe(wn);
+            WarstwaPowietrza szczelina = new WarstwaPowietrza();
+            szczelina.Grubosc = "0,05";
+            szczelina.Rodzaj = WarstwyPowietrza.SlaboWentylowanaPoziomy;
+            kwpc.DodajWarstwe(szczelina);
+            kwpc.DodajWarstwe(Material("0,12", "0,77"));
+
+            K_KalkulatorU.ObliczU(kwpc);
+            // The slices: 0,1 / 0,04 = 2,5 and 0,1 / 0,2 = 0,5; the layer in series: 0,1 / (0,9 x 0,04 + 0,1 x 0,2).
+            float rWn = 0.1f / (0.9f * 0.04f + 0.1f * 0.2f), zewnatrz = 0.18f + 0.12f / 0.77f + Rse;
+            float rNiewentylowana = (1 / (0.9f / (Rsi + 2.5f + zewnatrz) + 0.1f / (Rsi + 0.5f + zewnatrz)) + Rsi + rWn + zewnatrz) / 2;
+            float rWentylowana = (1 / (0.9f / (Rsi + 2.5f + Rsi) + 0.1f / (Rsi + 0.5f + Rsi)) + Rsi + rWn + Rsi) / 2;
+            Assert.Equal(1 / ((rNiewentylowana + rWentylowana) / 2), kwpc.WspolczynnikU, 3);
+            Assert.Equal(WarstwyPowietrza.SlaboWentylowanaPoziomy, szczelina.Rodzaj);
+        }
+
         // ---------------------------------------------------------------- U: corrections
 
         [Fact]
