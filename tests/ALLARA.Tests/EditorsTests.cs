@@ -31,6 +31,18 @@ namespace ALLARA.Tests
                 .Invoke(lista, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Brings up the tab a control sits on, as a person opens it before using the control.
+        /// </summary>
+        private static void PokazNaZakladce(Control kontrolka)
+        {
+            for (Control c = kontrolka; c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+        }
+
         private static void Zaznacz(ListView lista, int indeks)
         {
             lista.SelectedIndices.Clear();
@@ -380,6 +392,65 @@ namespace ALLARA.Tests
                 Assert.True(odrzuconyBezZrodla);
                 Assert.Equal(new[] { "zasobnik/kocioł" }, elementy);
                 Assert.Equal(120m, Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].ElementyPojemnosciowe.Single().Pojemnosc_NUM);
+            });
+        }
+
+        /// <summary>
+        /// Two like boilers of a room, each with its storage tank: the first is edited from the room's sources list and
+        /// the change, accepted for the like one, leaves that one with its own single tank.
+        /// </summary>
+        [Fact]
+        public void ZrodloAktualizowaneJakoIdentyczneZachowujeSwojeElementyPojemnosciowe()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny projekt = CalculationTests.ProjektRecznie(0.10m);
+                Pomieszczenie pokoj = projekt.budynek.Lokale[0].Pomieszczenia[0];
+                pokoj.IndywidualneZrodlaCieplaNaCO = true;
+                for (int i = 0; i < 2; i++)
+                {
+                    ZrodloCieplaNaCOlubWent kociol = new ZrodloCieplaNaCOlubWent();
+                    kociol.Nazwa = "kocioł";
+                    kociol.NosnikEnergiiKoncowej = "gaz ziemny";
+                    kociol.WspolczynnikNakladu_w = "1,1";
+                    kociol.UdzialZrodla = 50;
+                    kociol.SprawnoscWytworzenia = 92;
+                    kociol.SprawnoscAkumulacji = 100;
+                    kociol.SprawnoscTransportu = 96;
+                    kociol.SprawnoscRegulacjiIwykorzystania = 89;
+                    ElementPojemnosciowy zasobnik = new ElementPojemnosciowy();
+                    zasobnik.Opis = "zasobnik";
+                    zasobnik.Pojemnosc = "100";
+                    zasobnik.StratyCiepla = "1,5";
+                    kociol.DodajElementPojemnosciowy(zasobnik);
+                    pokoj.DodajZrodloCieplaNaCO(kociol);
+                }
+                FormularzGlowny okno = OknoZProjektem(projekt);
+                try
+                {
+                    PokazZakladke(okno, "TP_Lokale");
+                    Zaznacz(okno.LV_Lokale, 0);
+                    OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokojOkno =>
+                    {
+                        OdpowiedzNaOkno(f => f is FormularzZrodloCiepla, zrodlo =>
+                        {
+                            ((FormularzZrodloCiepla)zrodlo).NUD_SprRegIwyk.Value = 85m;
+                            // "... identyczne ze zmienionym. Czy chcesz je zaktualizować?" - Tak.
+                            OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                            KliknijW(zrodlo, "B_OK");
+                        });
+                        ListView lvZrodla = Kontrolka<ListView>(pokojOkno, "LV_ZrodlaCieplaCO");
+                        PokazNaZakladce(lvZrodla);
+                        Podwojnie(lvZrodla, 0);
+                        KliknijW(pokojOkno, "B_OK");
+                    });
+                    Podwojnie(okno.LV_Pomieszczenia, 0);
+
+                    var zrodla = Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].ZrodlaCieplaNaCO;
+                    Assert.Equal(new[] { 85m, 85m }, zrodla.Select(z => z.SprawnoscRegulacjiIwykorzystania));
+                    Assert.Equal(new[] { 1, 1 }, zrodla.Select(z => z.ElementyPojemnosciowe.Count));
+                }
+                finally { okno.Dispose(); }
             });
         }
 
