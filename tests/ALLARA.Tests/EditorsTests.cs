@@ -454,6 +454,61 @@ namespace ALLARA.Tests
             });
         }
 
+        /// <summary>
+        /// A window edited in the room dialog and the change accepted for the like window of another room: the room
+        /// dialog can then be left only with OK, so both rooms keep the new U.
+        /// </summary>
+        [Fact]
+        public void OtworAktualizowanyWInnymPomieszczeniuBlokujeAnulowanie()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny projekt = CalculationTests.ProjektRecznie(0.10m);
+                Otwor okienko = new Otwor(90);
+                okienko.Nazwa = "okno kuchni";
+                okienko.WspU = "1,1";
+                okienko.Wsp_g = "0,6";
+                okienko.Powierzchnia = "1,8";
+                projekt.budynek.Lokale[0].Pomieszczenia[1].Przegrody[0].Otwory.Add(okienko);
+                FormularzGlowny okno = OknoZProjektem(projekt);
+                try
+                {
+                    PokazZakladke(okno, "TP_Lokale");
+                    Zaznacz(okno.LV_Lokale, 0);
+                    string poAnulowaniu = null;
+                    OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                    {
+                        OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
+                        {
+                            Wpisz(otwor, "TB_WspU", "1,0");
+                            // "W innych pomieszczeniach lokali istnieją otwory o identycznych wsp. U i g ..." - Tak.
+                            OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                            KliknijW(otwor, "B_OK");
+                        });
+                        ListView lvPrzegrody = Kontrolka<ListView>(pokoj, "LV_Przegrody");
+                        PokazNaZakladce(lvPrzegrody);
+                        Zaznacz(lvPrzegrody, 0);
+                        Podwojnie(Kontrolka<ListView>(pokoj, "LV_OtworyPrzegrody"), 0);
+                        // The answer to Anuluj is read, and the dialog stays open (OK, or Nie to the discard prompt).
+                        OdpowiedzNaOkno(Komunikat, k =>
+                        {
+                            poAnulowaniu = TekstyOkna(k);
+                            Kliknij("OK", "Nie", "No")(k);
+                        });
+                        KliknijW(pokoj, "B_Anuluj");
+                        KliknijW(pokoj, "B_OK");
+                    });
+                    Podwojnie(okno.LV_Pomieszczenia, 0);
+
+                    Assert.Contains("Skorzystaj z przycisku OK", poAnulowaniu);
+                    Lokal lokal = Program.certyfikat.budynek.Lokale[0];
+                    Assert.Equal("1,0", lokal.Pomieszczenia[0].Przegrody[0].Otwory[0].WspU);
+                    Assert.Equal("1,0", lokal.Pomieszczenia[1].Przegrody[0].Otwory[0].WspU);
+                }
+                finally { okno.Dispose(); }
+            });
+        }
+
         [Fact]
         public void ZyskiWPrzyleglejStrefiePrzegrodyDoPrzestrzeniNieogrzewanej()
         {
