@@ -127,7 +127,7 @@ namespace ALLARA.Kontroler
                 uIter.wyniki.zapotrzebowanieNaMocCieplna = certyfikat.budynek.wynikiMoc.mocCWU_PodstawowaCzescBudynku * uIter.wyniki.wspOszczednosciWody / 1000000;
                 // Demand is divided by the variant's efficiency given in percent. Example: 10 ×
                 // 0.72 / (80 / 100) = 9.
-                uIter.wyniki.zapotrzebowanieNaCieplo = certyfikat.budynek.wynikiCertyfikat.QWnd_PodstawowaCzescBudynku * uIter.wyniki.wspOszczednosciWody / (uIter.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU / 100);
+                uIter.wyniki.zapotrzebowanieNaCieplo = uIter.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU == 0 ? 0 : certyfikat.budynek.wynikiCertyfikat.QWnd_PodstawowaCzescBudynku * uIter.wyniki.wspOszczednosciWody / (uIter.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU / 100);
 
                 // The price is the sum of gross items. An empty cost list gives 0 and so a payback
                 // of 0.
@@ -140,7 +140,7 @@ namespace ALLARA.Kontroler
 
                 // The "before" cost uses building-wide tariffs and efficiency, not the variant's.
                 // The fixed charge and subscription are monthly, hence the factor of 12.
-                uIter.wyniki.kosztyPrzed =   certyfikat.budynek.wynikiCertyfikat.QWnd_PodstawowaCzescBudynku * optymalizacja.wynikiOplatyJednostkoweCWU.oplataZmienna / (optymalizacja.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU / 100)
+                uIter.wyniki.kosztyPrzed =   (optymalizacja.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU == 0 ? 0 : certyfikat.budynek.wynikiCertyfikat.QWnd_PodstawowaCzescBudynku * optymalizacja.wynikiOplatyJednostkoweCWU.oplataZmienna / (optymalizacja.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU / 100))
                                    + 12 * certyfikat.budynek.wynikiMoc.mocCWU_PodstawowaCzescBudynku / 1000000 * optymalizacja.wynikiOplatyJednostkoweCWU.oplataStala 
                                    + 12 * optymalizacja.wynikiOplatyJednostkoweCWU.abonament;
                 uIter.wyniki.kosztyPrzed += (certyfikat.budynek.wynikiCertyfikat.zuzycieWody_P + certyfikat.budynek.wynikiCertyfikat.zuzycieWody_D)* (optymalizacja.KosztyWody_NUM + optymalizacja.KosztySciekow_NUM);
