@@ -108,10 +108,11 @@ namespace ALLARA.Tests
         /// The hand-made project of CalculationTests, registered with the program's controllers and computed as the
         /// results window has it when it opens the audit.
         /// </summary>
-        internal static CertyfikatEnergetyczny ObliczonyProjekt()
+        internal static CertyfikatEnergetyczny ObliczonyProjekt(Action<CertyfikatEnergetyczny> zmiana = null)
         {
             WczytajBazyDanych();
             CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+            if (zmiana != null) zmiana(certyfikat);
             Program.certyfikat = certyfikat;
             Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
             Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
@@ -455,6 +456,49 @@ namespace ALLARA.Tests
                 Assert.Equal(new[] { "materiał", "robocizna" }, kociol.Koszty.Select(k => k.Nazwa).ToArray());
                 // The variant's price is the sum of its gross items: (12000 + 2 · 1500) · 1.08.
                 Assert.Equal(16200m, kociol.Koszty.Sum(k => k.KosztCalkowityBrutto));
+            });
+        }
+
+        /// <summary>
+        /// A unit that uses no hot water gives no final energy for hot water: the building's and the water-meter
+        /// variant's efficiencies fall back to 0, and the variant is priced without heat instead of stopping the audit.
+        /// </summary>
+        [Fact]
+        public void WariantCWUBezZuzyciaWodyNiePrzerywaAudytu()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt(c => c.budynek.Lokale[0].ZuzycieCWU = "0");
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler;
+                FormularzOptymalizacja form = OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.PDF, out kontroler);
+                KupioneCieplo(optymalizacja, kontroler);
+                foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane) p.CzyOptymalizowac = Bool3.Nie;
+                foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
+                UsprawnienieCWU wodomierze = new UsprawnienieCWU();
+                wodomierze.Nazwa = "wodomierze";
+                wodomierze.Opis = "wodomierze w lokalu";
+                wodomierze.CzyWodomierze = true;
+                wodomierze.OszczednoscWodyWodomierze = 10;
+                Wywolaj(kontroler, "UtworzZrodlaCiepla", wodomierze);
+                optymalizacja.DodajUsprawnienieCWU(wodomierze);
+
+                string tytul = null;
+                OdpowiedzNaOkno(okno =>
+                {
+                    tytul = okno.Text;
+                    okno.Close();
+                });
+                form.Show();
+                form.B_Wyniki.PerformClick();
+                kontroler.OdsubskrybujSieOdKontrolek();
+                form.OdsubskrybujSieOdWlasciwosci();
+                form.Close();
+
+                Assert.Equal(Stale.NazwaProgramu + " - wyniki optymalizacji", tytul);
+                Assert.Equal(0m, optymalizacja.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU);
+                Assert.Equal(0m, wodomierze.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU);
+                Assert.Equal(0m, wodomierze.wyniki.zapotrzebowanieNaCieplo);
             });
         }
 
