@@ -111,6 +111,63 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void UszkodzonyPlikPokazujeKomunikatONiepoprawnymProjekcie()
+        {
+            NaWatkuOkna(okno =>
+            {
+                // A file that is no encrypted project at all, and an encrypted one whose body is no project.
+                string obcy = Path.Combine(Path.GetTempPath(), "MainWindowTestsObcy" + Stale.RozszerzeniePliku);
+                File.WriteAllText(obcy, "To nie jest projekt.");
+                string zlaTresc = Path.Combine(Path.GetTempPath(), "MainWindowTestsZlaTresc" + Stale.RozszerzeniePliku);
+                Szyfrant.SkompresujI_ZaszyfrujPlik(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(
+                    "<?xml version=\"1.0\"?><Projekt " + Konfiguracja.NazwaAtrybutuWersjaDanych + "=\"1.0\" />")), zlaTresc);
+                okno.TB_NazwaBudynku.Text = "Dom bieżący";
+                foreach (string plik in new[] { obcy, zlaTresc })
+                {
+                    Program.tabOstatnichProjektow[0] = plik;
+                    string komunikat = null;
+                    OdpowiedzNaOkno(Komunikat, m =>
+                    {
+                        komunikat = TekstyOkna(m);
+                        Kliknij("OK")(m);
+                    });
+                    okno.MI_OstatniPlik1.PerformClick();
+
+                    Assert.Contains("Wskazany plik nie zawiera poprawnego projektu programu " + Stale.NazwaProgramu, komunikat);
+                    Assert.Equal("Dom bieżący", Program.certyfikat.budynek.NazwaBudynku);
+                }
+            });
+        }
+
+        [Fact]
+        public void AnulowanyZapiszJakoZostawiaProjekt()
+        {
+            NaWatkuOkna(okno =>
+            {
+                okno.TB_NazwaBudynku.Text = "Dom niezapisany";
+                // "Save the current project first?" - Yes, then Cancel in the Save As dialog: the project stays.
+                OdpowiedzNaOkno(Komunikat, pytanie =>
+                {
+                    OdpowiedzNaOkno(zapiszJako => zapiszJako.Close());
+                    Kliknij("Tak", "Yes")(pytanie);
+                });
+                okno.MI_Nowy.PerformClick();
+                Assert.Equal("Dom niezapisany", Program.certyfikat.budynek.NazwaBudynku);
+
+                // "Save the project before leaving?" - Yes, then Cancel in the Save As dialog: the window stays.
+                OdpowiedzNaOkno(Komunikat, pytanie =>
+                {
+                    OdpowiedzNaOkno(zapiszJako => zapiszJako.Close());
+                    Kliknij("Tak", "Yes")(pytanie);
+                });
+                okno.MI_Zakoncz.PerformClick();
+                Assert.False(okno.IsDisposed);
+                Assert.True(okno.Visible);
+                Assert.Equal("Dom niezapisany", Program.certyfikat.budynek.NazwaBudynku);
+            });
+        }
+
+        [Fact]
         public void LokalDodanySkopiowanyPrzesunietyIUsunietyWidacNaLiscie()
         {
             NaWatkuOkna(okno =>
