@@ -572,5 +572,23 @@ namespace ALLARA.Tests
                 form.Dispose();
             });
         }
+
+        [Fact]
+        public void NFOSZaznaczaZakladkiSpelnionychWymagan()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(0.10m);
+                certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;
+
+                FormularzNFOS form = new FormularzNFOS(certyfikat);
+
+                // The 0.10 wall is within the 0.15 limit and no opening or bridge fails: the three tabs are ticked.
+                Assert.Equal("☑ Przegrody", form.Controls.Find("TP_Przegrody", true)[0].Text);
+                Assert.Equal("☑ Stolarka", form.Controls.Find("TP_Stolarka", true)[0].Text);
+                Assert.Equal("☑ Mostki", form.Controls.Find("TP_Mostki", true)[0].Text);
+                form.Dispose();
+            });
+        }
     }
 }
