@@ -675,6 +675,15 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void Trojkat_ZBokiemDluzszymNizDwaPozostaleNieMaPola()
+        {
+            Trojkat trojkat = new Trojkat { BokA = "1", BokB = "2", BokC = "5" };
+
+            Assert.Equal(trojkat.BokC_NAZWA, trojkat.Sprawdz());
+            Assert.Equal(0f, trojkat.PowierzchniaJednostkowa());
+        }
+
+        [Fact]
         public void Bryly_KubaturyWedlugWzorow()
         {
             Szescian szescian = new Szescian { KrawedzA = "2" };
