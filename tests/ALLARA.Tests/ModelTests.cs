@@ -161,6 +161,37 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void IzolacjaKrawedziowaLiczySieTezZWarstwyNiejednorodnej()
+        {
+            Przegroda sciana = ScianaZewnetrzna();
+            WarstwaNiejednorodna wn = new WarstwaNiejednorodna();
+            wn.Grubosc = "0,05";
+            wn.Izolacyjna = true;
+            foreach (string pole in new[] { "0,3", "0,7" })
+            {
+                WarstwaMaterialowa wycinek = Material("wełna", pole, "0,04", true);
+                wycinek.czyWycinek = true;
+                wn.DodajWycinek(wycinek);
+            }
+            sciana.kalkulatorU.DodajWarstwe(wn);
+            K_KalkulatorU.ObliczU(sciana.kalkulatorU);
+
+            Assert.Equal(0.15m, sciana.GruboscIzolacjiKrawedziowej);
+            Assert.Equal(3.75m, Math.Round(sciana.OporCieplnyIzolacjiKrawedziowej, 3));
+        }
+
+        [Fact]
+        public void ZyskiSloneczneZPustymiMiesiacamiNieSaZyskami()
+        {
+            ZyskiWprzyleglejStrefie zyski = new ZyskiWprzyleglejStrefie();
+            zyski.ZyskiOdSlonca_1 = "10";
+            zyski.ZyskiOdSlonca_2 = "";
+            zyski.ZyskiOdSlonca_3 = "";
+
+            Assert.False(zyski.CzySaZyskiSloneczneZryczaltowane());
+        }
+
+        [Fact]
         public void PowierzchnieIKubaturySumujaSieZPomieszczen()
         {
             Lokal lokal = new Lokal();
