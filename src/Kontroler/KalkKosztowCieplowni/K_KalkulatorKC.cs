@@ -114,6 +114,8 @@ namespace ALLARA.Kontroler.KalkKosztowCieplowni
         internal void PrzeliczWyniki()
         {
             //na podstawie kKC przelicz nową wartość wyników brutto
+            // With the rate unset the gross results are 0, as for a cost item.
+            float mnoznikVAT = kKC.StawkaVAT_NUM.Equals(Model.KalkKosztowCieplowni.KKC.stawkaVAT_NIEPOPRAWNY) ? 0f : 1f + (float)kKC.StawkaVAT_NUM / 100f;
             float kKC2wynikZmiennaNETTO=0;
             if (!kKC.OplataZmiennaPrzesyl_NUM.Equals(Single.NaN))
             {
@@ -127,7 +129,7 @@ namespace ALLARA.Kontroler.KalkKosztowCieplowni
 
             // The rate is a percentage: 23 gives the factor 1.23, and 0 leaves the net sum
             // unchanged.
-            kKC.WynikZmiennaBrutto = kKC2wynikZmiennaNETTO * (1f + (float)kKC.StawkaVAT_NUM / 100f);
+            kKC.WynikZmiennaBrutto = kKC2wynikZmiennaNETTO * mnoznikVAT;
 
             float kKC2wynikStalaNETTO = 0;
             if (!kKC.OplataStalaPrzesyl_NUM.Equals(Single.NaN))
@@ -140,7 +142,7 @@ namespace ALLARA.Kontroler.KalkKosztowCieplowni
                 kKC2wynikStalaNETTO += kKC.OplataStalaMocZamowiona_NUM;
             }
 
-            kKC.WynikStalaBrutto = kKC2wynikStalaNETTO * (1f + (float)kKC.StawkaVAT_NUM / 100f);
+            kKC.WynikStalaBrutto = kKC2wynikStalaNETTO * mnoznikVAT;
 
             float kKC2wynikAbonamnetNETTO = 0;
             if (!kKC.Abonament_NUM.Equals(Single.NaN))
@@ -148,7 +150,7 @@ namespace ALLARA.Kontroler.KalkKosztowCieplowni
                 kKC2wynikAbonamnetNETTO += kKC.Abonament_NUM;
             }
 
-            kKC.WynikAbonamentBrutto = kKC2wynikAbonamnetNETTO * (1f + (float)kKC.StawkaVAT_NUM / 100f);
+            kKC.WynikAbonamentBrutto = kKC2wynikAbonamnetNETTO * mnoznikVAT;
         }
     }
 }
