@@ -365,6 +365,10 @@ namespace ALLARA.Tests
                 Assert.Equal("40", kkc.OplataZmiennaZuzycie);
                 Assert.Equal("40", okno.TB_OplataZmiennaZaZuzycie.Text);
                 Assert.Equal(61.5f, kkc.WynikZmiennaBrutto, 3);
+
+                // With the VAT rate cleared there is no gross cost.
+                okno.CB_StawkaVAT.Text = "";
+                Assert.Equal(0f, kkc.WynikZmiennaBrutto);
             });
         }
 
