@@ -88,7 +88,7 @@ namespace ALLARA.Kontroler.KalkWspU
                         dataRecord[Konfiguracja.PoleLambdaSrednioWilgotne_TabelaMaterialy].ToString(),
                         dataRecord[Konfiguracja.PoleLambdaWilgotne_TabelaMaterialy].ToString(),
                         dataRecord[Konfiguracja.PoleGestoscObjetosciowa_TabelaMaterialy].ToString(),
-                        dataRecord[Konfiguracja.PoleCieploWlasciwe_TabelaWarstwy].ToString(),
+                        dataRecord[Konfiguracja.PoleCieploWlasciwe_TabelaMaterialy].ToString(),
                         dataRecord[Konfiguracja.PoleGrubosc_TabelaMaterialy].ToString(),
                         bool.Parse(dataRecord[Konfiguracja.PoleIzolacyjny_TabelaMaterialy].ToString()) ? "TAK" : "NIE");
                 }
