@@ -334,6 +334,28 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void RzutBezPodkladuPowstaje()
+        {
+            Okno.NaWatkuOkna(okno =>
+            {
+                Rzut rzut = OtworzRzut(okno);
+                // The background file is left empty: the plan is made without a picture.
+                Okno.OdpowiedzNaOkno(f => f is FormularzRzut, dialog =>
+                {
+                    Okno.Wpisz(dialog, "TB_NazwaRzutu", "Piwnica");
+                    ((Button)dialog.Controls.Find("B_OK", true)[0]).PerformClick();
+                });
+                Pole<ToolStripButton>(rzut.Formularz, "TSB_NowyRzut").PerformClick();
+
+                C_PanelRoboczy panel = (C_PanelRoboczy)Pole<TabControl>(rzut.Formularz, "TC_Rzuty").SelectedTab;
+                Assert.Equal("Piwnica", panel.Text);
+                Assert.Equal(3, Program.certyfikat.rzutyBudynku.ListaRzutow.Count);
+                Assert.Null(Pole<PictureBox>(panel, "pb_podklad").Image);
+                rzut.Formularz.Close();
+            });
+        }
+
+        [Fact]
         public void UsunietyArkuszZnikaZProjektu()
         {
             Okno.NaWatkuOkna(okno =>
