@@ -503,6 +503,37 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void MocZrodelBezWynikowToZnakZapytania()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt();
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+                kontroler.PodlinkujObiektDanych(optymalizacja);
+                kontroler.OdswiezZrodlaCiepla();
+                UsprawnienieCO kociol = new UsprawnienieCO();
+                Wywolaj(kontroler, "UtworzZrodlaCiepla", kociol);
+                // The variant's sources have no power computed yet; the cost item's "insert power" lists them with
+                // its first row ticked, as K_PozycjaKosztorysu opens the list.
+                FormularzZrodlaCieplaMoc form = new FormularzZrodlaCieplaMoc(kociol.ZrodlaCiepla, new System.Collections.Generic.List<int> { 0 });
+                string[][] wiersze = null;
+                DialogResult wynik = Pokaz(form, () =>
+                {
+                    wiersze = form.LV.Items.Cast<ListViewItem>().Select(i => new[] { i.SubItems[4].Text, i.SubItems[5].Text }).ToArray();
+                    // The D row is ticked as well.
+                    form.LV.Items[1].Checked = true;
+                    KliknijW(form, "B_OK");
+                });
+
+                Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal(new[] { "P", "?" }, wiersze[0]);
+                Assert.Equal(new[] { "D", "?" }, wiersze[1]);
+                Assert.Equal("0,00", form.L_MocLacznaWartosc.Text);
+            });
+        }
+
+        [Fact]
         public void UjemnaLambdaJestOdrzucanaAOKNieZamykaOkna()
         {
             NaWatku(() =>
