@@ -48,7 +48,9 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 try
                 {
                     Loger.Loguj("Generacja wydruku projektowanej charakterystyki energetycznej budynku rozpoczęta...", IstotnosciLogow.Informacja);
-                    generatorWydruku.GenerujWydruk(typ);
+                    int wynik = generatorWydruku.GenerujWydruk(typ);
+                    if (0 != wynik)
+                        return wynik;
 
                     if (TypGenerowanegoPliku.PDF == typ)
                     {
