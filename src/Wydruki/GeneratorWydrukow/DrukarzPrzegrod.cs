@@ -42,7 +42,8 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             }
 
         /// <summary>
-        /// Returns 0 on success, -1 when any step throws, and -3 when there is no generator.
+        /// Returns 0 on success, the generator's code when it wrote no file, -1 when any step
+        /// throws, and -3 when there is no generator.
         /// </summary>
         public int GenerujWydruk(TypGenerowanegoPliku typ)
             {
@@ -57,7 +58,9 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     Loger.Loguj("Generacja zestawienia konstrukcji przegród rozpoczęta...", IstotnosciLogow.Informacja);
                     // Writes the file at plikWydruku. The PDF step below reopens that same file,
                     // so it must exist at this point.
-                    generatorWydruku.GenerujWydruk(typ);
+                    int wynik = generatorWydruku.GenerujWydruk(typ);
+                    if (0 != wynik)
+                        return wynik;
 
                     /////////////////////////////////////////// WLASCIWOSCI DOKUMENTU PDF
                     if (TypGenerowanegoPliku.PDF == typ)
