@@ -57,7 +57,9 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 try
                 {
                     Loger.Loguj("Generacja listy sprawdzającej rozpoczęta...", IstotnosciLogow.Informacja);
-                    generatorWydruku.GenerujWydruk(typ);
+                    int wynik = generatorWydruku.GenerujWydruk(typ);
+                    if (0 != wynik)
+                        return wynik;
                     if (TypGenerowanegoPliku.PDF == typ)
                     {
                         if (ApplicationDeployment.IsNetworkDeployed)
