@@ -849,7 +849,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             }
             catch (Exception)
             {
-                // Fallback when export fails. The building photo is rescaled with both limits
+                // Fallback when export fails. The title-page photo is rescaled with both limits
                 // grown by i = 1..5 and the report is rebound after each change, for at most five
                 // attempts. After that, one last attempt is made with no photo at all.
                 bool wygenerowano = false;
@@ -859,7 +859,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     {
                         // The photo limits grow by one per attempt, so each retry produces a
                         // differently sized image.
-                        L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(cert.budynek.ZdjecieBudynku, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i, UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
+                        L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(null == lokal ? cert.budynek.ZdjecieBudynku : lokal.ZdjecieLokalu, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i, UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
                         WypelnijRaportDanymi();
                         raport.ExportToDisk(typDok, plikWydruku);
                         wygenerowano = true;
@@ -924,7 +924,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 {
                     try
                     {
-                        L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(cert.budynek.ZdjecieBudynku, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i, UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
+                        L_StronaTytulowa[0].Logo = EdytorObrazkow.przeskalujObrazek(null == lokal ? cert.budynek.ZdjecieBudynku : lokal.ZdjecieLokalu, UstawieniaWydruku.MaxSzerokoscZdjeciaBudynkuWCharakterystyce + i, UstawieniaWydruku.MaxWysokoscZdjeciaBudynkuWCharakterystyce + i);
                         WypelnijRaportDanymi();
                         stream = raport.ExportToStream(ExportFormatType.PortableDocFormat);
                         wygenerowano = true;
