@@ -181,6 +181,19 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void NieudanyEksportCertyfikatuIProjektuNieJestSukcesem()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Certyfikat), " CERTYFIKAT.htm");
+            // A folder that is not there: the HTML export writes no file, and the printers must say so.
+            string plik = Path.Combine(Path.GetTempPath(), "PrintoutsTests brak", "wydruk.htm");
+
+            Assert.NotEqual(0, new DrukarzCertyfikatu(certyfikat, null, plik).GenerujWydruk(TypGenerowanegoPliku.HTML));
+            Assert.NotEqual(0, new DrukarzProjektu(plik, certyfikat).GenerujWydruk(TypGenerowanegoPliku.HTML));
+            Assert.False(File.Exists(plik));
+        }
+
+        [Fact]
         public void CertyfikatLokaluNosiEPLokalu()
         {
             CertyfikatEnergetyczny certyfikat = Projekt();
