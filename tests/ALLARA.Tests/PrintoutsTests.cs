@@ -238,6 +238,24 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void CharakterystykaDrukowanaDrugiRazNumerujeSekcjeOdJedynki()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Projekt), " CHARAKTERYSTYKA.htm");
+            string plik = Path.Combine(Path.GetTempPath(), "PrintoutsTests charakterystyka.htm");
+
+            // The same generator writes the printout twice: the second file numbers its sections as the first.
+            GeneratorWydrukuProjektu generator = new GeneratorWydrukuProjektu(plik, certyfikat);
+            Assert.Equal(0, generator.GenerujWydruk(TypGenerowanegoPliku.HTML));
+            string pierwszy = File.ReadAllText(plik);
+            Assert.Equal(0, generator.GenerujWydruk(TypGenerowanegoPliku.HTML));
+            string drugi = File.ReadAllText(plik);
+
+            Assert.Contains(">1. Geometria<", pierwszy);
+            Assert.Equal(pierwszy, drugi);
+        }
+
+        [Fact]
         public void KonstrukcjaPrzegrodNosiUWarstwyKazdejKonstrukcji()
         {
             CertyfikatEnergetyczny certyfikat = Projekt();
