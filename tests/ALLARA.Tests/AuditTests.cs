@@ -108,10 +108,11 @@ namespace ALLARA.Tests
         /// The hand-made project of CalculationTests, registered with the program's controllers and computed as the
         /// results window has it when it opens the audit.
         /// </summary>
-        internal static CertyfikatEnergetyczny ObliczonyProjekt()
+        internal static CertyfikatEnergetyczny ObliczonyProjekt(Action<CertyfikatEnergetyczny> zmiana = null)
         {
             WczytajBazyDanych();
             CertyfikatEnergetyczny certyfikat = CalculationTests.ProjektRecznie(0.05m);
+            if (zmiana != null) zmiana(certyfikat);
             Program.certyfikat = certyfikat;
             Program.k_CertyfikatEnergetyczny = new K_CertyfikatEnergetyczny();
             Program.k_CertyfikatEnergetyczny.CertyfikatSet(certyfikat);
@@ -458,6 +459,80 @@ namespace ALLARA.Tests
             });
         }
 
+        /// <summary>
+        /// A unit that uses no hot water gives no final energy for hot water: the building's and the water-meter
+        /// variant's efficiencies fall back to 0, and the variant is priced without heat instead of stopping the audit.
+        /// </summary>
+        [Fact]
+        public void WariantCWUBezZuzyciaWodyNiePrzerywaAudytu()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt(c => c.budynek.Lokale[0].ZuzycieCWU = "0");
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler;
+                FormularzOptymalizacja form = OknoAudytu(certyfikat, optymalizacja, TypGenerowanegoPliku.PDF, out kontroler);
+                KupioneCieplo(optymalizacja, kontroler);
+                foreach (PrzegrodaOpt p in optymalizacja.PrzegrodyNiezgrupowane) p.CzyOptymalizowac = Bool3.Nie;
+                foreach (OtworOpt o in optymalizacja.OtworyNiezgrupowane) o.CzyOptymalizowac = Bool3.Nie;
+                UsprawnienieCWU wodomierze = new UsprawnienieCWU();
+                wodomierze.Nazwa = "wodomierze";
+                wodomierze.Opis = "wodomierze w lokalu";
+                wodomierze.CzyWodomierze = true;
+                wodomierze.OszczednoscWodyWodomierze = 10;
+                Wywolaj(kontroler, "UtworzZrodlaCiepla", wodomierze);
+                optymalizacja.DodajUsprawnienieCWU(wodomierze);
+
+                string tytul = null;
+                OdpowiedzNaOkno(okno =>
+                {
+                    tytul = okno.Text;
+                    okno.Close();
+                });
+                form.Show();
+                form.B_Wyniki.PerformClick();
+                kontroler.OdsubskrybujSieOdKontrolek();
+                form.OdsubskrybujSieOdWlasciwosci();
+                form.Close();
+
+                Assert.Equal(Stale.NazwaProgramu + " - wyniki optymalizacji", tytul);
+                Assert.Equal(0m, optymalizacja.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU);
+                Assert.Equal(0m, wodomierze.wynikiPrzerwyIsprawnosc.sprawnoscCalkowitaCWU);
+                Assert.Equal(0m, wodomierze.wyniki.zapotrzebowanieNaCieplo);
+            });
+        }
+
+        [Fact]
+        public void MocZrodelBezWynikowToZnakZapytania()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = ObliczonyProjekt();
+                Optymalizacja optymalizacja = new Optymalizacja();
+                K_Optymalizacja kontroler = new K_Optymalizacja(certyfikat, TypGenerowanegoPliku.PDF);
+                kontroler.PodlinkujObiektDanych(optymalizacja);
+                kontroler.OdswiezZrodlaCiepla();
+                UsprawnienieCO kociol = new UsprawnienieCO();
+                Wywolaj(kontroler, "UtworzZrodlaCiepla", kociol);
+                // The variant's sources have no power computed yet; the cost item's "insert power" lists them with
+                // its first row ticked, as K_PozycjaKosztorysu opens the list.
+                FormularzZrodlaCieplaMoc form = new FormularzZrodlaCieplaMoc(kociol.ZrodlaCiepla, new System.Collections.Generic.List<int> { 0 });
+                string[][] wiersze = null;
+                DialogResult wynik = Pokaz(form, () =>
+                {
+                    wiersze = form.LV.Items.Cast<ListViewItem>().Select(i => new[] { i.SubItems[4].Text, i.SubItems[5].Text }).ToArray();
+                    // The D row is ticked as well.
+                    form.LV.Items[1].Checked = true;
+                    KliknijW(form, "B_OK");
+                });
+
+                Assert.Equal(DialogResult.OK, wynik);
+                Assert.Equal(new[] { "P", "?" }, wiersze[0]);
+                Assert.Equal(new[] { "D", "?" }, wiersze[1]);
+                Assert.Equal("0,00", form.L_MocLacznaWartosc.Text);
+            });
+        }
+
         [Fact]
         public void UjemnaLambdaJestOdrzucanaAOKNieZamykaOkna()
         {
@@ -525,6 +600,24 @@ namespace ALLARA.Tests
                 Assert.Equal(Program.RodzajPrzegrodyLiteralNaNapis(RodzajePrzegrod.ScianaZewnetrzna), wiersz.SubItems[0].Text);
                 Assert.Equal("0,200", wiersz.SubItems[1].Text);
                 Assert.Equal(System.Drawing.Color.Red, wiersz.SubItems[1].ForeColor);
+                form.Dispose();
+            });
+        }
+
+        [Fact]
+        public void NFOSZaznaczaZakladkiSpelnionychWymagan()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny certyfikat = Projekt(0.10m);
+                certyfikat.budynek.KlasaWgNfos = KlasaBudynkuNFOS.NF40;
+
+                FormularzNFOS form = new FormularzNFOS(certyfikat);
+
+                // The 0.10 wall is within the 0.15 limit and no opening or bridge fails: the three tabs are ticked.
+                Assert.Equal("☑ Przegrody", form.Controls.Find("TP_Przegrody", true)[0].Text);
+                Assert.Equal("☑ Stolarka", form.Controls.Find("TP_Stolarka", true)[0].Text);
+                Assert.Equal("☑ Mostki", form.Controls.Find("TP_Mostki", true)[0].Text);
                 form.Dispose();
             });
         }

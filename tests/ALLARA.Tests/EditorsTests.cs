@@ -31,6 +31,18 @@ namespace ALLARA.Tests
                 .Invoke(lista, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Brings up the tab a control sits on, as a person opens it before using the control.
+        /// </summary>
+        private static void PokazNaZakladce(Control kontrolka)
+        {
+            for (Control c = kontrolka; c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            Application.DoEvents();
+        }
+
         private static void Zaznacz(ListView lista, int indeks)
         {
             lista.SelectedIndices.Clear();
@@ -380,6 +392,120 @@ namespace ALLARA.Tests
                 Assert.True(odrzuconyBezZrodla);
                 Assert.Equal(new[] { "zasobnik/kocioł" }, elementy);
                 Assert.Equal(120m, Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].ElementyPojemnosciowe.Single().Pojemnosc_NUM);
+            });
+        }
+
+        /// <summary>
+        /// Two like boilers of a room, each with its storage tank: the first is edited from the room's sources list and
+        /// the change, accepted for the like one, leaves that one with its own single tank.
+        /// </summary>
+        [Fact]
+        public void ZrodloAktualizowaneJakoIdentyczneZachowujeSwojeElementyPojemnosciowe()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny projekt = CalculationTests.ProjektRecznie(0.10m);
+                Pomieszczenie pokoj = projekt.budynek.Lokale[0].Pomieszczenia[0];
+                pokoj.IndywidualneZrodlaCieplaNaCO = true;
+                for (int i = 0; i < 2; i++)
+                {
+                    ZrodloCieplaNaCOlubWent kociol = new ZrodloCieplaNaCOlubWent();
+                    kociol.Nazwa = "kocioł";
+                    kociol.NosnikEnergiiKoncowej = "gaz ziemny";
+                    kociol.WspolczynnikNakladu_w = "1,1";
+                    kociol.UdzialZrodla = 50;
+                    kociol.SprawnoscWytworzenia = 92;
+                    kociol.SprawnoscAkumulacji = 100;
+                    kociol.SprawnoscTransportu = 96;
+                    kociol.SprawnoscRegulacjiIwykorzystania = 89;
+                    ElementPojemnosciowy zasobnik = new ElementPojemnosciowy();
+                    zasobnik.Opis = "zasobnik";
+                    zasobnik.Pojemnosc = "100";
+                    zasobnik.StratyCiepla = "1,5";
+                    kociol.DodajElementPojemnosciowy(zasobnik);
+                    pokoj.DodajZrodloCieplaNaCO(kociol);
+                }
+                FormularzGlowny okno = OknoZProjektem(projekt);
+                try
+                {
+                    PokazZakladke(okno, "TP_Lokale");
+                    Zaznacz(okno.LV_Lokale, 0);
+                    OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokojOkno =>
+                    {
+                        OdpowiedzNaOkno(f => f is FormularzZrodloCiepla, zrodlo =>
+                        {
+                            ((FormularzZrodloCiepla)zrodlo).NUD_SprRegIwyk.Value = 85m;
+                            // "... identyczne ze zmienionym. Czy chcesz je zaktualizować?" - Tak.
+                            OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                            KliknijW(zrodlo, "B_OK");
+                        });
+                        ListView lvZrodla = Kontrolka<ListView>(pokojOkno, "LV_ZrodlaCieplaCO");
+                        PokazNaZakladce(lvZrodla);
+                        Podwojnie(lvZrodla, 0);
+                        KliknijW(pokojOkno, "B_OK");
+                    });
+                    Podwojnie(okno.LV_Pomieszczenia, 0);
+
+                    var zrodla = Program.certyfikat.budynek.Lokale[0].Pomieszczenia[0].ZrodlaCieplaNaCO;
+                    Assert.Equal(new[] { 85m, 85m }, zrodla.Select(z => z.SprawnoscRegulacjiIwykorzystania));
+                    Assert.Equal(new[] { 1, 1 }, zrodla.Select(z => z.ElementyPojemnosciowe.Count));
+                }
+                finally { okno.Dispose(); }
+            });
+        }
+
+        /// <summary>
+        /// A window edited in the room dialog and the change accepted for the like window of another room: the room
+        /// dialog can then be left only with OK, so both rooms keep the new U.
+        /// </summary>
+        [Fact]
+        public void OtworAktualizowanyWInnymPomieszczeniuBlokujeAnulowanie()
+        {
+            NaWatku(() =>
+            {
+                CertyfikatEnergetyczny projekt = CalculationTests.ProjektRecznie(0.10m);
+                Otwor okienko = new Otwor(90);
+                okienko.Nazwa = "okno kuchni";
+                okienko.WspU = "1,1";
+                okienko.Wsp_g = "0,6";
+                okienko.Powierzchnia = "1,8";
+                projekt.budynek.Lokale[0].Pomieszczenia[1].Przegrody[0].Otwory.Add(okienko);
+                FormularzGlowny okno = OknoZProjektem(projekt);
+                try
+                {
+                    PokazZakladke(okno, "TP_Lokale");
+                    Zaznacz(okno.LV_Lokale, 0);
+                    string poAnulowaniu = null;
+                    OdpowiedzNaOkno(f => f is FormularzPomieszczenie, pokoj =>
+                    {
+                        OdpowiedzNaOkno(f => f is FormularzOtwor, otwor =>
+                        {
+                            Wpisz(otwor, "TB_WspU", "1,0");
+                            // "W innych pomieszczeniach lokali istnieją otwory o identycznych wsp. U i g ..." - Tak.
+                            OdpowiedzNaOkno(Komunikat, Kliknij("Tak", "Yes"));
+                            KliknijW(otwor, "B_OK");
+                        });
+                        ListView lvPrzegrody = Kontrolka<ListView>(pokoj, "LV_Przegrody");
+                        PokazNaZakladce(lvPrzegrody);
+                        Zaznacz(lvPrzegrody, 0);
+                        Podwojnie(Kontrolka<ListView>(pokoj, "LV_OtworyPrzegrody"), 0);
+                        // The answer to Anuluj is read, and the dialog stays open (OK, or Nie to the discard prompt).
+                        OdpowiedzNaOkno(Komunikat, k =>
+                        {
+                            poAnulowaniu = TekstyOkna(k);
+                            Kliknij("OK", "Nie", "No")(k);
+                        });
+                        KliknijW(pokoj, "B_Anuluj");
+                        KliknijW(pokoj, "B_OK");
+                    });
+                    Podwojnie(okno.LV_Pomieszczenia, 0);
+
+                    Assert.Contains("Skorzystaj z przycisku OK", poAnulowaniu);
+                    Lokal lokal = Program.certyfikat.budynek.Lokale[0];
+                    Assert.Equal("1,0", lokal.Pomieszczenia[0].Przegrody[0].Otwory[0].WspU);
+                    Assert.Equal("1,0", lokal.Pomieszczenia[1].Przegrody[0].Otwory[0].WspU);
+                }
+                finally { okno.Dispose(); }
             });
         }
 

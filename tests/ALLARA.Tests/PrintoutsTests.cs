@@ -181,6 +181,19 @@ namespace ALLARA.Tests
         }
 
         [Fact]
+        public void NieudanyEksportCertyfikatuIProjektuNieJestSukcesem()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Certyfikat), " CERTYFIKAT.htm");
+            // A folder that is not there: the HTML export writes no file, and the printers must say so.
+            string plik = Path.Combine(Path.GetTempPath(), "PrintoutsTests brak", "wydruk.htm");
+
+            Assert.NotEqual(0, new DrukarzCertyfikatu(certyfikat, null, plik).GenerujWydruk(TypGenerowanegoPliku.HTML));
+            Assert.NotEqual(0, new DrukarzProjektu(plik, certyfikat).GenerujWydruk(TypGenerowanegoPliku.HTML));
+            Assert.False(File.Exists(plik));
+        }
+
+        [Fact]
         public void CertyfikatLokaluNosiEPLokalu()
         {
             CertyfikatEnergetyczny certyfikat = Projekt();
@@ -222,6 +235,24 @@ namespace ALLARA.Tests
             Assert.Contains("Osłona budynku", tekst);
             Assert.Contains(Liczba(sciana.wyniki.wspU, UstawieniaWydruku.RoundWspU_W_m2K), tekst);
             Assert.Contains(Liczba(certyfikat.budynek.wynikiCertyfikat.energiaPierwotnaWsk.razem, 2), tekst);
+        }
+
+        [Fact]
+        public void CharakterystykaDrukowanaDrugiRazNumerujeSekcjeOdJedynki()
+        {
+            CertyfikatEnergetyczny certyfikat = Projekt();
+            Drukuj(certyfikat, o => o.MI_HTML, o => Program.k_Certyfikator.DrukujRaportDlaBudynku(RodzajRaportu.Projekt), " CHARAKTERYSTYKA.htm");
+            string plik = Path.Combine(Path.GetTempPath(), "PrintoutsTests charakterystyka.htm");
+
+            // The same generator writes the printout twice: the second file numbers its sections as the first.
+            GeneratorWydrukuProjektu generator = new GeneratorWydrukuProjektu(plik, certyfikat);
+            Assert.Equal(0, generator.GenerujWydruk(TypGenerowanegoPliku.HTML));
+            string pierwszy = File.ReadAllText(plik);
+            Assert.Equal(0, generator.GenerujWydruk(TypGenerowanegoPliku.HTML));
+            string drugi = File.ReadAllText(plik);
+
+            Assert.Contains(">1. Geometria<", pierwszy);
+            Assert.Equal(pierwszy, drugi);
         }
 
         [Fact]
