@@ -49,7 +49,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE PRZEZ PROMIENIOWANIE - Ogrzewanie sufitowe (poziom temp. < 40 °C)" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.15));
                 }
@@ -59,7 +59,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE PRZEZ PROMIENIOWANIE - Promienniki o średniej i wysok. temp. umieszcz. na dużej wysok., ku dołowi" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.00));
                 }
@@ -69,7 +69,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE PRZEZ KONWEKCJĘ - Ciepłe powietrze przy konwekcji naturalnej" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.15));
                 }
@@ -79,7 +79,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE POWIETRZNE - Strumień poprzeczny na małej wysokości" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.30));
                 }
@@ -89,7 +89,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE POWIETRZNE - Strumień opadający z dużej wysokości" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.21));
                 }
@@ -99,7 +99,7 @@ namespace ALLARA.Kontroler
 
             else if( sposObOgrzew == "GŁÓWNIE POWIETRZNE - Poprzeczny strumień powietrza o średniej lub wysokiej temp. ze średniej wysokości" )
             {
-                if( wysokPom <= okresWaznosciCertyfikatu )
+                if( wysokPom <= 10 )
                 {
                     return ((decimal)(1.15));
                 }
