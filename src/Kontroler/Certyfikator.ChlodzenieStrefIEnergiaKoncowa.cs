@@ -306,16 +306,15 @@ namespace ALLARA.Kontroler
                     )));
             #endregion
 
-            // aC,0 = 1 and τC,0 = 15 h are fixed here and printed as literals below, so keep both
-            // places equal. Example: τ = 30 h gives aC = 3.
-            aC = 1 + tau / 15;                                 /// Uproszczone liczenie aC
+            // aC,0 = 1 and τC,0 = 15 h. Example: τ = 30 h gives aC = 3.
+            aC = wsp_aX0 + tau / wsp_tauX0;                                 /// Uproszczone liczenie aC
 
             #region drukarzObliczen
             drukarzObliczen.DodajLinie(
                     new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. aC,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τC,0 = {2} [h]",
-                    1.ToString("0.00"),
+                    wsp_aX0.ToString("0.00"),
                     tau.ToString("0.00"),
-                    15.ToString("0.00")
+                    wsp_tauX0.ToString("0.00")
                     )));
             drukarzObliczen.DodajLinie(
                     new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0}",
@@ -479,19 +478,18 @@ namespace ALLARA.Kontroler
                             )));
                     drukarzObliczen.DodajLinie(
                             new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) empiryczny wsp. korelacyjny (bC,red) = {0}; (2) wsp. τC,0 = {1} [h]; (3) stała czasowa (τ) = {2} [h]; (4) udział potrzeb chłodniczych (γC) = {3}; (5) ułamek czasu bez przerw (fC,day) = {4}",
-                            3.ToString("0"),
-                            15.ToString("0"),
+                            wsp_bXred.ToString("0"),
+                            wsp_tauX0.ToString("0"),
                             tau.ToString("0.00"),
                             wsp_gamaC.ToString("0.00"),
                             strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1].ToString("0.00")
                             )));
                     #endregion
 
-                    // The 3 and 15 here are the bC,red and τC,0 printed just above, so change both
-                    // places together. tau must be non-zero, because decimal division by zero
-                    // throws DivideByZeroException. Example: τ = 30, γC = 1.5 and fC,day = 0.6
-                    // give 1 − 3 × 0.5 × 1.5 × 0.4 = 0.1.
-                    wsp_aCred = 1 - 3 * (15 / tau) * wsp_gamaC * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]);
+                    // tau must be non-zero, because decimal division by zero throws
+                    // DivideByZeroException. Example: τ = 30, γC = 1.5 and fC,day = 0.6 give 1 − 3 ×
+                    // 0.5 × 1.5 × 0.4 = 0.1.
+                    wsp_aCred = 1 - wsp_bXred * (wsp_tauX0 / tau) * wsp_gamaC * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]);
 
                     #region drukarzObliczen
                     drukarzObliczen.DodajLinie(

@@ -282,13 +282,10 @@ namespace ALLARA.Kontroler
                 //ENERGIA PIERWOTNA
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, string.Format("{0}.{1}.{2}. ENERGIA PIERWOTNA", numerKrokuP1, numerKrokuP2, numerKrokuP3)));
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Liczę zapotrzebowanie na energię pierwotną na oświetlenie (QP,L) ze wzoru: {0}", "QP,L = wel * EK,L")));
-                // The same factor 3 is passed as a literal to WynikiTymczasowePorcjaEK below, so a
-                // change here has to be repeated there.
-                decimal electryczna_w = 3; //wsp. nakładu nieodnawialnej energii pierwotnej
-                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. nakładu (wel) = {0}; (2) EK,L = {1} [kWh/rok]", electryczna_w.ToString("0.00"), lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane.ToString("0.00"))));
-                lokal.wynikiCertyfikat.energiaPierwotna.oswietlenieWbudowane = lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane * electryczna_w;
+                drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. nakładu (wel) = {0}; (2) EK,L = {1} [kWh/rok]", wsp_w_el.ToString("0.00"), lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane.ToString("0.00"))));
+                lokal.wynikiCertyfikat.energiaPierwotna.oswietlenieWbudowane = lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane * wsp_w_el;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0} [kWh/rok]", lokal.wynikiCertyfikat.energiaPierwotna.oswietlenieWbudowane.ToString("0.00"))));
-                lokal.wynikiTymczasowePorcjaEK.Add(new WynikiTymczasowePorcjaEK(PrzeznaczeniaEK.OswietlenieWbudowane, "energia elektryczna - produkcja mieszana", 3, lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane));
+                lokal.wynikiTymczasowePorcjaEK.Add(new WynikiTymczasowePorcjaEK(PrzeznaczeniaEK.OswietlenieWbudowane, "energia elektryczna - produkcja mieszana", wsp_w_el, lokal.wynikiCertyfikat.energiaKoncowa.oswietlenieWbudowane));
                 KolejnyKrok(numerKrokuP3, 3);
                 KolejnyKrok(numerKrokuP2, 2);
             }
@@ -314,7 +311,7 @@ namespace ALLARA.Kontroler
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) zużycie c.w.u. (VCW) = {0} [dm³/(j.o.*doba)]; (2) liczba j.o. (L) = {1}; (3) temp. c.w. (tCW) = {2} [°C]; (4) mnożnik korekcyjny (kt) = {3}; (5) czas użytkowania (tUZ) = {4} [doba]; (6) udział (u) = {5}", lokal.ZuzycieCWU_NUM.ToString("0.00"), (!lokal.PoliczJOzPowUz ? lokal.LiczbaOsob_NUM : (lokal.wynikiCertyfikat.powierzchniaUzytkowa / lokal.UdzialPowUzNaOsobe_NUM)).ToString("0.00"), zrodlo.TemperaturaWody.ToString("0"), zrodlo.MnoznikKorekcyjny_kt.ToString("0.00"), lokal.CzasUzytkowania_NUM.ToString("0.00"), (zrodlo.UdzialZrodla / 100).ToString("0.00"))));
                 // 3600000 is the 1000 * 3600 divisor of the printed formula. UdzialZrodla is a
                 // percentage, so 50 means half of the demand falls on this source.
-                QWnd = (lokal.ZuzycieCWU_NUM * (!lokal.PoliczJOzPowUz ? lokal.LiczbaOsob_NUM : (lokal.wynikiCertyfikat.powierzchniaUzytkowa / lokal.UdzialPowUzNaOsobe_NUM)) * 4.19M * 1000.0M * (zrodlo.TemperaturaWody - tempZimnejWodyWzaworzeCzerpalnym) * lokal.CzasUzytkowania_NUM / 3600000) * (zrodlo.UdzialZrodla / 100) * zrodlo.MnoznikKorekcyjny_kt;
+                QWnd = (lokal.ZuzycieCWU_NUM * (!lokal.PoliczJOzPowUz ? lokal.LiczbaOsob_NUM : (lokal.wynikiCertyfikat.powierzchniaUzytkowa / lokal.UdzialPowUzNaOsobe_NUM)) * cieploWlasciweWody * 1000.0M * (zrodlo.TemperaturaWody - tempZimnejWodyWzaworzeCzerpalnym) * lokal.CzasUzytkowania_NUM / 3600000) * (zrodlo.UdzialZrodla / 100) * zrodlo.MnoznikKorekcyjny_kt;
                 zrodlo.wyniki.zapotrzebowanieNaEnergieUzytkowa_QWnd = QWnd;
                 lokal.wynikiCertyfikat.energiaUzytkowa.cieplaWoda += QWnd;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0} [kWh/rok]", QWnd.ToString("0.00"))));

@@ -319,7 +319,7 @@ namespace ALLARA.Kontroler
             {
                 // Continuing the example, a share of 100 and a 45 K rise give 0.0000023148 * 4.19
                 // * 1 * 45 * 1000 ≈ 0.436.
-                zrodlo.wyniki.moc = zuzyciePoDodatkiZCWU * 4.19M * zrodlo.UdzialZrodla / 100 * (zrodlo.TemperaturaWody - tempZimnejWodyWzaworzeCzerpalnym) * 1000;
+                zrodlo.wyniki.moc = zuzyciePoDodatkiZCWU * cieploWlasciweWody * zrodlo.UdzialZrodla / 100 * (zrodlo.TemperaturaWody - tempZimnejWodyWzaworzeCzerpalnym) * 1000;
                 lokal.wynikiMoc.mocCWU += zrodlo.wyniki.moc;
             }
 
@@ -462,8 +462,8 @@ namespace ALLARA.Kontroler
                 // Multiplying by 1200/3600 turns an air flow per hour into W/K. For example, nue
                 // 0.5 * 100 m3 = 50 m3/h gives 16.667 W/K. The manual flow Vue replaces nue times
                 // volume when it is set.
-                pom.wynikiNieogrz.wspHue = pom.wynikiNieogrz.wspHTue + (pom.StrumienPow_Vue_Reczny ? pom.StrumienPow_Vue_NUM : pom.UmownaKrotnoscWymianyPow_nue_NUM * pom.Kubatura_NUM) * 1200 / 3600;
-                pom.wynikiNieogrz.wspHiu = pom.wynikiNieogrz.wspHTiu + pom.StrumienPow_Viu_NUM * 1200 / 3600;
+                pom.wynikiNieogrz.wspHue = pom.wynikiNieogrz.wspHTue + (pom.StrumienPow_Vue_Reczny ? pom.StrumienPow_Vue_NUM : pom.UmownaKrotnoscWymianyPow_nue_NUM * pom.Kubatura_NUM) * pojemnoscCieplnaPowietrza / 3600;
+                pom.wynikiNieogrz.wspHiu = pom.wynikiNieogrz.wspHTiu + pom.StrumienPow_Viu_NUM * pojemnoscCieplnaPowietrza / 3600;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. do środowiska zewn. (Hue) = {0} [W/K]; (2) wsp. do przestrzeni ogrz. (Hiu) = {1} [W/K]", pom.wynikiNieogrz.wspHue.ToString("0.000"), pom.wynikiNieogrz.wspHiu.ToString("0.000"))));
                 // A zero sum gives b = 0 and avoids a division by zero. For example, Hue 20 and
                 // Hiu 60 give btr = 20 / 80 = 0.25.

@@ -66,11 +66,9 @@ namespace ALLARA.Kontroler
                 }
             }
 
-            decimal a = new decimal();
             decimal tau_bp = new decimal();
             decimal aH_bp = new decimal();
 
-            a = 1;
             // tau comes from the zone's heat capacity and its transmission and ventilation
             // coefficients, not from the monthly sums above.
             tau_bp = StalaCzasowa(strefa.wynikiCieplo.pojemnoscCieplna,
@@ -78,7 +76,7 @@ namespace ALLARA.Kontroler
                 strefa.wynikiWentylacja.wspStratCieplaPrzezWentylacje);
 
             // aH,0 = 1 and τH,0 = 15 h. Example: tau 45 h gives 1 + 45/15 = 4.
-            aH_bp = a + tau_bp / 15;
+            aH_bp = wsp_aX0 + tau_bp / wsp_tauX0;
 
 
             for (i = 1; i <= 12; i++)
@@ -301,12 +299,10 @@ namespace ALLARA.Kontroler
                 "aH = aH,0 + τ / τH,0")));
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 String.Format("Dane: (1) wsp. aH,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τH,0 = {2} [h]",
-                1.ToString("0.00"),
+                wsp_aX0.ToString("0.00"),
                 tau.ToString("0.00"),
-                15.ToString("0.00"))));
-            // The constants 1 and 15 here must match the values printed just above. The 15 also
-            // appears in the aH,red formula and its report line.
-            aH = 1 + tau / 15;
+                wsp_tauX0.ToString("0.00"))));
+            aH = wsp_aX0 + tau / wsp_tauX0;
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
 
                 String.Format("Wynik: {0}",
@@ -443,8 +439,8 @@ namespace ALLARA.Kontroler
                                 "aH,red = 1 - bH,red * (τH,0/τ) * γH * (1 - fH,hr)")));
                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 String.Format("Dane: (1) empiryczny wsp. korelacyjny (bH,red) = {0}; (2) wsp. τH,0 = {1} [h]; (3) stała czasowa (τ) = {2} [h]; (4) udział potrzeb ogrzewczych (γH) = {3}; (5) ułamek czasu bez przerw (fH,hr) = {4}",
-                                3.ToString("0"),
-                                15.ToString("0"),
+                                wsp_bXred.ToString("0"),
+                                wsp_tauX0.ToString("0"),
                                 tau.ToString("0.00"),
                                 gammaH.ToString("0.00"),
                                 strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1].ToString("0.00"))));
@@ -454,7 +450,7 @@ namespace ALLARA.Kontroler
                             // throws on zero. Example: tau 45 h, γH 0.5 and fH,hr 0.7 give 1 − 3 ·
                             // (15/45) · 0.5 · 0.3 = 0.85. The clamp below then keeps the value
                             // between fH,hr and 1.
-                            aH_red = 1 - 3 * (15 / tau) * gammaH * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1]);
+                            aH_red = 1 - wsp_bXred * (wsp_tauX0 / tau) * gammaH * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1]);
 
                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 String.Format("Wynik: {0}",

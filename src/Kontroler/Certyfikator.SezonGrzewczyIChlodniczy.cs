@@ -239,15 +239,14 @@ namespace ALLARA.Kontroler
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Liczę parametr numeryczny aH ze wzoru: {0}", "aH = aH,0 + τ / τH,0")));
 
-                // The constants 1 and 15 h must match those printed in the report line below.
                 // Example: τ = 30 h gives aH = 1 + 30/15 = 3.
-                lokal.wynikiCertyfikat.parametrNumeryczny_aH = 1M + lokal.wynikiCertyfikat.stalaCzasowa_tau_H / 15M;
+                lokal.wynikiCertyfikat.parametrNumeryczny_aH = wsp_aX0 + lokal.wynikiCertyfikat.stalaCzasowa_tau_H / wsp_tauX0;
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Dane: (1) wsp. aH,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τH,0 = {2} [h]",
-                    1M.ToString("0.00"),
+                    wsp_aX0.ToString("0.00"),
                     lokal.wynikiCertyfikat.stalaCzasowa_tau_H.ToString("0.00"),
-                    15M.ToString("0.00"))));
+                    wsp_tauX0.ToString("0.00"))));
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Wynik: {0}", lokal.wynikiCertyfikat.parametrNumeryczny_aH.ToString("0.00"))));
@@ -467,15 +466,14 @@ namespace ALLARA.Kontroler
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Liczę parametr numeryczny aC ze wzoru: {0}", "aC = aC,0 + τ / τC,0")));
 
-            // The constants 1 and 15 h must match those printed in the report line below. Example:
-            // τ = 30 h gives aC = 3.
-            lokal.wynikiCertyfikat.parametrNumeryczny_aC = 1M + lokal.wynikiCertyfikat.stalaCzasowa_tau_C / 15M;
+            // Example: τ = 30 h gives aC = 3.
+            lokal.wynikiCertyfikat.parametrNumeryczny_aC = wsp_aX0 + lokal.wynikiCertyfikat.stalaCzasowa_tau_C / wsp_tauX0;
 
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Dane: (1) wsp. aC,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τC,0 = {2} [h]",
-                1M.ToString("0.00"),
+                wsp_aX0.ToString("0.00"),
                 lokal.wynikiCertyfikat.stalaCzasowa_tau_C.ToString("0.00"),
-                15M.ToString("0.00"))));
+                wsp_tauX0.ToString("0.00"))));
 
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Wynik: {0}", lokal.wynikiCertyfikat.parametrNumeryczny_aC.ToString("0.00"))));

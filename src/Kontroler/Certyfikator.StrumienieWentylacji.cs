@@ -445,7 +445,7 @@ namespace ALLARA.Kontroler
 
                 // Dividing by 3600 turns m³/h into per-second flow, so the result is in W/K.
                 // Example: s = 90 m³/h gives 30 W/K.
-                pomieszczenie.wynikiWentylacja.wspStratCieplaPrzezWentylacje = ((decimal)1200 / 3600) * Vs_sum;
+                pomieszczenie.wynikiWentylacja.wspStratCieplaPrzezWentylacje = (pojemnoscCieplnaPowietrza / 3600) * Vs_sum;
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, String.Format("Dane: (1) suma skorygowanych strumieni (s) = {0} [m³/h]",
                             Vs_sum.ToString("0.00"))));
