@@ -50,17 +50,15 @@ namespace ALLARA.Kontroler
                     KolejnyKrok(numerKrokuP5, 5);
                     continue;
                 }
-                foreach (var item in lokal.ZrodlaCieplaNaCO)
+                foreach (var zrodlo in lokal.ZrodlaCieplaNaCO)
                 {
-                    var zrodlo = (item as ZrodloCieplaNaCOlubWent);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[0] += zrodlo.QP(strefa.nazwa, m);
                 }
-                foreach (var item in lokal.ZrodlaCieplaNaWent)
+                foreach (var zrodlo in lokal.ZrodlaCieplaNaWent)
                 {
-                    var zrodlo = (item as ZrodloCieplaNaCOlubWent);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -70,9 +68,8 @@ namespace ALLARA.Kontroler
                 {
                     if (item.IndywidualneZrodlaCieplaNaCO)
                     {
-                        foreach (var item2 in item.ZrodlaCieplaNaCO)
+                        foreach (var zrodlo in item.ZrodlaCieplaNaCO)
                         {
-                            var zrodlo = (item2 as ZrodloCieplaNaCOlubWent);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -81,9 +78,8 @@ namespace ALLARA.Kontroler
                     }
                     if (item.IndywidualneZrodlaCieplaNaWent)
                     {
-                        foreach (var item2 in item.ZrodlaCieplaNaWent)
+                        foreach (var zrodlo in item.ZrodlaCieplaNaWent)
                         {
-                            var zrodlo = (item2 as ZrodloCieplaNaCOlubWent);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -176,9 +172,8 @@ namespace ALLARA.Kontroler
 
                 foreach (var item in strefa.pomieszczenia)
                 {
-                    foreach (var item2 in item.ZrodlaChlodu)
+                    foreach (var zrodlo in item.ZrodlaChlodu)
                     {
-                        var zrodlo = (item2 as ZrodloChlodu);
                         strefa.wynikiEnergiaChlodzenie.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                         strefa.wynikiEnergiaChlodzenie.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                         strefa.wynikiEnergiaChlodzenie.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -501,7 +496,7 @@ namespace ALLARA.Kontroler
                     // Clamps aC,red into the range [fC,day, 1], so the example value 0.1 becomes
                     // 0.6. The "Wynik" line above prints the value before this clamp, while the
                     // QC,nd data line below prints the clamped one.
-                    wsp_aCred = Math.Min(Math.Max((decimal)wsp_aCred, strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]), (decimal)1);
+                    wsp_aCred = Math.Min(Math.Max(wsp_aCred, strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]), (decimal)1);
                 }
                 else
                 {
@@ -542,9 +537,8 @@ namespace ALLARA.Kontroler
                 {
                     #region Z?des?a ch?odu
                      
-                    foreach (var item2 in item.ZrodlaChlodu)
+                    foreach (var zrodlo in item.ZrodlaChlodu)
                     {
-                        var zrodlo = (item2 as ZrodloChlodu);
 
                         // The zone's monthly need is split among cooling sources by each source's
                         // percentage share and by its room's part of zone gains. zyskiCieplaRazem

@@ -29,8 +29,6 @@ namespace ALLARA.Kontroler
             {
                 decimal PONomX;
                 decimal powNomX;
-                Pomieszczenie p;
-                ZrodloZyskow z;
 
                 decimal PONomY;
                 decimal czasPracyNomY;
@@ -42,9 +40,8 @@ namespace ALLARA.Kontroler
                 {
                     PONomX = 0;
                     powNomX = 0;
-                    foreach (Pomieszczenie pom in lokal.Pomieszczenia)
+                    foreach (Pomieszczenie p in lokal.Pomieszczenia)
                     {
-                        p = (Pomieszczenie)pom;
                         // Each room takes its lighting parameters from exactly one place: the
                         // unit-wide values, its own values, or its lighting gain sources.
                         if (p.CzyParametryOswietleniaWspolneDlaLokalu)
@@ -57,9 +54,8 @@ namespace ALLARA.Kontroler
                         }
                         else
                         {
-                            foreach (ZrodloZyskow zrodl in p.ZrodlaZyskowCiepla)
+                            foreach (ZrodloZyskow z in p.ZrodlaZyskowCiepla)
                             {
-                                z = (ZrodloZyskow)zrodl;
                                 if (z is ZZoswietlenie)
                                 {
                                     // This branch adds the luminaires' absolute power, not area
@@ -87,10 +83,8 @@ namespace ALLARA.Kontroler
                 // above came from design or from the stored value.
                 PONomY = 0;
                 czasPracyNomY = 0;
-                foreach (Pomieszczenie pom in lokal.Pomieszczenia)
+                foreach (Pomieszczenie p in lokal.Pomieszczenia)
                 {
-                    p = (Pomieszczenie)pom;
-
                     // Each room's power serves as the weight for its day plus night hours, so the
                     // result is a power-weighted mean time.
                     if (p.CzyParametryOswietleniaWspolneDlaLokalu)
@@ -107,9 +101,8 @@ namespace ALLARA.Kontroler
                     }
                     else
                     {
-                        foreach (ZrodloZyskow zrodl in p.ZrodlaZyskowCiepla)
+                        foreach (ZrodloZyskow z in p.ZrodlaZyskowCiepla)
                         {
-                            z = (ZrodloZyskow)zrodl;
                             if (z is ZZoswietlenie)
                             {
                                 // The luminaire power is both the weight and the part added to the

@@ -408,9 +408,8 @@ namespace ALLARA.Kontroler
             if (lokal.PodzialNaStrefy == PodzialyNaStrefy.PomieszczenieJestStrefa)
             {
                 int licznikStref = 1;
-                foreach (Pomieszczenie iterPom in lokal.Pomieszczenia)
+                foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
                 {
-                    Pomieszczenie pomieszczenie = (Pomieszczenie)iterPom;
                     strefa = new StrefaTermiczna();
                     strefa.pomieszczenia.Add(pomieszczenie);
                     strefa.tempWewnetrznaGrzanie = pomieszczenie.TemperaturaWewnetrzna;
@@ -432,9 +431,8 @@ namespace ALLARA.Kontroler
                 // The split later passes each zone's chlodzona into this same constructor, so
                 // heated-only and cooled rooms are kept apart from the start.
                 strefa = new StrefaTermiczna(false);
-                foreach (Pomieszczenie iterPom in lokal.Pomieszczenia)
+                foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
                 {
-                    Pomieszczenie pomieszczenie = (Pomieszczenie)iterPom;
                     if (!CzyPomieszczenieJestChlodzone(pomieszczenie))
                     {
                         strefa.pomieszczenia.Add(pomieszczenie);
@@ -447,9 +445,8 @@ namespace ALLARA.Kontroler
                     strefyPrzedPodzialem.Add(strefa);
                 }
                 strefa = new StrefaTermiczna(true);
-                foreach (Pomieszczenie iterPom in lokal.Pomieszczenia)
+                foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
                 {
-                    Pomieszczenie pomieszczenie = (Pomieszczenie)iterPom;
                     if (CzyPomieszczenieJestChlodzone(pomieszczenie))
                     {
                         strefa.pomieszczenia.Add(pomieszczenie);
@@ -465,27 +462,24 @@ namespace ALLARA.Kontroler
                 // become the final zones.
                 if (lokal.PodzialNaStrefy == PodzialyNaStrefy.LokalJestStrefa)
                 {
-                    foreach (StrefaTermiczna iterStrefy in strefyPrzedPodzialem)
+                    foreach (StrefaTermiczna strefaIter in strefyPrzedPodzialem)
                     {
-                        StrefaTermiczna strefaIter = (StrefaTermiczna)iterStrefy;
                         lokal.strefyTermiczne.Add(strefaIter);
                     }
                 }
                 else
                 {
                     List<StrefaTermiczna> strefyPoPodziale = PodzielLokalNaStrefyAutomatycznie(strefyPrzedPodzialem, lokal);
-                    foreach (StrefaTermiczna iterStrefy in strefyPoPodziale)
+                    foreach (StrefaTermiczna strefaIter in strefyPoPodziale)
                     {
-                        StrefaTermiczna strefaIter = (StrefaTermiczna)iterStrefy;
                         lokal.strefyTermiczne.Add(strefaIter);
                     }
                     // Heated and heated-cooled zones are numbered separately, for example
                     // OGRZEWANA 1, OGRZEWANA 2, OGRZEWANO-CHŁODZONA 1.
                     int licznikStrefOg = 1;
                     int licznikStrefOgCh = 1;
-                    foreach (StrefaTermiczna iterStrefy in lokal.strefyTermiczne)
+                    foreach (StrefaTermiczna strefaIter in lokal.strefyTermiczne)
                     {
-                        StrefaTermiczna strefaIter = (StrefaTermiczna)iterStrefy;
                         if (strefaIter.chlodzona == false)
                         {
                             strefaIter.nazwa = "OGRZEWANA " + licznikStrefOg++;
@@ -498,17 +492,15 @@ namespace ALLARA.Kontroler
                 }
 
                 // liczenie wsp. tempetratury dla strafy
-                foreach (StrefaTermiczna iterStrefy in lokal.strefyTermiczne)
+                foreach (StrefaTermiczna strefaIter in lokal.strefyTermiczne)
                 {
-                    StrefaTermiczna strefaIter = (StrefaTermiczna)iterStrefy;
                     decimal powierznchaT = 0;
                     decimal powierChlT = 0;
 
                     decimal iloczynTempatPowierz = 0;
                     decimal iloczynTempatPowierzCHL = 0;
-                    foreach (Pomieszczenie iterPom in strefaIter.pomieszczenia)
+                    foreach (Pomieszczenie pomieszczenieIter in strefaIter.pomieszczenia)
                     {
-                        Pomieszczenie pomieszczenieIter = (Pomieszczenie)iterPom;
                         iloczynTempatPowierz += pomieszczenieIter.Powierzchnia_NUM * pomieszczenieIter.TemperaturaWewnetrzna;
                         powierznchaT += pomieszczenieIter.Powierzchnia_NUM;
 
@@ -554,15 +546,13 @@ namespace ALLARA.Kontroler
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, "Tryb podziału: " + trybPodzMema + ", liczba stref: " + lokal.strefyTermiczne.Count)); 
             
             int licznik = 1;
-            foreach (StrefaTermiczna iterStrefy1 in lokal.strefyTermiczne)
+            foreach (StrefaTermiczna strefaIter1 in lokal.strefyTermiczne)
             {
-                StrefaTermiczna strefaIter1 = (StrefaTermiczna)iterStrefy1;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, licznik++ + ". Strefa " + strefaIter1.nazwa));
 
                 string opisPomieszczenStrefy = string.Empty;
-                foreach (Pomieszczenie iterPom in strefaIter1.pomieszczenia)
+                foreach (Pomieszczenie pomieszczenieIter in strefaIter1.pomieszczenia)
                 {
-                    Pomieszczenie pomieszczenieIter = (Pomieszczenie)iterPom;
                     opisPomieszczenStrefy += pomieszczenieIter.Nazwa + ", ";
                 }
                 // Cuts the trailing ", ". This needs at least one room in every zone, otherwise
@@ -587,9 +577,8 @@ namespace ALLARA.Kontroler
             List<StrefaTermiczna> wynikStrefyW1  = new List<StrefaTermiczna>();
 
             StrefaTermiczna nowaStrefa;
-            foreach (StrefaTermiczna iter in strefyWejsciowe)
+            foreach (StrefaTermiczna strefaZTypemLokalu in strefyWejsciowe)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 while( ! (strefaZTypemLokalu.pomieszczenia.Count < 1) )
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);
@@ -615,17 +604,15 @@ namespace ALLARA.Kontroler
 
             //Teraz dzielimy na podstawie źródeł chłodu
             List<StrefaTermiczna> wynikStrefyW2 = new List<StrefaTermiczna>();
-            foreach (StrefaTermiczna iter in wynikStrefyW1)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW1)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 // Cooling sources matter only for cooled zones, so heated-only zones pass through
                 // this stage unchanged.
                 if (!strefaZTypemLokalu.chlodzona)
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);
-                    foreach (Pomieszczenie itPom in strefaZTypemLokalu.pomieszczenia)
+                    foreach (Pomieszczenie pom in strefaZTypemLokalu.pomieszczenia)
                     {
-                        Pomieszczenie pom = (Pomieszczenie)itPom;
                         nowaStrefa.pomieszczenia.Add(pom); 
                     }
                     wynikStrefyW2.Add(nowaStrefa);    
@@ -654,9 +641,8 @@ namespace ALLARA.Kontroler
 
             //Teraz dzielimy na podstawie typu instalacji wentylacyjnej
             List<StrefaTermiczna> wynikStrefyW3 = new List<StrefaTermiczna>();
-            foreach (StrefaTermiczna iter in wynikStrefyW2)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW2)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 while (!(strefaZTypemLokalu.pomieszczenia.Count < 1))
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);
@@ -677,9 +663,8 @@ namespace ALLARA.Kontroler
             }
 
             // teraz sortujemy wg temperatury w pomieszczeniach dla ogrzewania
-            foreach (StrefaTermiczna iter in wynikStrefyW3)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW3)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 // Sorting before the split decides which room becomes each seed and the order in
                 // which rooms are tested.
                 strefaZTypemLokalu.pomieszczenia.Sort(new PorownywaczPomieszczenPoTempGrzania());
@@ -687,9 +672,8 @@ namespace ALLARA.Kontroler
 
             List<StrefaTermiczna> wynikStrefyW4 = new List<StrefaTermiczna>();
             // dzielenie
-            foreach (StrefaTermiczna iter in wynikStrefyW3)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW3)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 while (!(strefaZTypemLokalu.pomieszczenia.Count < 1))
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);
@@ -714,9 +698,8 @@ namespace ALLARA.Kontroler
 
 
             // teraz sortujemy wg temperatury w pomieszczeniach dla chłodzenia
-            foreach (StrefaTermiczna iter in wynikStrefyW4)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW4)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 if (strefaZTypemLokalu.chlodzona)
                 {
                     // Only cooled zones are re-sorted, by cooling setpoint, ahead of the
@@ -728,17 +711,15 @@ namespace ALLARA.Kontroler
             // kolejne dzielenie wg temp Tpi_chodz
             List<StrefaTermiczna> wynikStrefyW5 = new List<StrefaTermiczna>();
             // dzielenie
-            foreach (StrefaTermiczna iter in wynikStrefyW4)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW4)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 // The cooling-temperature split applies only to cooled zones. Heated-only zones
                 // pass through unchanged.
                 if (!strefaZTypemLokalu.chlodzona)
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);
-                    foreach (Pomieszczenie itPom in strefaZTypemLokalu.pomieszczenia)
+                    foreach (Pomieszczenie pom in strefaZTypemLokalu.pomieszczenia)
                     {
-                        Pomieszczenie pom = (Pomieszczenie)itPom;
                         nowaStrefa.pomieszczenia.Add(pom);
                     }
                     wynikStrefyW5.Add(nowaStrefa);
@@ -770,9 +751,8 @@ namespace ALLARA.Kontroler
 
             
             // teraz sortujemy wg wymaganego strumienia powietrza
-            foreach (StrefaTermiczna iter in wynikStrefyW5)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW5)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 // Sorted by required ventilation airflow, so the seed of each airflow split
                 // follows this order.
                 strefaZTypemLokalu.pomieszczenia.Sort(new PorownywaczPomieszczenPoStrumPowWent(lokal,certyfikat.budynek.PrzeznaczenieBudynkuWT2014));
@@ -780,9 +760,8 @@ namespace ALLARA.Kontroler
 
             // dzielenie 
             List<StrefaTermiczna> wynikStrefyW6 = new List<StrefaTermiczna>();
-            foreach (StrefaTermiczna iter in wynikStrefyW5)
+            foreach (StrefaTermiczna strefaZTypemLokalu in wynikStrefyW5)
             {
-                StrefaTermiczna strefaZTypemLokalu = iter;
                 while (!(strefaZTypemLokalu.pomieszczenia.Count < 1))
                 {
                     nowaStrefa = new StrefaTermiczna(strefaZTypemLokalu.chlodzona);

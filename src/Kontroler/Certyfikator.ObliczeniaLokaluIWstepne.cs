@@ -27,25 +27,20 @@ namespace ALLARA.Kontroler
             numerKrokuP6 = 1;
             numerKrokuP7 = 1;
 
-            MostekLiniowy mostekLiniowy;
-            ZrodloCieplaNaCOlubWent zrodlo;
-
             foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
             {
                 foreach (Przegroda przegroda in pomieszczenie.Przegrody)
                 {
                     foreach (MostekLiniowy mostek in przegroda.MostkiLiniowe)
                     {
-                        mostekLiniowy = mostek;
-                        mostekLiniowy.wyniki = new WynikiMostekLiniowy();
+                        mostek.wyniki = new WynikiMostekLiniowy();
                     }
 
                     foreach (Otwor otwor in przegroda.Otwory)
                     {
                         foreach (MostekLiniowy mostek in otwor.MostkiLiniowe)
                         {
-                            mostekLiniowy = mostek;
-                            mostekLiniowy.wyniki = new WynikiMostekLiniowy();
+                            mostek.wyniki = new WynikiMostekLiniowy();
                         }
 
                         otwor.wyniki = new WynikiOtwor();
@@ -67,23 +62,21 @@ namespace ALLARA.Kontroler
                 if (lokal.CzyLokalOgrzewany)
                 {
 
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo2 in pomieszczenie.ZrodlaCieplaNaWent)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in pomieszczenie.ZrodlaCieplaNaWent)
                     {
-                        zrodlo = zrodlo2;
                         zrodlo.wyniki = new WynikiZrodloCiepla();
                         zrodlo.wyniki_bp = new WynikiZrodloCiepla();
                     }
 
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo3 in pomieszczenie.ZrodlaCieplaNaCO)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in pomieszczenie.ZrodlaCieplaNaCO)
                     {
-                        zrodlo = zrodlo3;
                         zrodlo.wyniki = new WynikiZrodloCiepla();
                         zrodlo.wyniki_bp = new WynikiZrodloCiepla();
                     }
 
-                    foreach (ZrodloChlodu zrodlo4 in pomieszczenie.ZrodlaChlodu)
+                    foreach (ZrodloChlodu zrodlo in pomieszczenie.ZrodlaChlodu)
                     {
-                        zrodlo4.wyniki = new WynikiZrodloCiepla();
+                        zrodlo.wyniki = new WynikiZrodloCiepla();
                     }
 
                     pomieszczenie.wynikiCieplo = new WynikiCieplo();
@@ -101,23 +94,21 @@ namespace ALLARA.Kontroler
 
             if (lokal.CzyLokalOgrzewany)
             {
-                foreach (ZrodloCieplaNaCOlubWent zrodlo2 in lokal.ZrodlaCieplaNaWent)
+                foreach (ZrodloCieplaNaCOlubWent zrodlo in lokal.ZrodlaCieplaNaWent)
                 {
-                    zrodlo = zrodlo2;
                     zrodlo.wyniki = new WynikiZrodloCiepla();
                     zrodlo.wyniki_bp = new WynikiZrodloCiepla();
                 }
 
-                foreach (ZrodloCieplaNaCOlubWent zrodlo3 in lokal.ZrodlaCieplaNaCO)
+                foreach (ZrodloCieplaNaCOlubWent zrodlo in lokal.ZrodlaCieplaNaCO)
                 {
-                    zrodlo = zrodlo3;
                     zrodlo.wyniki = new WynikiZrodloCiepla();
                     zrodlo.wyniki_bp = new WynikiZrodloCiepla();
                 }
 
-                foreach (ZrodloCieplaNaCWU zrodlo5 in lokal.ZrodlaCieplaNaCWU)
+                foreach (ZrodloCieplaNaCWU zrodlo in lokal.ZrodlaCieplaNaCWU)
                 {
-                    zrodlo5.wyniki = new WynikiZrodloCiepla();
+                    zrodlo.wyniki = new WynikiZrodloCiepla();
                 }
 
             }// koniec if(lokal.CzyLokalOgrzewany)
@@ -216,8 +207,6 @@ namespace ALLARA.Kontroler
             // up to 100, the two groups together cover the room power.
             decimal zapotrzebowanieNaMocZrodla = 0;
 
-            ZrodloCieplaNaCOlubWent zrodlo;
-
             foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
             {
 
@@ -225,9 +214,8 @@ namespace ALLARA.Kontroler
                 // dwelling source therefore collects a contribution from every such room.
                 if (pomieszczenie.IndywidualneZrodlaCieplaNaCO)
                 {
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo2 in pomieszczenie.ZrodlaCieplaNaCO)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in pomieszczenie.ZrodlaCieplaNaCO)
                     {
-                        zrodlo = zrodlo2;
                         zapotrzebowanieNaMocZrodla = ZapotrzebowanieNaMocZrodla(zrodlo.UdzialZrodla, pomieszczenie.wynikiMocCO.moc, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom + pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom);
                         // Accumulates across rooms with +=. This relies on the fresh result
                         // objects from UtworzNoweObiektyWynikow, or earlier runs would be counted
@@ -237,9 +225,8 @@ namespace ALLARA.Kontroler
                 }
                 else
                 {
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo2 in lokal.ZrodlaCieplaNaCO)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in lokal.ZrodlaCieplaNaCO)
                     {
-                        zrodlo = zrodlo2;
                         zapotrzebowanieNaMocZrodla = ZapotrzebowanieNaMocZrodla(zrodlo.UdzialZrodla, pomieszczenie.wynikiMocCO.moc, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom + pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom);
                         zrodlo.wyniki.moc += zapotrzebowanieNaMocZrodla;
                     }
@@ -247,18 +234,16 @@ namespace ALLARA.Kontroler
 
                 if (pomieszczenie.IndywidualneZrodlaCieplaNaWent)
                 {
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo3 in pomieszczenie.ZrodlaCieplaNaWent)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in pomieszczenie.ZrodlaCieplaNaWent)
                     {
-                        zrodlo = zrodlo3;
                         zapotrzebowanieNaMocZrodla = ZapotrzebowanieNaMocZrodla(zrodlo.UdzialZrodla, pomieszczenie.wynikiMocCO.moc, pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom + pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom);
                         zrodlo.wyniki.moc += zapotrzebowanieNaMocZrodla;
                     }
                 }
                 else
                 {
-                    foreach (ZrodloCieplaNaCOlubWent zrodlo3 in lokal.ZrodlaCieplaNaWent)
+                    foreach (ZrodloCieplaNaCOlubWent zrodlo in lokal.ZrodlaCieplaNaWent)
                     {
-                        zrodlo = zrodlo3;
                         zapotrzebowanieNaMocZrodla = ZapotrzebowanieNaMocZrodla(zrodlo.UdzialZrodla, pomieszczenie.wynikiMocCO.moc, pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom, pomieszczenie.wynikiMocCO.strataCieplaPrzezPrzenikanie_FIT_pom + pomieszczenie.wynikiMocCO.strataCieplaWentylacyjna_FIV_pom);
                         zrodlo.wyniki.moc += zapotrzebowanieNaMocZrodla;
                     }
@@ -413,10 +398,8 @@ namespace ALLARA.Kontroler
         /// </summary>
         private void ObliczPomieszczenia_b(Lokal lokal)
         {
-            Pomieszczenie pom;
-            foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
+            foreach (Pomieszczenie pom in lokal.Pomieszczenia)
             {
-                pom = pomieszczenie;
                 foreach (Przegroda przegroda in pom.Przegrody)
                 {
                     switch (przegroda.wyniki.typWspStratCiepla)
@@ -454,9 +437,8 @@ namespace ALLARA.Kontroler
             }
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek2, string.Format("{0}.{1}. WSP. REDUKCYJNE", numerKrokuP1, numerKrokuP2)));
 
-            foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
+            foreach (Pomieszczenie pom in lokal.Pomieszczenia)
             {
-                pom = pomieszczenie;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Naglowek3, string.Format("{0}.{1}.{2}. Pomieszczenie: {3}", numerKrokuP1, numerKrokuP2, numerKrokuP3, pom.Nazwa)));
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Liczę wsp. redukcyjny btr ze wzoru: {0}", "btr = Hue / (Hiu + Hue)")));
                 // Multiplying by 1200/3600 turns an air flow per hour into W/K. For example, nue
@@ -479,7 +461,7 @@ namespace ALLARA.Kontroler
 
                 // Advances the room step number for the next report heading.
                 KolejnyKrok(numerKrokuP3, 3);
-            }// koniec foreach (Pomieszczenie pomieszczenie in lokal.Pomieszczenia)
+            }// koniec foreach (Pomieszczenie pom in lokal.Pomieszczenia)
 
             KolejnyKrok(numerKrokuP2, 2);
         }
@@ -497,7 +479,7 @@ namespace ALLARA.Kontroler
         private bool ObliczeniaWstepne(Budynek budynek)
         {
             List<StrefaTermiczna> strefy;
-            StrefaTermiczna strefa, strefaTmp;
+            StrefaTermiczna strefa;
             List<StrefaTermiczna> podzialAutomatyczny;
             int pomieszczenieI, miesiac;
 
@@ -517,17 +499,16 @@ namespace ALLARA.Kontroler
                         strefy = new List<StrefaTermiczna>();
                         foreach (StrefaTermiczna strefaTermiczna in lokal.strefyTermiczne)
                         {
-                            strefaTmp = strefaTermiczna;
-                            strefa = (StrefaTermiczna)strefaTmp.Clone();
+                            strefa = (StrefaTermiczna)strefaTermiczna.Clone();
                             // A new list is made so that the trial split does not add to or remove
                             // from the original zone's room list. The room objects themselves are
                             // shared.
                             strefa.pomieszczenia = new List<Pomieszczenie>();
 
-                            foreach (Pomieszczenie pomieszczenie in strefaTmp.pomieszczenia)
+                            foreach (Pomieszczenie pomieszczenie in strefaTermiczna.pomieszczenia)
                             {
                                 strefa.pomieszczenia.Add(pomieszczenie);
-                            }// koniec foreach (Pomieszczenie pomieszczenie in strefaTmp.pomieszczenia)
+                            }// koniec foreach (Pomieszczenie pomieszczenie in strefaTermiczna.pomieszczenia)
                             strefy.Add(strefa);
                         }// koniec foreach (StrefaTermiczna strefaTermiczna in lokal.strefyTermiczne)
 
@@ -542,18 +523,17 @@ namespace ALLARA.Kontroler
 
                     foreach (StrefaTermiczna strefaTermiczna in lokal.strefyTermiczne)
                     {
-                        strefaTmp = strefaTermiczna;
                         // Every room in a zone is compared with the first room, so zones with zero
                         // or one room always pass. Month indexes 0 to 11 are read, so each
                         // schedule array needs 12 entries.
-                        for (pomieszczenieI = 1; pomieszczenieI < strefaTmp.pomieszczenia.Count; pomieszczenieI++)
+                        for (pomieszczenieI = 1; pomieszczenieI < strefaTermiczna.pomieszczenia.Count; pomieszczenieI++)
                         {
                             //przerwy co
                             for (miesiac = 1; miesiac <= 12; miesiac++)
                             {
                                 // The zone fails if exactly one of the two rooms has no breaks in
                                 // that month.
-                                if ((CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && !CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1])) || (!CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1])))
+                                if ((CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && !CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1])) || (!CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1])))
                                 {
                                     // Returning false here stops before any dwelling is
                                     // calculated. Nothing from the three passes below has run yet.
@@ -563,12 +543,12 @@ namespace ALLARA.Kontroler
                                 {
                                     // Two rooms that both have no breaks match, and there is
                                     // nothing further to compare.
-                                    if (CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1]))
+                                    if (CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1]) && CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1]))
                                     {
                                         continue;
                                     }
 
-                                    if (!strefaTmp.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1].CzyIdentyczny(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1]))
+                                    if (!strefaTermiczna.pomieszczenia[0].PrzerwyWogrzewaniu[miesiac - 1].CzyIdentyczny(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWogrzewaniu[miesiac - 1]))
                                     {
                                         return false;
                                     }
@@ -578,18 +558,18 @@ namespace ALLARA.Kontroler
                             //przerwy ch
                             for (miesiac = 1; miesiac <= 12; miesiac++)
                             {
-                                if ((CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && !CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1])) || (!CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1])))
+                                if ((CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && !CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1])) || (!CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1])))
                                 {
                                     return false;
                                 }
                                 else
                                 {
-                                    if (CzyBrakPrzerw(strefaTmp.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && CzyBrakPrzerw(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1]))
+                                    if (CzyBrakPrzerw(strefaTermiczna.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1]) && CzyBrakPrzerw(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1]))
                                     {
                                         continue;
                                     }
 
-                                    if (!strefaTmp.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1].CzyIdentyczny(strefaTmp.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1]))
+                                    if (!strefaTermiczna.pomieszczenia[0].PrzerwyWchlodzeniu[miesiac - 1].CzyIdentyczny(strefaTermiczna.pomieszczenia[pomieszczenieI].PrzerwyWchlodzeniu[miesiac - 1]))
                                     {
                                         return false;
                                     }
@@ -597,7 +577,7 @@ namespace ALLARA.Kontroler
                             }//koniec for(int miesiac = 1; miesiac<=12; miesiac++)
 
 
-                        }// koniec for (pomieszczenieI = 1; pomieszczenieI < strefaTmp.pomieszczenia.Count; pomieszczenieI++)
+                        }// koniec for (pomieszczenieI = 1; pomieszczenieI < strefaTermiczna.pomieszczenia.Count; pomieszczenieI++)
 
                     }// koniec foreach (StrefaTermiczna strefaTermiczna in lokal.strefyTermiczne)
 

@@ -112,26 +112,22 @@ namespace ALLARA.Kontroler
                     if (!certyfikat.KorygujOsezonGrzewczy)
                         pom_temi = liczbaGodzinWsezonieOgrzewczym;
                     //obliczenie strat transportu od sieci
-                    OdcinekSieci odcinek;
-                    ElementPojemnosciowy elementPoj;
-                    foreach (OdcinekSieci siec in (zrodlo as ZrodloCieplaNaCOlubWent).OdcinkiSieci)
+                    foreach (OdcinekSieci odcinek in (zrodlo as ZrodloCieplaNaCOlubWent).OdcinkiSieci)
                     {
-                        odcinek = siec;
                         // StratyZyskiCiepla receives the period in hours chosen above.
-                        stratyTransportu = stratyTransportu + odcinek.StratyZyskiCiepla((decimal)pom_temi);
+                        stratyTransportu = stratyTransportu + odcinek.StratyZyskiCiepla(pom_temi);
                     }
                     //obliczenie strat akumulacji od elementow pojemnosciowych
-                    foreach (ElementPojemnosciowy element in (zrodlo as ZrodloCieplaNaCOlubWent).ElementyPojemnosciowe)
+                    foreach (ElementPojemnosciowy elementPoj in (zrodlo as ZrodloCieplaNaCOlubWent).ElementyPojemnosciowe)
                     {
-                        elementPoj = element;
-                        stratyAkumulacji = stratyAkumulacji + elementPoj.StratyZyskiCiepla((decimal)pom_temi);
+                        stratyAkumulacji = stratyAkumulacji + elementPoj.StratyZyskiCiepla(pom_temi);
                     }
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Liczę uśrednione sezonowe straty ciepła w wyniku niedoskonałej regulacji i przekazania ciepła (ΔQH,e) ze wzoru: {0}", "\nΔQH,e = QH,nd * (1 / ηH,e - 1)")));
                     // The result is the loss ΔQH,e in kWh/rok, not an efficiency. For example, Z =
                     // 10000 and ηH,e = 90% give 10000 * (1 / 0.9 - 1) = 1111.11. A regulation
                     // efficiency of 0 throws DivideByZeroException.
-                    decimal sprUproszczonaRegulacji = Z * (decimal)(1 / ((zrodlo as ZrodloCieplaNaCOlubWent).SprawnoscRegulacjiIwykorzystania / 100.0m) - 1);
+                    decimal sprUproszczonaRegulacji = Z * (1 / ((zrodlo as ZrodloCieplaNaCOlubWent).SprawnoscRegulacjiIwykorzystania / 100.0m) - 1);
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Dane: (1) QH,nd = {0} [kWh/rok]; (2) spr. regulacji i wykorzystania (ηH,e) = {1}", Z.ToString("0.00"), ((zrodlo as ZrodloCieplaNaCOlubWent).SprawnoscRegulacjiIwykorzystania / 100.0m).ToString("0.00"))));
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
@@ -200,26 +196,21 @@ namespace ALLARA.Kontroler
 
                     
                     // Straty transportu od odcinkow
-                    OdcinekSieci odcinek;
-                    ElementPojemnosciowy elementPoj;
-                    foreach (OdcinekSieci siec in (zrodlo as ZrodloCieplaNaCWU).OdcinkiSieci)
+                    foreach (OdcinekSieci odcinek in (zrodlo as ZrodloCieplaNaCWU).OdcinkiSieci)
                     {
-                        odcinek = siec;
                         // CzasUzytkowania_NUM * 24 is the period passed to StratyZyskiCiepla here,
                         // in place of the heating-season hours used for CO and ventilation.
                         stratyTransportu = stratyTransportu + odcinek.StratyZyskiCiepla(lokal.CzasUzytkowania_NUM * 24);
                     }
-                    foreach (ElementPojemnosciowy element in (zrodlo as ZrodloCieplaNaCWU).ElementyPojemnosciowe)
+                    foreach (ElementPojemnosciowy elementPoj in (zrodlo as ZrodloCieplaNaCWU).ElementyPojemnosciowe)
                     {
-                        elementPoj = element;
                         stratyAkumulacji = stratyAkumulacji + elementPoj.StratyZyskiCiepla(lokal.CzasUzytkowania_NUM * 24);
                     }
                   
                     foreach (Pomieszczenie pom in lokal.Pomieszczenia)
                     {
-                        foreach (OdcinekSieci siec in pom.OdcinkiSieci)
+                        foreach (OdcinekSieci odcinek in pom.OdcinkiSieci)
                         {
-                            odcinek = siec;
                            
                             // Room-level segments and storage elements are tied to a source by
                             // name, not by reference, so renaming a source detaches them. A
@@ -227,9 +218,8 @@ namespace ALLARA.Kontroler
                             if (odcinek.ZrodloCiepla.Equals(zrodlo.Nazwa))
                                 stratyTransportu = stratyTransportu + odcinek.StratyZyskiCiepla(lokal.CzasUzytkowania_NUM * 24);
                         }
-                        foreach (ElementPojemnosciowy element in pom.ElementyPojemnosciowe)
+                        foreach (ElementPojemnosciowy elementPoj in pom.ElementyPojemnosciowe)
                         {
-                            elementPoj = element;
                             
                             if (elementPoj.ZrodloCiepla.Equals(zrodlo.Nazwa))
                                 stratyAkumulacji = stratyAkumulacji + elementPoj.StratyZyskiCiepla(lokal.CzasUzytkowania_NUM * 24);
@@ -256,16 +246,14 @@ namespace ALLARA.Kontroler
 
                                     foreach (Pomieszczenie pom in lokal_x.Pomieszczenia)
                                     {
-                                        foreach (OdcinekSieci siec in pom.OdcinkiSieci)
+                                        foreach (OdcinekSieci odcinek in pom.OdcinkiSieci)
                                         {
-                                            odcinek = siec;
                                            
                                             if (odcinek.ZrodloCiepla.Equals(zrodl.Nazwa))
                                                 stratyTransportu = stratyTransportu + odcinek.StratyZyskiCiepla(lokal_x.CzasUzytkowania_NUM * 24);
                                         }
-                                        foreach (ElementPojemnosciowy element in pom.ElementyPojemnosciowe)
+                                        foreach (ElementPojemnosciowy elementPoj in pom.ElementyPojemnosciowe)
                                         {
-                                            elementPoj = element;
                                             
                                             if (elementPoj.ZrodloCiepla.Equals(zrodl.Nazwa))
                                                 stratyAkumulacji = stratyAkumulacji + elementPoj.StratyZyskiCiepla(lokal_x.CzasUzytkowania_NUM * 24);
