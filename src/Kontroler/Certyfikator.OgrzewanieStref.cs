@@ -82,14 +82,14 @@ namespace ALLARA.Kontroler
             for (i = 1; i <= 12; i++)
             {
 
-                decimal Htr = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_bp[i] + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[i];
+                decimal QH_ht = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_bp[i] + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[i];
                 decimal QH_gn = strefa.wynikiCieplo.zyskiCieplaRazem_bp[i];
 
                 decimal gammaH;
-                // With zero losses γH becomes 0, which makes ηH,gn 0. The demand Htr − ηH,gn·QH,gn
+                // With zero losses γH becomes 0, which makes ηH,gn 0. The demand QH,ht − ηH,gn·QH,gn
                 // is then 0, not above 0, so nothing is stored for that month.
-                if (Htr != 0)
-                    gammaH = QH_gn / Htr;
+                if (QH_ht != 0)
+                    gammaH = QH_gn / QH_ht;
                 else
                     gammaH = 0;
 
@@ -138,14 +138,14 @@ namespace ALLARA.Kontroler
                 {
                     // Only positive demand is stored and distributed. A month where gains outweigh
                     // losses keeps its existing entry and adds nothing to index 0.
-                    if ((Htr - (etaH_gn * QH_gn)) > 0)
+                    if ((QH_ht - (etaH_gn * QH_gn)) > 0)
                     {
                         // The _bp variant applies no intermittent-heating reduction, so demand
                         // equals losses minus utilised gains.
                         decimal aH_red = 1;
 
                         strefa.wynikiEnergiaOgrzewanieIwentylacja_bp.energiaUzytkowa[i] =
-                            (((Htr - (etaH_gn * QH_gn))) * (aH_red));
+                            (((QH_ht - (etaH_gn * QH_gn))) * (aH_red));
 
                         // Index 0 accumulates the yearly total with +=, so it must be zero before
                         // the loop.
@@ -322,9 +322,8 @@ namespace ALLARA.Kontroler
                     this.numerKrokuP1, this.numerKrokuP2, this.numerKrokuP3, this.numerKrokuP4, this.numerKrokuP5, miesiac)));
 
 
-                // Despite the name, Htr is the month's transmission plus ventilation loss, which
-                // the report calls QH,ht.
-                decimal Htr = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[miesiac]
+                // The month's transmission plus ventilation loss, which the report calls QH,ht.
+                decimal QH_ht = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[miesiac]
                         + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje[miesiac];
                 decimal QH_gn = strefa.wynikiCieplo.zyskiCieplaRazem[miesiac];
 
@@ -334,11 +333,11 @@ namespace ALLARA.Kontroler
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     String.Format("Dane: (1) zyski ciepła (QH,gn) = {0} [kWh/mc]; (2) straty ciepła (QH,ht) = {1} [kWh/mc]",
                     QH_gn.ToString("0.00"),
-                    Htr.ToString("0.00"))));
+                    QH_ht.ToString("0.00"))));
 
                 decimal gammaH;
-                if (Htr != 0)
-                    gammaH = QH_gn / Htr;
+                if (QH_ht != 0)
+                    gammaH = QH_gn / QH_ht;
                 else
                     gammaH = 0;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
@@ -418,7 +417,7 @@ namespace ALLARA.Kontroler
                 }
                 else
                 {
-                    if ((Htr - (etaH_gn * QH_gn)) <= 0)
+                    if ((QH_ht - (etaH_gn * QH_gn)) <= 0)
                     {
 
                         KolejnyKrok(numerKrokuP5, 5);
@@ -466,13 +465,13 @@ namespace ALLARA.Kontroler
                             "\nQH,nd = (QH,ht - ηH,gn * QH,gn) * aH,red")));
                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             String.Format("Dane: (1) straty ciepła przez przenikanie i wentylację (QH,ht) = {0} [kWh/mc]; (2) wsp. efektywności wykorzystania zysków ciepła (ηH,gn) = {1}; (3) zyski ciepła (QH,gn) = {2} [kWh/mc]; (4) wsp. redukcyjny dla ogrzewania przerywanego (aH,red) = {3}",
-                            Htr.ToString("0.00"),
+                            QH_ht.ToString("0.00"),
                             etaH_gn.ToString("0.00"),
                             QH_gn.ToString("0.00"),
                             aH_red.ToString("0.00"))));
 
                         strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaUzytkowa[miesiac] =
-                            (((Htr - (etaH_gn * QH_gn))) * (aH_red));
+                            (((QH_ht - (etaH_gn * QH_gn))) * (aH_red));
                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             String.Format("Wynik: {0} [kWh/mc]",
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaUzytkowa[miesiac].ToString("0.00"))));

@@ -500,12 +500,11 @@ namespace ALLARA.Kontroler
                     // This stores the reciprocal ratio losses / gains, and every gammaC below
                     // means 1/γC. Zero gains give 0.
                     decimal wynikKoncowy1dzielGammaC = (mianownikQC_gn == 0) ? 0 : licznikQC_ht / mianownikQC_gn;
-                    decimal wynikKoncowyGammaC = wynikKoncowy1dzielGammaC;
 
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
-                        string.Format("Wynik: {0}", wynikKoncowyGammaC.ToString("0.00"))));
+                        string.Format("Wynik: {0}", wynikKoncowy1dzielGammaC.ToString("0.00"))));
 
-                    gammaC[miesiac-1] = wynikKoncowyGammaC;
+                    gammaC[miesiac-1] = wynikKoncowy1dzielGammaC;
             }
 
             #endregion

@@ -27,7 +27,7 @@ namespace ALLARA.Kontroler
             decimal Vo_max_glowny = 0;
             decimal Vo_max_pomocniczy = 0;
             // Set when at least one naturally ventilated clean room was found in the pre-pass.
-            bool przeochrona = false;
+            bool istniejaPomCzyste = false;
             decimal powierzchnia_czyste = 0;
             decimal powierzchnia_brudne = 0;
 
@@ -51,7 +51,7 @@ namespace ALLARA.Kontroler
                             // A clean room's need is exchange rate times volume, while a dirty
                             // room contributes its required exchange directly.
                             Vo_max_glowny += pomieszczenie.KrotnoscWymian_NUM * pomieszczenie.Kubatura_NUM;
-                            przeochrona = true;
+                            istniejaPomCzyste = true;
                             powierzchnia_czyste += pomieszczenie.Powierzchnia_NUM;
                         }
                     }
@@ -130,11 +130,11 @@ namespace ALLARA.Kontroler
                         // Within heated residential dwellings, only one group of naturally
                         // ventilated rooms takes the dwelling's flow. If any clean room exists,
                         // clean rooms get it and dirty rooms get none. Dirty rooms get it only
-                        // when there are no clean rooms. The totals and the przeochrona flag come
+                        // when there are no clean rooms. The totals and the istniejaPomCzyste flag come
                         // from the pre-pass above, which runs only for heated residential
                         // dwellings with natural ventilation. Otherwise they stay at zero and
                         // false.
-                        if ((!pomieszczenie.Brudne && przeochrona) || (pomieszczenie.Brudne && !przeochrona))
+                        if ((!pomieszczenie.Brudne && istniejaPomCzyste) || (pomieszczenie.Brudne && !istniejaPomCzyste))
                         {
                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, String.Format("Liczę skorygowany strumień powietrza wentylacji naturalnej kanałowej (Vo,b) ze wzoru: {0}",
                              "Vo,b = b * MAX(sc, sb) * u")));
