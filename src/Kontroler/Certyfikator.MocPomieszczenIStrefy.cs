@@ -337,8 +337,7 @@ namespace ALLARA.Kontroler
                     }
                 }
             }
-            decimal delTWewnHn = pomieszczenie.TemperaturaWewnetrzna - najnizszaTempWewn;
-            return delTWewnHn;
+            return pomieszczenie.TemperaturaWewnetrzna - najnizszaTempWewn;
         }
 
         /// <summary>

@@ -439,10 +439,8 @@ namespace ALLARA.Kontroler
                     // temperature with interruptions. The _bp loss uses its fixed heating
                     // temperature. Both are raised to at least the monthly mean outdoor
                     // temperature.
-                    decimal tempZewn = ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, true);
-                    temperaturaZewn = Math.Max(tempZewn, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
-                    decimal tempWewn = ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, false);
-                    temperaturaWewn = Math.Max(tempWewn, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
+                    temperaturaZewn = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, true), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
+                    temperaturaWewn = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, false), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                 }
                 else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                 {
@@ -497,8 +495,7 @@ namespace ALLARA.Kontroler
                     {
                         // The true flag has no effect here, because the lookup ignores it for
                         // cooling.
-                        decimal tempZewn = ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, false, i, true);
-                        temperaturaZewn = Math.Max(tempZewn, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
+                        temperaturaZewn = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, false, i, true), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                     }
                     else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                     {

@@ -101,8 +101,7 @@ namespace ALLARA.Kontroler
 
                     // Zero losses give 0 rather than a division by zero. Zero is not negative, so
                     // the correction below keeps it.
-                    decimal wynikKoncowyGammaH = (mianownikQH_ht == 0) ? 0 : licznikQH_gn / mianownikQH_ht;
-                    gammaH[miesiac-1] = wynikKoncowyGammaH;
+                    gammaH[miesiac-1] = (mianownikQH_ht == 0) ? 0 : licznikQH_gn / mianownikQH_ht;
             }
             #endregion
 
@@ -635,8 +634,6 @@ namespace ALLARA.Kontroler
         /// </summary>
         private decimal GammaHdodatniaNajblizszegoMiesiaca(int numerMiesiaca, decimal[] gammaH)
         {
-            decimal doZwróceniaGrHdodatnie;
-
 
             int miesiacPrzed = (numerMiesiaca == 1) ? 12 : numerMiesiaca - 1;
             int miesiacPo = (numerMiesiaca == 12) ? 1 : numerMiesiaca + 1;
@@ -647,14 +644,12 @@ namespace ALLARA.Kontroler
             {
                 if (gammaH[miesiacPrzed - 1] > 0)
                 {
-                    doZwróceniaGrHdodatnie = gammaH[miesiacPrzed - 1];
-                    return doZwróceniaGrHdodatnie;
+                    return gammaH[miesiacPrzed - 1];
                 }
 
                 if (gammaH[miesiacPo - 1] > 0)
                 {
-                    doZwróceniaGrHdodatnie = gammaH[miesiacPo - 1];
-                    return doZwróceniaGrHdodatnie;
+                    return gammaH[miesiacPo - 1];
                 }
 
 

@@ -22,8 +22,7 @@ namespace ALLARA.Kontroler
         {
             // The model must pass the standard check first; if it fails, nothing is computed or
             // shown and the results stay as they were.
-            bool flaga = WeryfikatorModelu.SprawdzCertyfikatBudynek(certyfikat, TrybyWeryfikatoraModelu.Standardowy, new List<String>());
-            if (flaga)
+            if (WeryfikatorModelu.SprawdzCertyfikatBudynek(certyfikat, TrybyWeryfikatoraModelu.Standardowy, new List<String>()))
             {
                 // Result objects are replaced before any computation, so values from an earlier
                 // run are never mixed into this one.
