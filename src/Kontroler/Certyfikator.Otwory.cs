@@ -427,7 +427,7 @@ namespace ALLARA.Kontroler
             }
             // -1 is the starting value before any neighbourhood case assigns a temperature.
             decimal temperaturaZewn = -1;
-            decimal temperaturaWewn = -1;
+            decimal temperaturaZewn_bp = -1;
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("[OGRZEWANIE] Liczę " +
                 "straty ciepła przez przenikanie (Qtr) ze wzoru: {0}" +
                 "\ngdzie: (1) wsp. Htr = {1} [W/K]", "Qtr = Htr * (θint,H - θe) * tM / 1000", otwor.wyniki.wspStratCieplaPrzezPrzenikanie.ToString("0.00"))));
@@ -440,26 +440,26 @@ namespace ALLARA.Kontroler
                     // temperature. Both are raised to at least the monthly mean outdoor
                     // temperature.
                     temperaturaZewn = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, true), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
-                    temperaturaWewn = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, false), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
+                    temperaturaZewn_bp = Math.Max(ZnajdzTemperatureWewnSasiedniegoPomieszczenia(przegroda, budynek, true, i, false), srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                 }
                 else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokalu || przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieTegoSamegoLokaluOinnejTemp)
                 {
                     temperaturaZewn = strefa.wynikiPrzerwy.temperaturyObliczeniowe_H[i - 1];
-                    temperaturaWewn = strefa.tempWewnetrznaGrzanie;
+                    temperaturaZewn_bp = strefa.tempWewnetrznaGrzanie;
                 }
                 else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PrzestrzenNieogrzewana)
                 {
                     // For an unheated space, both temperatures are the monthly mean outdoor
                     // temperature.
                     temperaturaZewn = srodowisko.SrednieWieloletnieTemperatury[i - 1];
-                    temperaturaWewn = srodowisko.SrednieWieloletnieTemperatury[i - 1];
+                    temperaturaZewn_bp = srodowisko.SrednieWieloletnieTemperatury[i - 1];
                 }
                 else if (przegroda.Sasiedztwo == SasiedztwaPrzegrody.PomieszczenieOgrzewaneInnegoBudynku)
                 {
                     // Another building's set temperature is floored at the outdoor mean: with 20
                     // °C set and a 22 °C mean, 22 °C is used.
                     temperaturaZewn = Math.Max(przegroda.TempWewnGrzanie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
-                    temperaturaWewn = Math.Max(przegroda.TempWewnGrzanie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
+                    temperaturaZewn_bp = Math.Max(przegroda.TempWewnGrzanie_NUM, srodowisko.SrednieWieloletnieTemperatury[i - 1]);
                 }
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane dla miesiąca {0}: " +
                     "(2) temp. wewn. (θint,H) = {1} [°C]; (3) temp. zewn. (θe) = {2} [°C]; (4) liczba h w m-c (tM) = {3}",
@@ -475,7 +475,7 @@ namespace ALLARA.Kontroler
                 // only if the arrays start at zero and this runs once per opening.
                 otwor.wyniki.stratyCieplaPrzezPrzenikanie[0] += otwor.wyniki.stratyCieplaPrzezPrzenikanie[i];
                 // liczę straty ciepła na potrzeby ogrzewania dla grzania bez przerwy - przyda się później
-                otwor.wyniki.stratyCieplaPrzezPrzenikanie_bp[i] = otwor.wyniki.wspStratCieplaPrzezPrzenikanie * (strefa.tempWewnetrznaGrzanie - temperaturaWewn) *
+                otwor.wyniki.stratyCieplaPrzezPrzenikanie_bp[i] = otwor.wyniki.wspStratCieplaPrzezPrzenikanie * (strefa.tempWewnetrznaGrzanie - temperaturaZewn_bp) *
                     liczbaGodzinWmiesiacu[i - 1] * (decimal)Math.Pow(10, -3);
                 otwor.wyniki.stratyCieplaPrzezPrzenikanie_bp[0] += otwor.wyniki.stratyCieplaPrzezPrzenikanie_bp[i];
             }
