@@ -210,7 +210,7 @@ namespace ALLARA.Kontroler
                             // GetObject returns null for an unknown resource name, which clears
                             // the picture. A resource that is not a Bitmap throws
                             // InvalidCastException.
-                            formularz.PB_Schemat.Image = (Image)(Bitmap)rm.GetObject(nazwaPlikuZeSchematem);
+                            formularz.PB_Schemat.Image = (Bitmap)rm.GetObject(nazwaPlikuZeSchematem);
                             break;
                         }
                     }

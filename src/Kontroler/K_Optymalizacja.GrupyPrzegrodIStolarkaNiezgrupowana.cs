@@ -549,7 +549,7 @@ namespace ALLARA.Kontroler
      u.WentylacjaWpomieszczeniach.Add(sp);
     }
 
-    Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja((OGOopt)o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
+    Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja(o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
     K_UsprawnienieOGO k = new K_UsprawnienieOGO(o, certyfikat.budynek, true, u.Nazwa, false);
     k.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(fu, u);
     fu.ZasubskrybujSieNaWlasciwosci(u);
@@ -666,7 +666,7 @@ namespace ALLARA.Kontroler
    OtworOpt o = optymalizacja.OtworyNiezgrupowane[index];
    // A fresh improvement is added to the window only on OK.
    UsprawnienieOGO u = new UsprawnienieOGO();
-   Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja((OGOopt)o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
+   Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja(o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
    K_UsprawnienieOGO k = new K_UsprawnienieOGO(o, certyfikat.budynek, false, string.Empty, true);
    k.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(fu, u);
    fu.ZasubskrybujSieNaWlasciwosci(u);
@@ -732,7 +732,7 @@ namespace ALLARA.Kontroler
      u.WentylacjaWpomieszczeniach.Add(sp);
     }
 
-    Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja((OGOopt)o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
+    Widok.FormularzUsprawnienieOGO fu = new Widok.FormularzUsprawnienieOGO(false, u, this, Program.k_CertyfikatEnergetyczny.CzyInfiltracja(o), certyfikat.budynek.PrzeznaczenieBudynkuWT2014);
     K_UsprawnienieOGO k = new K_UsprawnienieOGO(o, certyfikat.budynek, false, string.Empty, false);
     k.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(fu, u);
     fu.ZasubskrybujSieNaWlasciwosci(u);

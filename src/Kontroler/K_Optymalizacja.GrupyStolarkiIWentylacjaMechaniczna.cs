@@ -281,7 +281,7 @@ namespace ALLARA.Kontroler
                 kopiaUsprawnienia.powierzchnia_KP.Figury = new System.Collections.Generic.List<C.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (var fig in usprawnienie.powierzchnia_KP.Figury)
                 {
-                    kopiaUsprawnienia.powierzchnia_KP.Figury.Add((C.KalkPowierzchni.FiguraGeometryczna)fig);
+                    kopiaUsprawnienia.powierzchnia_KP.Figury.Add(fig);
                 }
             }
             // Each room path is cloned, together with its ventilation parameters when they are
@@ -477,7 +477,7 @@ namespace ALLARA.Kontroler
                 kopiaUsprawnienia.powierzchnia_KP.Figury = new System.Collections.Generic.List<C.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (var fig in usprawnienie.powierzchnia_KP.Figury)
                 {
-                    kopiaUsprawnienia.powierzchnia_KP.Figury.Add((C.KalkPowierzchni.FiguraGeometryczna)fig);
+                    kopiaUsprawnienia.powierzchnia_KP.Figury.Add(fig);
                 }
             }
             kopiaUsprawnienia.WentylacjaWpomieszczeniach = new System.Collections.Generic.List<C.SciezkaPomieszczenia>();

@@ -18,7 +18,7 @@ namespace ALLARA.Kontroler
             // A=100, 20°C inside, 8°C outside, R=2 gives 8.7·10⁻⁴. R must be nonzero, or decimal
             // division throws. An outdoor mean above the inside temperature gives a negative
             // result.
-            decimal Hu = 1.45M * (decimal)Math.Pow((double)10, -6) * powierzchniaStratCiepla * (tempWewn - sredniaRocznaTemperaturaZewnetrzna) / oporCieplny;
+            decimal Hu = 1.45M * (decimal)Math.Pow(10, -6) * powierzchniaStratCiepla * (tempWewn - sredniaRocznaTemperaturaZewnetrzna) / oporCieplny;
 
             return Hu;
         }
@@ -27,7 +27,7 @@ namespace ALLARA.Kontroler
         {
             // Result = 8.64·10⁻⁵ · degree-days · A / R. Example: 3000 degree-days, A=100, R=4
             // gives 6.48. R must be nonzero, or decimal division throws.
-            decimal Q_Hnd = 8.64M * (decimal)Math.Pow((double)10, -5) * stopniodni * powierzchniaStratCiepla / oporCieplny;
+            decimal Q_Hnd = 8.64M * (decimal)Math.Pow(10, -5) * stopniodni * powierzchniaStratCiepla / oporCieplny;
 
             return Q_Hnd;
         }

@@ -605,7 +605,7 @@ namespace ALLARA.Kontroler
                             // 0.0036 ≈ 1.728. A month with zero heating days adds nothing. Both
                             // month arrays must hold 12 entries.
                             zapotrzebowanieNaCieploNaWentBudynku += 0.3333333333333333333333333333M * Vo * usprawnienieWentZapPowCieplaNaWentylacje * (pi.TemperaturaWewnetrzna - certyfikat.srodowisko.SrednieWieloletnieTemperatury[i - 1]) *
-                                24 * (decimal)optymalizacja.wyniki.liczbyDniOgrzewania[i - 1] / 1000 * 0.0036M;
+                                24 * optymalizacja.wyniki.liczbyDniOgrzewania[i - 1] / 1000 * 0.0036M;
                         }
                         // Design power for one room, added up across the building. Example: Vint
                         // 100, a 40 K difference and fh 1 give 0.34 × 100 × 40 / 1000000 =

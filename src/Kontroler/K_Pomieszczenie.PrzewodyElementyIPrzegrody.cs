@@ -275,7 +275,7 @@ namespace ALLARA.Kontroler
 
                 // rzuty is passed by ref, so the helper may replace the reference this controller
                 // holds.
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).OtworzOknoEdycjiPrzegrody(edycja, pomieszczenie, lokalPomieszczenia, indPrzeg, ref rzuty, this))
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.OtworzOknoEdycjiPrzegrody(edycja, pomieszczenie, lokalPomieszczenia, indPrzeg, ref rzuty, this))
                 {
                     formularz.LV_Przegrody.SelectedIndices.Add(indPrzeg);
                     formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[indPrzeg];
@@ -307,7 +307,7 @@ namespace ALLARA.Kontroler
 
             // On OK the new wall is assumed to be the last list item, which is then selected,
             // focused and scrolled into view.
-            if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).OtworzOknoDodajPrzegrode(lokalPomieszczenia, pomieszczenie, this))
+            if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.OtworzOknoDodajPrzegrode(lokalPomieszczenia, pomieszczenie, this))
             {
                 formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                 formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];
@@ -339,7 +339,7 @@ namespace ALLARA.Kontroler
                 //stwórz klasę helper
                 K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
                 {
                     formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                     formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];
@@ -364,11 +364,11 @@ namespace ALLARA.Kontroler
 
                 // Two steps: first ask which parts of the selected wall to copy, then copy it.
                 // Cancelling either step leaves the room unchanged.
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).ZapytajOOpcjeKopiowaniaWybranejPrzegrody(Program.certyfikat, kopiaStara, out zaladowacWarstwy,
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.ZapytajOOpcjeKopiowaniaWybranejPrzegrody(Program.certyfikat, kopiaStara, out zaladowacWarstwy,
                                 out zaladowacOtworyTransparentne, out zaladowacOtworyNieTransparentne, out zaladowacMostkiLiniowe,
                                 out nazwaKopiowanegoPomieszczenia, out oryginalnaNazwaKopiowanegoPomieszczenia, out zaladowacOknaZnaneJakoRamy, false))
                 {
-                    if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
+                    if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
                     {
                         formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                         formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];

@@ -798,7 +798,7 @@ namespace ALLARA.Kontroler
             else { NachylenieDoPoziomu = 90; }
 
             // UTWOZELNIE OKNA DODAWANIA (EDYCJI) OTWORÓW
-            KlasaBudynkuNFOS klasaBudynku = (KlasaBudynkuNFOS)(lokalPomieszczenia.CzyLokalOgrzewany ? Program.certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona);
+            KlasaBudynkuNFOS klasaBudynku = lokalPomieszczenia.CzyLokalOgrzewany ? Program.certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona;
             FormularzOtwor formularzOtwory = new FormularzOtwor(NachylenieDoPoziomu, przegroda.Nazwa, klasaBudynku, Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos, Program.certyfikat.srodowisko.StrefaKlimatyczna);
             K_Otwor k_otwory = new K_Otwor(przegroda);
             k_otwory.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formularzOtwory, otworKopia);
@@ -1044,7 +1044,7 @@ namespace ALLARA.Kontroler
                 }
                 else { NachylenieDoPoziomu = 90; }
 
-                KlasaBudynkuNFOS klasaBudynku = (KlasaBudynkuNFOS)(lokal.CzyLokalOgrzewany ? Program.certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona);
+                KlasaBudynkuNFOS klasaBudynku = lokal.CzyLokalOgrzewany ? Program.certyfikat.budynek.KlasaWgNfos : KlasaBudynkuNFOS.Nieokreslona;
                 FormularzOtwor formularzOtwory = new FormularzOtwor(NachylenieDoPoziomu, przegrodaDocelowa.Nazwa, klasaBudynku, Program.certyfikat.budynek.RodzajBudynkuMieszkalnegoNfos, Program.certyfikat.srodowisko.StrefaKlimatyczna);
                 K_Otwor k_otwory = new K_Otwor(przegrodaDocelowa);
                 // The tilt is reset to the target wall's default before binding, so the form shows

@@ -209,7 +209,7 @@ namespace ALLARA.Kontroler {
                 PomocSprWytwarzaniaCO pomoc = new PomocSprWytwarzaniaCO();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscWytworzenia = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscWytworzenia = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloCieplaNaCWU)
@@ -217,7 +217,7 @@ namespace ALLARA.Kontroler {
                 PomocSprWytwarzaniaCWU pomoc = new PomocSprWytwarzaniaCWU();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscWytworzenia = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscWytworzenia = pomoc.wybranaWartosc;
                 }
             }
         }
@@ -507,7 +507,7 @@ namespace ALLARA.Kontroler {
                 PomocSprAkumulacjiCO pomoc = new PomocSprAkumulacjiCO();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscAkumulacji = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscAkumulacji = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloCieplaNaCWU)
@@ -515,7 +515,7 @@ namespace ALLARA.Kontroler {
                 PomocSprAkumulacjiCWU pomoc = new PomocSprAkumulacjiCWU();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscAkumulacji = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscAkumulacji = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloChlodu)
@@ -523,7 +523,7 @@ namespace ALLARA.Kontroler {
                 PomocSprAkumulacjiChlodu pomoc = new PomocSprAkumulacjiChlodu();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscAkumulacji = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscAkumulacji = pomoc.wybranaWartosc;
                 }
             }
         }
@@ -540,7 +540,7 @@ namespace ALLARA.Kontroler {
                 PomocSprTransportuCO pomoc = new PomocSprTransportuCO();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscTransportu = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscTransportu = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloCieplaNaCWU)
@@ -548,7 +548,7 @@ namespace ALLARA.Kontroler {
                 PomocSprTransportuCWU pomoc = new PomocSprTransportuCWU();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscTransportu = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscTransportu = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloChlodu)
@@ -556,7 +556,7 @@ namespace ALLARA.Kontroler {
                 PomocSprTransportuChlod pomoc = new PomocSprTransportuChlod();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    zrodlo.SprawnoscTransportu = (decimal)pomoc.wybranaWartosc;
+                    zrodlo.SprawnoscTransportu = pomoc.wybranaWartosc;
                 }
             }
         }
@@ -578,7 +578,7 @@ namespace ALLARA.Kontroler {
                 PomocSprRegIwykCO pomoc = new PomocSprRegIwykCO();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    (zrodlo as ZrodloCieplaNaCOlubWent).SprawnoscRegulacjiIwykorzystania = (decimal)pomoc.wybranaWartosc;
+                    (zrodlo as ZrodloCieplaNaCOlubWent).SprawnoscRegulacjiIwykorzystania = pomoc.wybranaWartosc;
                 }
             }
             else if (zrodlo is ZrodloChlodu)
@@ -586,7 +586,7 @@ namespace ALLARA.Kontroler {
                 PomocSprRegIwykChlodu pomoc = new PomocSprRegIwykChlodu();
                 if (pomoc.ShowDialog() == DialogResult.OK)
                 {
-                    (zrodlo as ZrodloChlodu).SprawnoscRegulacjiIwykorzystania = (decimal)pomoc.wybranaWartosc;
+                    (zrodlo as ZrodloChlodu).SprawnoscRegulacjiIwykorzystania = pomoc.wybranaWartosc;
                 }
             }
         }

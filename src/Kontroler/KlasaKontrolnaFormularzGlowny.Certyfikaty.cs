@@ -204,7 +204,7 @@ namespace ALLARA.Kontroler
                     // koniec - "dodatek ogólny"
 
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) zużycie c.w.u. (VCW) = {0} [dm³/(j.o.*doba)]; (2) czas użytkowania c.w.u. (bt) = {1}; (3) udział powierzchni na j.o. (a1) = {2} [m²/j.o.]; (4) moc elektryczna (PN) = {3} [W/m²]; (5) czas użytkowania oświetlenia (t0) = {4} [h/rok]",
-                        lokal.ZuzycieCWU_NUM.ToString("0.00"), (lokal.CzasUzytkowania_NUM / new decimal(365)).ToString("0.00"), ((procentPowiezchniZajetejPrzezOsoba == 0) ? 0 : (decimal)1 / procentPowiezchniZajetejPrzezOsoba).ToString("0.00"), mocOswietleniaRef_W_m2.ToString("0.00"), czasUzytkOswiet_h.ToString("0.00"))));
+                        lokal.ZuzycieCWU_NUM.ToString("0.00"), (lokal.CzasUzytkowania_NUM / new decimal(365)).ToString("0.00"), ((procentPowiezchniZajetejPrzezOsoba == 0) ? 0 : 1 / procentPowiezchniZajetejPrzezOsoba).ToString("0.00"), mocOswietleniaRef_W_m2.ToString("0.00"), czasUzytkOswiet_h.ToString("0.00"))));
 
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0} [kWh/m²rok]", lokal.wynikiCertyfikat.dodatekNaJednostkoweZapNaNieodnEnPier_deltaEP.ToString("0.00"))));
 

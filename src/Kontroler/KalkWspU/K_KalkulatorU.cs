@@ -1810,7 +1810,7 @@ namespace ALLARA.Kontroler.KalkWspU
                     }
                 }
             }
-            return (decimal)1000;
+            return 1000;
         }
 
         /// <summary>
