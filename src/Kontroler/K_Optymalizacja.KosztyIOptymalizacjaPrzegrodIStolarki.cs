@@ -295,9 +295,8 @@ namespace ALLARA.Kontroler
 
                 otwor.wyniki.zapNaMocLaczneINF = otwor.wyniki.zapNaMocPrzenikanie + otwor.wyniki.zapNaMocInfiltracja;
 
-                foreach (UsprawnienieOGO uog in otwor.Usprawnienia)
+                foreach (UsprawnienieOGO u in otwor.Usprawnienia)
                 {
-                    UsprawnienieOGO u = uog;
                     u.wyniki = new WektorOptymalizacjiOGO();
 
                     bool infiltracjaZamurowania = K_UsprawnienieOGO.CzyInfiltracja(u);

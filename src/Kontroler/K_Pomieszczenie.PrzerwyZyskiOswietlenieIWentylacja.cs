@@ -70,8 +70,7 @@ namespace ALLARA.Kontroler
             modelBackUp.Przerwy = new List<Przerwa>();
             foreach (Przerwa p in modelLocal.Przerwy)
             {
-                Przerwa sk_p = p;
-                modelBackUp.Przerwy.Add((Przerwa)sk_p.Clone());
+                modelBackUp.Przerwy.Add((Przerwa)p.Clone());
             }
 
             //utworzenie widoku formularza:
@@ -107,8 +106,7 @@ namespace ALLARA.Kontroler
                         modelBackUp2.Przerwy = new List<Przerwa>();
                         foreach (Przerwa p in modelBackUp.Przerwy)
                         {
-                            Przerwa sk_p = p;
-                            modelBackUp2.Przerwy.Add((Przerwa)sk_p.Clone());
+                            modelBackUp2.Przerwy.Add((Przerwa)p.Clone());
                         }
 
                         //przypisanie kopii obiektu przerwy do właściwej pozycji obiektu pomieszczenia:
@@ -219,8 +217,7 @@ namespace ALLARA.Kontroler
             modelBackUp.Przerwy = new List<Przerwa>();
             foreach (Przerwa p in modelLocal.Przerwy)
             {
-                Przerwa sk_p = p;
-                modelBackUp.Przerwy.Add((Przerwa)sk_p.Clone());
+                modelBackUp.Przerwy.Add((Przerwa)p.Clone());
             }
 
             //utworzenie widoku formularza:
@@ -253,8 +250,7 @@ namespace ALLARA.Kontroler
                         modelBackUp2.Przerwy = new List<Przerwa>();
                         foreach (Przerwa p in modelBackUp.Przerwy)
                         {
-                            Przerwa sk_p = p;
-                            modelBackUp2.Przerwy.Add((Przerwa)sk_p.Clone());
+                            modelBackUp2.Przerwy.Add((Przerwa)p.Clone());
                         }
 
                         //przypisanie kopii obiektu przerwy do właściwej pozycji obiektu pomieszczenia:

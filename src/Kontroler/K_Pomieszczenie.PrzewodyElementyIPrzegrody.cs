@@ -508,10 +508,8 @@ namespace ALLARA.Kontroler
 
             // aktualizuj analogiczne
             // w biezacym pomieszczeniu
-            foreach (Przegroda zpomieszczenia in pomieszczenie.Przegrody)
+            foreach (Przegroda p in pomieszczenie.Przegrody)
             {
-                Przegroda p = zpomieszczenia;
-
                 for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                 {
                     // Skips the edited bridge itself by reference. Another bridge with equal

@@ -88,8 +88,7 @@ namespace ALLARA.Kontroler
                     otwiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                     foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in otwi.powierzchnia_KP.Figury)
                     {
-                        Model.KalkPowierzchni.FiguraGeometryczna gig = fig;
-                        otwiKopia.powierzchnia_KP.Figury.Add(gig);
+                        otwiKopia.powierzchnia_KP.Figury.Add(fig);
                     }
                 }
                 if (otwi.kalkulatorUw != null)
@@ -101,8 +100,7 @@ namespace ALLARA.Kontroler
             przegrodaKopia.MostkiLiniowe = new List<MostekLiniowy>();
             foreach (MostekLiniowy mli in przegroda.MostkiLiniowe)
             {
-                MostekLiniowy mli_faktura = mli;
-                przegrodaKopia.MostkiLiniowe.Add((MostekLiniowy)mli_faktura.Clone());
+                przegrodaKopia.MostkiLiniowe.Add((MostekLiniowy)mli.Clone());
             }
             if (przegroda.powierzchnia_KP != null)
             {
@@ -110,8 +108,7 @@ namespace ALLARA.Kontroler
                 przegrodaKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchnia_KP.Figury)
                 {
-                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                    przegrodaKopia.powierzchnia_KP.Figury.Add(fig_faktura);
+                    przegrodaKopia.powierzchnia_KP.Figury.Add(fig);
                 }
             }
             if (przegroda.powierzchniaPlytyPodlogowej_KP != null)
@@ -120,8 +117,7 @@ namespace ALLARA.Kontroler
                 przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegroda.powierzchniaPlytyPodlogowej_KP.Figury)
                 {
-                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                    przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig_faktura);
+                    przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig);
                 }
             }
             przegrodaKopia.Otwory = new List<Otwor>();
@@ -130,9 +126,8 @@ namespace ALLARA.Kontroler
                 Otwor otiKopia = (Otwor)oti.Clone();
 
                 otiKopia.MostkiLiniowe = new List<MostekLiniowy>();
-                foreach (MostekLiniowy mli_loc1 in oti.MostkiLiniowe)
+                foreach (MostekLiniowy mli in oti.MostkiLiniowe)
                 {
-                    MostekLiniowy mli = mli_loc1;
                     otiKopia.MostkiLiniowe.Add((MostekLiniowy)mli.Clone());
                 }
 
@@ -143,8 +138,7 @@ namespace ALLARA.Kontroler
                     otiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                     foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
                     {
-                        Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                        otiKopia.powierzchnia_KP.Figury.Add(fig_faktura);
+                        otiKopia.powierzchnia_KP.Figury.Add(fig);
                     }
                 }
                 if (oti.kalkulatorUw != null)
@@ -375,8 +369,7 @@ namespace ALLARA.Kontroler
             {
                 foreach (MostekLiniowy mli in przegrodaDoSkopiowania.MostkiLiniowe)
                 {
-                    MostekLiniowy mli_faktura = mli;
-                    przegrodaKopia.MostkiLiniowe.Add((MostekLiniowy)mli_faktura.Clone());
+                    przegrodaKopia.MostkiLiniowe.Add((MostekLiniowy)mli.Clone());
                 }
             }
             if (przegrodaDoSkopiowania.powierzchnia_KP != null)
@@ -385,8 +378,7 @@ namespace ALLARA.Kontroler
                 przegrodaKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchnia_KP.Figury)
                 {
-                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                    przegrodaKopia.powierzchnia_KP.Figury.Add(fig_faktura);
+                    przegrodaKopia.powierzchnia_KP.Figury.Add(fig);
                 }
             }
             if (przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP != null)
@@ -395,8 +387,7 @@ namespace ALLARA.Kontroler
                 przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                 foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in przegrodaDoSkopiowania.powierzchniaPlytyPodlogowej_KP.Figury)
                 {
-                    Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                    przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig_faktura);
+                    przegrodaKopia.powierzchniaPlytyPodlogowej_KP.Figury.Add(fig);
                 }
             }
             przegrodaKopia.Otwory = new List<Otwor>();
@@ -412,8 +403,7 @@ namespace ALLARA.Kontroler
                     {
                         foreach (MostekLiniowy mli in oti.MostkiLiniowe)
                         {
-                            MostekLiniowy mli_faktura = mli;
-                            otiKopia.MostkiLiniowe.Add((MostekLiniowy)mli_faktura.Clone());
+                            otiKopia.MostkiLiniowe.Add((MostekLiniowy)mli.Clone());
                         }
                     }
                     if (oti.powierzchnia_KP != null)
@@ -422,8 +412,7 @@ namespace ALLARA.Kontroler
                         otiKopia.powierzchnia_KP.Figury = new List<Model.KalkPowierzchni.FiguraGeometryczna>();
                         foreach (Model.KalkPowierzchni.FiguraGeometryczna fig in oti.powierzchnia_KP.Figury)
                         {
-                            Model.KalkPowierzchni.FiguraGeometryczna fig_faktura = fig;
-                            otiKopia.powierzchnia_KP.Figury.Add(fig_faktura);
+                            otiKopia.powierzchnia_KP.Figury.Add(fig);
                         }
                     }
                     if (oti.kalkulatorUw != null)

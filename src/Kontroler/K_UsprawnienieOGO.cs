@@ -168,20 +168,16 @@ namespace ALLARA.Kontroler
             // unit are dropped.
             if (czyUtworzycPomieszczenia)
             {
-                foreach (Lokal l in budynek.Lokale)
+                foreach (Lokal lok in budynek.Lokale)
                 {
-                    Lokal lok = l;
-
                     // nie brany jest pod uwagê nieogrzewany
                     if (!lok.CzyLokalOgrzewany)
                     {
                         continue;
                     }
 
-                    foreach (Pomieszczenie p in lok.Pomieszczenia)
+                    foreach (Pomieszczenie pom in lok.Pomieszczenia)
                     {
-                        Pomieszczenie pom = p;
-
                         // Creation mode does not check for existing entries, so it expects an
                         // empty list.
                         usprawnienie.WentylacjaWpomieszczeniach.Add(new SciezkaPomieszczenia(lok.NazwaLokalu, pom.Nazwa));
@@ -191,20 +187,16 @@ namespace ALLARA.Kontroler
             else
             {
                 // dodaj pocz¹tkowo te pomieszczenia, których w liœcie nie ma
-                foreach (Lokal l in budynek.Lokale)
+                foreach (Lokal lok in budynek.Lokale)
                 {
-                    Lokal lok = l;
-
                     // nie brany jest pod uwagê nieogrzewany
                     if (!lok.CzyLokalOgrzewany)
                     {
                         continue;
                     }
 
-                    foreach (Pomieszczenie p in lok.Pomieszczenia)
+                    foreach (Pomieszczenie pom in lok.Pomieszczenia)
                     {
-                        Pomieszczenie pom = p;
-
                         if (!CzyJestPomieszczenie(lok.NazwaLokalu, pom.Nazwa, usprawnienie.WentylacjaWpomieszczeniach))
                         {
                             usprawnienie.WentylacjaWpomieszczeniach.Add(new SciezkaPomieszczenia(lok.NazwaLokalu, pom.Nazwa));
