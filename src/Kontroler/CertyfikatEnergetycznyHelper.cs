@@ -68,69 +68,69 @@ namespace ALLARA.Kontroler
             nowyLokal.ZrodlaCieplaNaCO = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloCO in lokalDoSkopiowania.ZrodlaCieplaNaCO)
             {
-                ZrodloCieplaNaCOlubWent zrodloCObeton = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                zrodloCObeton.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                    zrodloCObeton.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloCObeton.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                    zrodloCObeton.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
                 if (zrodloCO.Koszty != null)
                 {
                     // Koszty is cloned first and only then is its kalkKC_C replaced on the clone.
                     // Cloning kalkKC_C before Koszty would leave the new Koszty still holding the
                     // source's kalkKC_C.
-                    zrodloCObeton.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
+                    zrodloCOkopia.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
                     if (zrodloCO.Koszty.kalkKC_C != null)
                     {
-                        zrodloCObeton.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
+                        zrodloCOkopia.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
                     }
                 }
 
-                nowyLokal.ZrodlaCieplaNaCO.Add(zrodloCObeton);
+                nowyLokal.ZrodlaCieplaNaCO.Add(zrodloCOkopia);
             }
 
             nowyLokal.ZrodlaCieplaNaWent = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloWent in lokalDoSkopiowania.ZrodlaCieplaNaWent)
             {
-                ZrodloCieplaNaCOlubWent zrodloWentlkj = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
-                zrodloWentlkj.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloWentKopia = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
+                zrodloWentKopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloWent.OdcinkiSieci)
-                    zrodloWentlkj.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloWentlkj.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloWentKopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloWentKopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloWent.ElementyPojemnosciowe)
-                    zrodloWentlkj.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    zrodloWentKopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
                 if (zrodloWent.Koszty != null)
                 {
-                    zrodloWentlkj.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
+                    zrodloWentKopia.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
                     if (zrodloWent.Koszty.kalkKC_C != null)
                     {
-                        zrodloWentlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
+                        zrodloWentKopia.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
                     }
                 }
 
-                nowyLokal.ZrodlaCieplaNaWent.Add(zrodloWentlkj);
+                nowyLokal.ZrodlaCieplaNaWent.Add(zrodloWentKopia);
             }
             nowyLokal.ZrodlaCieplaNaCWU = new List<ZrodloCieplaNaCWU>();
             foreach (ZrodloCieplaNaCWU zrodloCWU in lokalDoSkopiowania.ZrodlaCieplaNaCWU)
             {
-                ZrodloCieplaNaCWU zrodloCWUlkj = (ZrodloCieplaNaCWU)zrodloCWU.Clone();
-                zrodloCWUlkj.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCWU zrodloCWUkopia = (ZrodloCieplaNaCWU)zrodloCWU.Clone();
+                zrodloCWUkopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloCWU.OdcinkiSieci)
-                    zrodloCWUlkj.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloCWUlkj.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloCWUkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloCWUkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloCWU.ElementyPojemnosciowe)
-                    zrodloCWUlkj.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    zrodloCWUkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
                 if (zrodloCWU.Koszty != null)
                 {
-                    zrodloCWUlkj.Koszty = (KosztyCiepla)zrodloCWU.Koszty.Clone();
+                    zrodloCWUkopia.Koszty = (KosztyCiepla)zrodloCWU.Koszty.Clone();
                     if (zrodloCWU.Koszty.kalkKC_C != null)
                     {
-                        zrodloCWUlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCWU.Koszty.kalkKC_C.Clone();
+                        zrodloCWUkopia.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCWU.Koszty.kalkKC_C.Clone();
                     }
                 }
 
-                nowyLokal.ZrodlaCieplaNaCWU.Add(zrodloCWUlkj);
+                nowyLokal.ZrodlaCieplaNaCWU.Add(zrodloCWUkopia);
             }
 
             nowyLokal.UrzadzeniaPomocnicze = new List<UrzadzeniePomocnicze>();
@@ -167,22 +167,22 @@ namespace ALLARA.Kontroler
                 nowePomieszczenie.ZrodlaCieplaNaCO = new List<ZrodloCieplaNaCOlubWent>();
                 foreach (ZrodloCieplaNaCOlubWent zrodloCO in poprzedniePomieszczenie.ZrodlaCieplaNaCO)
                 {
-                    ZrodloCieplaNaCOlubWent zrodloCOsasiada = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                    zrodloCOsasiada.OdcinkiSieci = new List<OdcinekSieci>();
+                    ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                    zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                     foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                        zrodloCOsasiada.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                    zrodloCOsasiada.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                        zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                     foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                        zrodloCOsasiada.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                        zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
                     if (zrodloCO.Koszty != null)
                     {
-                        zrodloCOsasiada.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
+                        zrodloCOkopia.Koszty = (KosztyCiepla)zrodloCO.Koszty.Clone();
                         if (zrodloCO.Koszty.kalkKC_C != null)
                         {
-                            zrodloCOsasiada.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
+                            zrodloCOkopia.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloCO.Koszty.kalkKC_C.Clone();
                         }
                     }
-                    nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOsasiada);
+                    nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOkopia);
                 }
 
                 nowePomieszczenie.ZrodlaChlodu = new List<ZrodloChlodu>();
@@ -200,23 +200,23 @@ namespace ALLARA.Kontroler
                 nowePomieszczenie.ZrodlaCieplaNaWent = new List<ZrodloCieplaNaCOlubWent>();
                 foreach (ZrodloCieplaNaCOlubWent zrodloWent in poprzedniePomieszczenie.ZrodlaCieplaNaWent)
                 {
-                    ZrodloCieplaNaCOlubWent zrodloWentlkj = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
-                    zrodloWentlkj.OdcinkiSieci = new List<OdcinekSieci>();
+                    ZrodloCieplaNaCOlubWent zrodloWentKopia = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
+                    zrodloWentKopia.OdcinkiSieci = new List<OdcinekSieci>();
                     foreach (OdcinekSieci odcinek in zrodloWent.OdcinkiSieci)
-                        zrodloWentlkj.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                    zrodloWentlkj.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                        zrodloWentKopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                    zrodloWentKopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                     foreach (ElementPojemnosciowy el in zrodloWent.ElementyPojemnosciowe)
-                        zrodloWentlkj.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                        zrodloWentKopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
                     if (zrodloWent.Koszty != null)
                     {
-                        zrodloWentlkj.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
+                        zrodloWentKopia.Koszty = (KosztyCiepla)zrodloWent.Koszty.Clone();
                         if (zrodloWent.Koszty.kalkKC_C != null)
                         {
-                            zrodloWentlkj.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
+                            zrodloWentKopia.Koszty.kalkKC_C = (Model.KalkKosztowCieplowni.KKC)zrodloWent.Koszty.kalkKC_C.Clone();
                         }
                     }
 
-                    nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentlkj);
+                    nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentKopia);
                 }
 
                 // Always 12 monthly slots. A null month in the source stays null in the copy. The
@@ -475,41 +475,41 @@ namespace ALLARA.Kontroler
                 nowyLokal.ZrodlaCieplaNaCO = new List<ZrodloCieplaNaCOlubWent>();
                 foreach (ZrodloCieplaNaCOlubWent zrodloCO in certyfikat.budynek.Lokale[indeksLokalu].ZrodlaCieplaNaCO)
                 {
-                    ZrodloCieplaNaCOlubWent zrodloCObeton = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                    zrodloCObeton.OdcinkiSieci = new List<OdcinekSieci>();
+                    ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                    zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                     foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                        zrodloCObeton.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                    zrodloCObeton.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                        zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                     foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                        zrodloCObeton.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                        zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
 
-                    nowyLokal.ZrodlaCieplaNaCO.Add(zrodloCObeton);
+                    nowyLokal.ZrodlaCieplaNaCO.Add(zrodloCOkopia);
                 }
 
                 nowyLokal.ZrodlaCieplaNaWent = new List<ZrodloCieplaNaCOlubWent>();
                 foreach (ZrodloCieplaNaCOlubWent zrodloCO in certyfikat.budynek.Lokale[indeksLokalu].ZrodlaCieplaNaWent)
                 {
-                    ZrodloCieplaNaCOlubWent zrodloCObeton = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                    zrodloCObeton.OdcinkiSieci = new List<OdcinekSieci>();
+                    ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                    zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                     foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                        zrodloCObeton.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                    zrodloCObeton.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                        zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                     foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                        zrodloCObeton.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
-                    nowyLokal.ZrodlaCieplaNaWent.Add(zrodloCObeton);
+                        zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    nowyLokal.ZrodlaCieplaNaWent.Add(zrodloCOkopia);
                 }
                 nowyLokal.ZrodlaCieplaNaCWU = new List<ZrodloCieplaNaCWU>();
                 foreach (ZrodloCieplaNaCWU zrodloCO in certyfikat.budynek.Lokale[indeksLokalu].ZrodlaCieplaNaCWU)
                 {
-                    ZrodloCieplaNaCWU zrodloCObeton = (ZrodloCieplaNaCWU)zrodloCO.Clone();
-                    zrodloCObeton.OdcinkiSieci = new List<OdcinekSieci>();
+                    ZrodloCieplaNaCWU zrodloCOkopia = (ZrodloCieplaNaCWU)zrodloCO.Clone();
+                    zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                     foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                        zrodloCObeton.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                    zrodloCObeton.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                        zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                     foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                        zrodloCObeton.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                        zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
 
-                    nowyLokal.ZrodlaCieplaNaCWU.Add(zrodloCObeton);
+                    nowyLokal.ZrodlaCieplaNaCWU.Add(zrodloCOkopia);
                 }
 
                 nowyLokal.UrzadzeniaPomocnicze = new List<UrzadzeniePomocnicze>();
@@ -703,9 +703,9 @@ namespace ALLARA.Kontroler
                         // shifts later items down. Going backwards, an item not yet visited never
                         // moves under the index. With Count 3 and the item at index 1 removed, the
                         // next index 0 is still the right item.
-                        for (int trwaj = OptySynchro.lista.Count - 1; 0 <= trwaj; trwaj--)
+                        for (int indeks = OptySynchro.lista.Count - 1; 0 <= indeks; indeks--)
                         {
-                            if (OptySynchro.lista[trwaj].rodzaj == RodzajeSynchronizowanychElementow.ZrodloCWU)
+                            if (OptySynchro.lista[indeks].rodzaj == RodzajeSynchronizowanychElementow.ZrodloCWU)
                             {
                                 foreach (ZrodlaCiepla zrodloCiepla in certyfikat.budynek.Opty.ZrodlaCieplaNaCWU)
                                 {
@@ -716,38 +716,38 @@ namespace ALLARA.Kontroler
                                         // the first test. The second test accepts paths holding
                                         // dodatkoweInfo1 from the pending entry. Only the source
                                         // name held in Zrodlo is then renamed.
-                                        if (czesc.Lokal == nowyLokal.NazwaLokalu || czesc.Lokal == OptySynchro.lista[trwaj].dodatkoweInfo1)
-                                            if (czesc.Zrodlo == OptySynchro.lista[trwaj].staraNazwa)
-                                                czesc.Zrodlo = OptySynchro.lista[trwaj].nowaNazwa;
+                                        if (czesc.Lokal == nowyLokal.NazwaLokalu || czesc.Lokal == OptySynchro.lista[indeks].dodatkoweInfo1)
+                                            if (czesc.Zrodlo == OptySynchro.lista[indeks].staraNazwa)
+                                                czesc.Zrodlo = OptySynchro.lista[indeks].nowaNazwa;
                                     }
                                 }
                                 // Removes only entries of the ZrodloCWU kind, and only those it
                                 // has processed. Entries of other kinds stay in the list for the
                                 // next pass or for later use.
-                                OptySynchro.lista.RemoveAt(trwaj);
+                                OptySynchro.lista.RemoveAt(indeks);
                             }
                         }
-                        for (int trwaj = OptySynchro.lista.Count - 1; 0 <= trwaj; trwaj--)
+                        for (int indeks = OptySynchro.lista.Count - 1; 0 <= indeks; indeks--)
                         {
-                            if (OptySynchro.lista[trwaj].rodzaj == RodzajeSynchronizowanychElementow.ZrodloCOlubWent)
+                            if (OptySynchro.lista[indeks].rodzaj == RodzajeSynchronizowanychElementow.ZrodloCOlubWent)
                             {
                                 foreach (ZrodlaCiepla zrodloCiepla in certyfikat.budynek.Opty.ZrodlaCieplaNaCOiWent)
                                 {
                                     foreach (SciezkaZrodlaCiepla czesc in zrodloCiepla.Zrodla)
                                     {
-                                        if (czesc.Lokal == nowyLokal.NazwaLokalu || czesc.Lokal == OptySynchro.lista[trwaj].dodatkoweInfo1)
-                                            if (czesc.Rodzaj == OptySynchro.lista[trwaj].rodzajZrodlaCiepla)
-                                                if (OptySynchro.lista[trwaj].rodzajZrodlaCiepla == RodzajeZrodelCiepla.COlokal
-                                                    || OptySynchro.lista[trwaj].rodzajZrodlaCiepla == RodzajeZrodelCiepla.WentylacjaLokal
-                                                    || czesc.Pomieszczenie == OptySynchro.lista[trwaj].dodatkoweInfo2)
-                                                    if (czesc.Zrodlo == OptySynchro.lista[trwaj].staraNazwa)
-                                                        czesc.Zrodlo = OptySynchro.lista[trwaj].nowaNazwa;
+                                        if (czesc.Lokal == nowyLokal.NazwaLokalu || czesc.Lokal == OptySynchro.lista[indeks].dodatkoweInfo1)
+                                            if (czesc.Rodzaj == OptySynchro.lista[indeks].rodzajZrodlaCiepla)
+                                                if (OptySynchro.lista[indeks].rodzajZrodlaCiepla == RodzajeZrodelCiepla.COlokal
+                                                    || OptySynchro.lista[indeks].rodzajZrodlaCiepla == RodzajeZrodelCiepla.WentylacjaLokal
+                                                    || czesc.Pomieszczenie == OptySynchro.lista[indeks].dodatkoweInfo2)
+                                                    if (czesc.Zrodlo == OptySynchro.lista[indeks].staraNazwa)
+                                                        czesc.Zrodlo = OptySynchro.lista[indeks].nowaNazwa;
                                     }
                                 }
                                 // Entries of the ZrodloCOlubWent kind are consumed here. Entries
                                 // of kinds this method does not handle, such as Przegroda or
                                 // Otwor, are left in the list after a successful unit edit.
-                                OptySynchro.lista.RemoveAt(trwaj);
+                                OptySynchro.lista.RemoveAt(indeks);
                             }
                         }
 
@@ -842,14 +842,14 @@ namespace ALLARA.Kontroler
             nowePomieszczenie.ZrodlaCieplaNaCO = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloCO in pomieszczenieDoSkopiowania.ZrodlaCieplaNaCO)
             {
-                ZrodloCieplaNaCOlubWent zrodloCOsasiada = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                zrodloCOsasiada.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                    zrodloCOsasiada.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloCOsasiada.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                    zrodloCOsasiada.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
-                nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOsasiada);
+                    zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOkopia);
             }
 
             nowePomieszczenie.ZrodlaChlodu = new List<ZrodloChlodu>();
@@ -867,14 +867,14 @@ namespace ALLARA.Kontroler
             nowePomieszczenie.ZrodlaCieplaNaWent = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloWent in pomieszczenieDoSkopiowania.ZrodlaCieplaNaWent)
             {
-                ZrodloCieplaNaCOlubWent zrodloWentlkj = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
-                zrodloWentlkj.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloWentKopia = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
+                zrodloWentKopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloWent.OdcinkiSieci)
-                    zrodloWentlkj.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloWentlkj.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloWentKopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloWentKopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloWent.ElementyPojemnosciowe)
-                    zrodloWentlkj.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
-                nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentlkj);
+                    zrodloWentKopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentKopia);
             }
 
             // Always 12 monthly slots. Null months stay null, and the source arrays must have at
@@ -1122,15 +1122,15 @@ namespace ALLARA.Kontroler
             nowePomieszczenie.ZrodlaCieplaNaCO = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloCO in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].ZrodlaCieplaNaCO)
             {
-                ZrodloCieplaNaCOlubWent zrodloCOsasiada = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
-                zrodloCOsasiada.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloCOkopia = (ZrodloCieplaNaCOlubWent)zrodloCO.Clone();
+                zrodloCOkopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloCO.OdcinkiSieci)
-                    zrodloCOsasiada.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloCOsasiada.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloCOkopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloCOkopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloCO.ElementyPojemnosciowe)
-                    zrodloCOsasiada.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    zrodloCOkopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
 
-                nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOsasiada);
+                nowePomieszczenie.ZrodlaCieplaNaCO.Add(zrodloCOkopia);
             }
 
             nowePomieszczenie.ZrodlaChlodu = new List<ZrodloChlodu>();
@@ -1148,15 +1148,15 @@ namespace ALLARA.Kontroler
             nowePomieszczenie.ZrodlaCieplaNaWent = new List<ZrodloCieplaNaCOlubWent>();
             foreach (ZrodloCieplaNaCOlubWent zrodloWent in certyfikat.budynek.Lokale[indeksLokalu].Pomieszczenia[indeksPomieszczenia].ZrodlaCieplaNaWent)
             {
-                ZrodloCieplaNaCOlubWent zrodloWentlkj = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
-                zrodloWentlkj.OdcinkiSieci = new List<OdcinekSieci>();
+                ZrodloCieplaNaCOlubWent zrodloWentKopia = (ZrodloCieplaNaCOlubWent)zrodloWent.Clone();
+                zrodloWentKopia.OdcinkiSieci = new List<OdcinekSieci>();
                 foreach (OdcinekSieci odcinek in zrodloWent.OdcinkiSieci)
-                    zrodloWentlkj.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
-                zrodloWentlkj.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
+                    zrodloWentKopia.OdcinkiSieci.Add((OdcinekSieci)odcinek.Clone());
+                zrodloWentKopia.ElementyPojemnosciowe = new List<ElementPojemnosciowy>();
                 foreach (ElementPojemnosciowy el in zrodloWent.ElementyPojemnosciowe)
-                    zrodloWentlkj.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
+                    zrodloWentKopia.ElementyPojemnosciowe.Add((ElementPojemnosciowy)el.Clone());
 
-                nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentlkj);
+                nowePomieszczenie.ZrodlaCieplaNaWent.Add(zrodloWentKopia);
             }
 
             nowePomieszczenie.PrzerwyWogrzewaniu = new PrzerwyWregulowaniuTemperatury[12];
