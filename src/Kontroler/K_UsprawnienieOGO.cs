@@ -578,28 +578,28 @@ namespace ALLARA.Kontroler
             string temp = usprawnienie.NazwaWymiaruTypowego;
             if (temp != string.Empty)
             {
-                int iWysSzer = temp.IndexOf('(');
-                int iToJest = temp.LastIndexOf(')');
+                int pozycja1 = temp.IndexOf('(');
+                int pozycja2 = temp.LastIndexOf(')');
                 // If there are no parentheses, or they are in the wrong order, the dimensions are
                 // left as they are; the name has already been stored above.
-                if (iWysSzer < 0 || iToJest <= iWysSzer)
+                if (pozycja1 < 0 || pozycja2 <= pozycja1)
                 {
                     return;
                 }
-                temp = temp.Substring(iWysSzer + 1, iToJest - iWysSzer - 1);
-                iToJest = temp.IndexOf(' ');
+                temp = temp.Substring(pozycja1 + 1, pozycja2 - pozycja1 - 1);
+                pozycja2 = temp.IndexOf(' ');
                 // If there is no space inside the parentheses, there are no two tokens to split,
                 // so the dimensions are left as they are.
-                if (iToJest < 0)
+                if (pozycja2 < 0)
                 {
                     return;
                 }
-                string wymWysokosc = temp.Substring(0, iToJest);
-                iWysSzer = temp.LastIndexOf(' ');
-                string wymSzerokosc = temp.Substring(iWysSzer + 1, temp.Length - iWysSzer - 1);
+                string szerokosc = temp.Substring(0, pozycja2);
+                pozycja1 = temp.LastIndexOf(' ');
+                string wysokosc = temp.Substring(pozycja1 + 1, temp.Length - pozycja1 - 1);
 
-                usprawnienie.Szerokosc = wymWysokosc;
-                usprawnienie.Wysokosc = wymSzerokosc;
+                usprawnienie.Szerokosc = szerokosc;
+                usprawnienie.Wysokosc = wysokosc;
             }
         }
 
