@@ -130,8 +130,8 @@ namespace ALLARA.Kontroler {
       int indeksOtworu = formularz.LV_OtworyPrzegrody.SelectedIndices[0];
       Otwor otwor = przegroda.Otwory[indeksOtworu];
 
-      K_PomieszczenieHelper kopPlomunka = new K_PomieszczenieHelper();
-      if (DialogResult.OK == kopPlomunka.KopiujWybranyOtwor(przegroda, otwor, lokalPomieszczenia)) {
+      K_PomieszczenieHelper kopPom = new K_PomieszczenieHelper();
+      if (DialogResult.OK == kopPom.KopiujWybranyOtwor(przegroda, otwor, lokalPomieszczenia)) {
         formularz.OdswiezListeOtworow();
         formularz.OdswiezListeMLO();
       }

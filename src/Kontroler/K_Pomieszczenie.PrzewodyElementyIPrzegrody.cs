@@ -546,15 +546,15 @@ namespace ALLARA.Kontroler
             }
             Bool3 zaktualizacjaW_INNYCH_pom = Bool3.Nieokreslono;
             // w pozostałych pomieszczeniach bieżącego lokalu
-            foreach (Pomieszczenie pomInnyDelement in lokalPomieszczenia.Pomieszczenia)
+            foreach (Pomieszczenie innePomieszczenie in lokalPomieszczenia.Pomieszczenia)
             {
                 // The current room is recognised by name equal to oryginalnaNazwaPomieszczenia,
                 // not by reference. Any room in this unit with that name is therefore skipped as
                 // well.
-                if (pomInnyDelement.Nazwa == oryginalnaNazwaPomieszczenia) continue; // pomijaj bieżące pomieszczenie
+                if (innePomieszczenie.Nazwa == oryginalnaNazwaPomieszczenia) continue; // pomijaj bieżące pomieszczenie
 
                 // przeglądaj pozostałe pomieszczenia
-                foreach (Przegroda p in pomInnyDelement.Przegrody)
+                foreach (Przegroda p in innePomieszczenie.Przegrody)
                 {
                     for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                     {
@@ -591,15 +591,15 @@ namespace ALLARA.Kontroler
 
             Bool3 zaktualizacjaWpozostalychLokalach = Bool3.Nieokreslono;
             // pozostałe lokale w budynku
-            foreach (Lokal lokInnyDelement in Program.certyfikat.budynek.Lokale)
+            foreach (Lokal innyLokal in Program.certyfikat.budynek.Lokale)
             {
                 // Other units are compared by reference, so only the unit being edited is skipped.
-                if (object.ReferenceEquals(lokInnyDelement, lokalPomieszczenia)) continue; // pomijaj bieżący lokal
+                if (object.ReferenceEquals(innyLokal, lokalPomieszczenia)) continue; // pomijaj bieżący lokal
 
                 // przeglądaj pomieszczenia
-                foreach (Pomieszczenie pomInnyDelement in lokInnyDelement.Pomieszczenia)
+                foreach (Pomieszczenie innePomieszczenie in innyLokal.Pomieszczenia)
                 {
-                    foreach (Przegroda p in pomInnyDelement.Przegrody)
+                    foreach (Przegroda p in innePomieszczenie.Przegrody)
                     {
                         for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                         {

@@ -191,17 +191,17 @@ namespace ALLARA.Kontroler
             {
                 // odnajdywanie formularza i kontrolera na podstawie nazwy kategori
                 string kategoria = formularz.LV_KategorieZyskow.SelectedItems[0].Text;
-                ZrodloZyskow ajtem = UtworzZrodloZyskow(kategoria);
+                ZrodloZyskow zrodlo = UtworzZrodloZyskow(kategoria);
                 // An unknown category name yields no source, and then no dialog opens.
-                if (ajtem == null)
+                if (zrodlo == null)
                     return;
 
                 KlasaWidoku form = UtworzFormularzZrodlaZyskow(kategoria, false);
                 KlasaKontrolna kontroler = UtworzKontroleraZrodlaZyskow(kategoria, false);
 
-                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, ajtem);
-                form.ZasubskrybujSieNaWlasciwosci(ajtem);
-                ajtem.OdswiezWszystkieDane();
+                kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, zrodlo);
+                form.ZasubskrybujSieNaWlasciwosci(zrodlo);
+                zrodlo.OdswiezWszystkieDane();
                 (form as Form).ShowDialog();
                 form.OdsubskrybujSieOdWlasciwosci();
                 kontroler.OdsubskrybujSieOdKontrolek();
@@ -462,15 +462,15 @@ namespace ALLARA.Kontroler
         void B_DodajOtwor_Click(object sender, EventArgs e)
         {
             // A new opening reaches the model only when the dialog ends with OK.
-            Otwor ajtem = new Otwor();
+            Otwor otwor = new Otwor();
             FormularzOtwor form = new FormularzOtwor();
             K_Otwor kontroler = new K_Otwor(zyski);
-            kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, ajtem);
-            form.ZasubskrybujSieNaWlasciwosci(ajtem);
-            ajtem.OdswiezWszystkieDane();
+            kontroler.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(form, otwor);
+            form.ZasubskrybujSieNaWlasciwosci(otwor);
+            otwor.OdswiezWszystkieDane();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                zyski.DodajOtwor(ajtem);
+                zyski.DodajOtwor(otwor);
             }
             form.OdsubskrybujSieOdWlasciwosci();
             kontroler.OdsubskrybujSieOdKontrolek();
