@@ -770,10 +770,10 @@ namespace ALLARA.Kontroler
 
         private void B_PowierzchniaRzutuParteru_KALK_Click(object sender, System.EventArgs e)
         {
-            KP twiewszystkieFigury = null;
+            KP nowyKalkP = null;
             if (certyfikat.budynek.powierzchniaRzutuParteru_KP == null)
             {
-                twiewszystkieFigury = new KP();
+                nowyKalkP = new KP();
             }
             else
             {
@@ -781,24 +781,24 @@ namespace ALLARA.Kontroler
                 // rebuilt from clones of each figure, so the dialog gets its own list. The
                 // building's calculator and area text change only on OK, and Cancel leaves both as
                 // they were.
-                twiewszystkieFigury = (KP)certyfikat.budynek.powierzchniaRzutuParteru_KP.Clone();
-                twiewszystkieFigury.Figury = new List<FiguraGeometryczna>();
+                nowyKalkP = (KP)certyfikat.budynek.powierzchniaRzutuParteru_KP.Clone();
+                nowyKalkP.Figury = new List<FiguraGeometryczna>();
                 foreach (FiguraGeometryczna f in certyfikat.budynek.powierzchniaRzutuParteru_KP.Figury)
                 {
-                    twiewszystkieFigury.Figury.Add((FiguraGeometryczna)f.Clone());
+                    nowyKalkP.Figury.Add((FiguraGeometryczna)f.Clone());
                 }
             }
 
             FormularzKalkulatorP formP = new FormularzKalkulatorP(false);
             K_KalkulatorP kp = new K_KalkulatorP(false);
-            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, twiewszystkieFigury);
-            formP.ZasubskrybujSieNaWlasciwosci(twiewszystkieFigury);
-            twiewszystkieFigury.OdswiezDane();
+            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, nowyKalkP);
+            formP.ZasubskrybujSieNaWlasciwosci(nowyKalkP);
+            nowyKalkP.OdswiezDane();
 
             if (formP.ShowDialog() == DialogResult.OK)
             {
                 // The copy becomes the building's calculator only on this path.
-                certyfikat.budynek.powierzchniaRzutuParteru_KP = twiewszystkieFigury;
+                certyfikat.budynek.powierzchniaRzutuParteru_KP = nowyKalkP;
                 // The total area is rounded to two places and written as text in the current
                 // culture's number format. Example: 123.456 becomes "123.46". This replaces
                 // whatever was typed into the field.
@@ -829,32 +829,32 @@ namespace ALLARA.Kontroler
 
         private void B_OgrzewanaPowierzchniaUzytkowa_KALK_Click(object sender, System.EventArgs e)
         {
-            KP twiewszystkieFigury = null;
+            KP nowyKalkP = null;
             if (certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP == null)
             {
-                twiewszystkieFigury = new KP();
+                nowyKalkP = new KP();
             }
             else
             {
                 // Same copy-then-commit pattern as the ground floor area. Only OK replaces the
                 // stored calculator and the heated usable area text.
-                twiewszystkieFigury = (KP)certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP.Clone();
-                twiewszystkieFigury.Figury = new List<FiguraGeometryczna>();
+                nowyKalkP = (KP)certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP.Clone();
+                nowyKalkP.Figury = new List<FiguraGeometryczna>();
                 foreach (FiguraGeometryczna f in certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP.Figury)
                 {
-                    twiewszystkieFigury.Figury.Add((FiguraGeometryczna)f.Clone());
+                    nowyKalkP.Figury.Add((FiguraGeometryczna)f.Clone());
                 }
             }
 
             FormularzKalkulatorP formP = new FormularzKalkulatorP(false);
             K_KalkulatorP kp = new K_KalkulatorP(false);
-            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, twiewszystkieFigury);
-            formP.ZasubskrybujSieNaWlasciwosci(twiewszystkieFigury);
-            twiewszystkieFigury.OdswiezDane();
+            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, nowyKalkP);
+            formP.ZasubskrybujSieNaWlasciwosci(nowyKalkP);
+            nowyKalkP.OdswiezDane();
 
             if (formP.ShowDialog() == DialogResult.OK)
             {
-                certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP = twiewszystkieFigury;
+                certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP = nowyKalkP;
                 // Example: 87.125 gives "87.13"; the rounded total replaces the typed value.
                 certyfikat.budynek.OgrzewanaPowierzchniaUzytkowa = Math.Round((double)certyfikat.budynek.ogrzewanaPowierzchniaUzytkowa_KP.LacznaPowierzchnia, 2).ToString("0.00");
                 Loger.LogujEkran("Wyniki obliczeń kalkulatora zostały pomyślnie przeniesione do programu głównego", IstotnosciLogow.WaznaInformacja);
@@ -871,31 +871,31 @@ namespace ALLARA.Kontroler
 
         private void B_PowierzchniaUzytkowa_KALK_Click(object sender, System.EventArgs e)
         {
-            KP twiewszystkieFigury = null;
+            KP nowyKalkP = null;
             if (certyfikat.budynek.powierzchniaUzytkowa_KP == null)
             {
-                twiewszystkieFigury = new KP();
+                nowyKalkP = new KP();
             }
             else
             {
                 // Same copy-then-commit pattern for the usable area calculator.
-                twiewszystkieFigury = (KP)certyfikat.budynek.powierzchniaUzytkowa_KP.Clone();
-                twiewszystkieFigury.Figury = new List<FiguraGeometryczna>();
+                nowyKalkP = (KP)certyfikat.budynek.powierzchniaUzytkowa_KP.Clone();
+                nowyKalkP.Figury = new List<FiguraGeometryczna>();
                 foreach (FiguraGeometryczna f in certyfikat.budynek.powierzchniaUzytkowa_KP.Figury)
                 {
-                    twiewszystkieFigury.Figury.Add((FiguraGeometryczna)f.Clone());
+                    nowyKalkP.Figury.Add((FiguraGeometryczna)f.Clone());
                 }
             }
 
             FormularzKalkulatorP formP = new FormularzKalkulatorP(false);
             K_KalkulatorP kp = new K_KalkulatorP(false);
-            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, twiewszystkieFigury);
-            formP.ZasubskrybujSieNaWlasciwosci(twiewszystkieFigury);
-            twiewszystkieFigury.OdswiezDane();
+            kp.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formP, nowyKalkP);
+            formP.ZasubskrybujSieNaWlasciwosci(nowyKalkP);
+            nowyKalkP.OdswiezDane();
 
             if (formP.ShowDialog() == DialogResult.OK)
             {
-                certyfikat.budynek.powierzchniaUzytkowa_KP = twiewszystkieFigury;
+                certyfikat.budynek.powierzchniaUzytkowa_KP = nowyKalkP;
                 certyfikat.budynek.PowierzchniaUzytkowa = Math.Round((double)certyfikat.budynek.powierzchniaUzytkowa_KP.LacznaPowierzchnia, 2).ToString("0.00");
                 Loger.LogujEkran("Wyniki obliczeń kalkulatora zostały pomyślnie przeniesione do programu głównego", IstotnosciLogow.WaznaInformacja);
             }
@@ -911,32 +911,32 @@ namespace ALLARA.Kontroler
 
         private void B_KubaturaBudynku_KALK_Click(object sender, System.EventArgs e)
         {
-            KK twiewszystkieFigury = null;
+            KK nowyKalkP = null;
             if (certyfikat.budynek.kubatura_KK == null)
             {
-                twiewszystkieFigury = new KK();
+                nowyKalkP = new KK();
             }
             else
             {
                 // The solid list is rebuilt from clones of each solid, so the dialog works on its
                 // own list. The building's volume calculator changes only on OK.
-                twiewszystkieFigury = (KK)certyfikat.budynek.kubatura_KK.Clone();
-                twiewszystkieFigury.Bryly = new List<Bryla>();
+                nowyKalkP = (KK)certyfikat.budynek.kubatura_KK.Clone();
+                nowyKalkP.Bryly = new List<Bryla>();
                 foreach (Bryla f in certyfikat.budynek.kubatura_KK.Bryly)
                 {
-                    twiewszystkieFigury.Bryly.Add((Bryla)f.Clone());
+                    nowyKalkP.Bryly.Add((Bryla)f.Clone());
                 }
             }
 
             FormularzKalkulatorK formK = new FormularzKalkulatorK(false);
             K_KalkulatorK kk = new K_KalkulatorK(false);
-            kk.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formK, twiewszystkieFigury);
-            formK.ZasubskrybujSieNaWlasciwosci(twiewszystkieFigury);
-            twiewszystkieFigury.OdswiezDane();
+            kk.ZasubskrybujSieNaKontrolkiI_PodlinkujObiektDanych(formK, nowyKalkP);
+            formK.ZasubskrybujSieNaWlasciwosci(nowyKalkP);
+            nowyKalkP.OdswiezDane();
 
             if (formK.ShowDialog() == DialogResult.OK)
             {
-                certyfikat.budynek.kubatura_KK = twiewszystkieFigury;
+                certyfikat.budynek.kubatura_KK = nowyKalkP;
                 // The volume is rounded to two places, for example 345.678 becomes "345.68". It
                 // replaces the typed volume.
                 certyfikat.budynek.Kubatura = Math.Round((double)certyfikat.budynek.kubatura_KK.LacznaKubatura, 2).ToString("0.00");
