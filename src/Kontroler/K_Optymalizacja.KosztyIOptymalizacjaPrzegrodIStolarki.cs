@@ -408,7 +408,7 @@ namespace ALLARA.Kontroler
         /// Grubości docieplenia sprawdzane w optymalizacji: od 1 cm do 50 cm co 1 cm (te same,
         /// które pokazuje koszt scalony docieplenia).
         /// </summary>
-        private const int LiczbaGrubosciDocieplenia = 50;
+        internal const int LiczbaGrubosciDocieplenia = 50;
 
         private void OptymalizujPrzegrodeNiezgrupowana(PrzegrodaOpt przegroda, CertyfikatEnergetyczny certyfikat)
         {

@@ -431,7 +431,7 @@ namespace ALLARA.Kontroler
         private void B_KosztScalony_Click(object sender, EventArgs e)
         {
             FormularzKosztScalonyDocieplenia fksd = new FormularzKosztScalonyDocieplenia();
-            for (uint i = 1; i <= 50; i++)
+            for (uint i = 1; i <= K_Optymalizacja.LiczbaGrubosciDocieplenia; i++)
             {
                 // The cast to decimal keeps i / 100 from being integer division, which would give
                 // 0 for every i here. The rows therefore cover thicknesses 0.01 to 0.50 in steps
