@@ -586,10 +586,10 @@ namespace ALLARA.Kontroler
                         {
                             foreach (GrupaOtworow grup in certyfikat.budynek.Opty.GrupyOtworow)
                             {
-                                foreach (SciezkaOtworu index in grup.Otwory)
+                                foreach (SciezkaOtworu sciezkaOtworu in grup.Otwory)
                                 {
-                                    if (index.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                        index.Lokal = nowyLokal.NazwaLokalu;
+                                    if (sciezkaOtworu.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                        sciezkaOtworu.Lokal = nowyLokal.NazwaLokalu;
                                     foreach (UsprawnienieOGO usprawnOGO in grup.Usprawnienia)
                                     {
                                         foreach (SciezkaPomieszczenia sciezka in usprawnOGO.WentylacjaWpomieszczeniach)
@@ -600,40 +600,40 @@ namespace ALLARA.Kontroler
                                     }
                                 }
                             }
-                            foreach (OtworOpt moze in certyfikat.budynek.Opty.OtworyNiezgrupowane)
+                            foreach (OtworOpt otworOpt in certyfikat.budynek.Opty.OtworyNiezgrupowane)
                             {
-                                if (moze.Otwor.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                    moze.Otwor.Lokal = nowyLokal.NazwaLokalu;
-                                foreach (UsprawnienieOGO usprawnOGO in moze.Usprawnienia)
+                                if (otworOpt.Otwor.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                    otworOpt.Otwor.Lokal = nowyLokal.NazwaLokalu;
+                                foreach (UsprawnienieOGO usprawnOGO in otworOpt.Usprawnienia)
                                 {
-                                    foreach (SciezkaPomieszczenia index in usprawnOGO.WentylacjaWpomieszczeniach)
+                                    foreach (SciezkaPomieszczenia sciezkaPomieszczenia in usprawnOGO.WentylacjaWpomieszczeniach)
                                     {
-                                        if (index.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                            index.Lokal = nowyLokal.NazwaLokalu;
+                                        if (sciezkaPomieszczenia.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                            sciezkaPomieszczenia.Lokal = nowyLokal.NazwaLokalu;
                                     }
                                 }
                             }
 
                             foreach (GrupaPrzegrod grup in certyfikat.budynek.Opty.GrupyPrzegrod)
                             {
-                                foreach (SciezkaPrzegrody index in grup.Przegrody)
+                                foreach (SciezkaPrzegrody sciezkaPrzegrody in grup.Przegrody)
                                 {
-                                    if (index.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                        index.Lokal = nowyLokal.NazwaLokalu;
+                                    if (sciezkaPrzegrody.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                        sciezkaPrzegrody.Lokal = nowyLokal.NazwaLokalu;
                                 }
                             }
-                            foreach (PrzegrodaOpt moze in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
+                            foreach (PrzegrodaOpt przegrodaOpt in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
                             {
-                                if (moze.Przegroda.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                    moze.Przegroda.Lokal = nowyLokal.NazwaLokalu;
+                                if (przegrodaOpt.Przegroda.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                    przegrodaOpt.Przegroda.Lokal = nowyLokal.NazwaLokalu;
                             }
 
                             foreach (UsprawnienieWentMech usprawnWent in certyfikat.budynek.Opty.UsprawnieniaWentMech)
                             {
-                                foreach (SciezkaPomieszczenia index in usprawnWent.WentylacjaWpomieszczeniach)
+                                foreach (SciezkaPomieszczenia sciezkaPomieszczenia in usprawnWent.WentylacjaWpomieszczeniach)
                                 {
-                                    if (index.Lokal == lokalDoModyfikacji.NazwaLokalu)
-                                        index.Lokal = nowyLokal.NazwaLokalu;
+                                    if (sciezkaPomieszczenia.Lokal == lokalDoModyfikacji.NazwaLokalu)
+                                        sciezkaPomieszczenia.Lokal = nowyLokal.NazwaLokalu;
                                 }
                             }
 
@@ -678,9 +678,9 @@ namespace ALLARA.Kontroler
 
                             foreach (UsprawnienieCO uspraw in certyfikat.budynek.Opty.UsprawnieniaCO)
                             {
-                                foreach (PrzerwaWulepszeniuIstniejaca index in uspraw.IstniejacePrzerwy)
+                                foreach (PrzerwaWulepszeniuIstniejaca przerwa in uspraw.IstniejacePrzerwy)
                                 {
-                                    foreach (SciezkaPomieszczeniaPrzerwy czesc in index.Pomieszczenia)
+                                    foreach (SciezkaPomieszczeniaPrzerwy czesc in przerwa.Pomieszczenia)
                                     {
                                         if (czesc.Lokal == lokalDoModyfikacji.NazwaLokalu)
                                             czesc.Lokal = nowyLokal.NazwaLokalu;
@@ -689,9 +689,9 @@ namespace ALLARA.Kontroler
                             }
                             foreach (UsprawnienieCO uspraw in certyfikat.budynek.Opty.UsprawnieniaCO)
                             {
-                                foreach (PrzerwaWulepszeniu index in uspraw.NowePrzerwy)
+                                foreach (PrzerwaWulepszeniu przerwa in uspraw.NowePrzerwy)
                                 {
-                                    foreach (SciezkaPomieszczeniaPrzerwy czesc in index.Pomieszczenia)
+                                    foreach (SciezkaPomieszczeniaPrzerwy czesc in przerwa.Pomieszczenia)
                                     {
                                         if (czesc.Lokal == lokalDoModyfikacji.NazwaLokalu)
                                             czesc.Lokal = nowyLokal.NazwaLokalu;
@@ -1387,10 +1387,10 @@ namespace ALLARA.Kontroler
                     {
                         foreach (GrupaOtworow grup in certyfikat.budynek.Opty.GrupyOtworow)
                         {
-                            foreach (SciezkaOtworu index in grup.Otwory)
+                            foreach (SciezkaOtworu sciezkaOtworu in grup.Otwory)
                             {
-                                if (index.Lokal == lokalNadrzedny.NazwaLokalu && index.Pomieszczenie == staraNazwaPomieszczenia)
-                                    index.Pomieszczenie = nowePomieszczenie.Nazwa;
+                                if (sciezkaOtworu.Lokal == lokalNadrzedny.NazwaLokalu && sciezkaOtworu.Pomieszczenie == staraNazwaPomieszczenia)
+                                    sciezkaOtworu.Pomieszczenie = nowePomieszczenie.Nazwa;
                                 foreach (UsprawnienieOGO usprawnOGO in grup.Usprawnienia)
                                 {
                                     foreach (SciezkaPomieszczenia sciezka in usprawnOGO.WentylacjaWpomieszczeniach)
@@ -1401,40 +1401,40 @@ namespace ALLARA.Kontroler
                                 }
                             }
                         }
-                        foreach (OtworOpt moze in certyfikat.budynek.Opty.OtworyNiezgrupowane)
+                        foreach (OtworOpt otworOpt in certyfikat.budynek.Opty.OtworyNiezgrupowane)
                         {
-                            if (moze.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && moze.Otwor.Pomieszczenie == staraNazwaPomieszczenia)
-                                moze.Otwor.Pomieszczenie = nowePomieszczenie.Nazwa;
-                            foreach (UsprawnienieOGO usprawnOGO in moze.Usprawnienia)
+                            if (otworOpt.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && otworOpt.Otwor.Pomieszczenie == staraNazwaPomieszczenia)
+                                otworOpt.Otwor.Pomieszczenie = nowePomieszczenie.Nazwa;
+                            foreach (UsprawnienieOGO usprawnOGO in otworOpt.Usprawnienia)
                             {
-                                foreach (SciezkaPomieszczenia index in usprawnOGO.WentylacjaWpomieszczeniach)
+                                foreach (SciezkaPomieszczenia sciezkaPomieszczenia in usprawnOGO.WentylacjaWpomieszczeniach)
                                 {
-                                    if (index.Lokal == lokalNadrzedny.NazwaLokalu && index.Pomieszczenie == staraNazwaPomieszczenia)
-                                        index.Pomieszczenie = nowePomieszczenie.Nazwa;
+                                    if (sciezkaPomieszczenia.Lokal == lokalNadrzedny.NazwaLokalu && sciezkaPomieszczenia.Pomieszczenie == staraNazwaPomieszczenia)
+                                        sciezkaPomieszczenia.Pomieszczenie = nowePomieszczenie.Nazwa;
                                 }
                             }
                         }
 
                         foreach (GrupaPrzegrod grup in certyfikat.budynek.Opty.GrupyPrzegrod)
                         {
-                            foreach (SciezkaPrzegrody index in grup.Przegrody)
+                            foreach (SciezkaPrzegrody sciezkaPrzegrody in grup.Przegrody)
                             {
-                                if (index.Lokal == lokalNadrzedny.NazwaLokalu && index.Pomieszczenie == staraNazwaPomieszczenia)
-                                    index.Pomieszczenie = nowePomieszczenie.Nazwa;
+                                if (sciezkaPrzegrody.Lokal == lokalNadrzedny.NazwaLokalu && sciezkaPrzegrody.Pomieszczenie == staraNazwaPomieszczenia)
+                                    sciezkaPrzegrody.Pomieszczenie = nowePomieszczenie.Nazwa;
                             }
                         }
-                        foreach (PrzegrodaOpt moze in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
+                        foreach (PrzegrodaOpt przegrodaOpt in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
                         {
-                            if (moze.Przegroda.Lokal == lokalNadrzedny.NazwaLokalu && moze.Przegroda.Pomieszczenie == staraNazwaPomieszczenia)
-                                moze.Przegroda.Pomieszczenie = nowePomieszczenie.Nazwa;
+                            if (przegrodaOpt.Przegroda.Lokal == lokalNadrzedny.NazwaLokalu && przegrodaOpt.Przegroda.Pomieszczenie == staraNazwaPomieszczenia)
+                                przegrodaOpt.Przegroda.Pomieszczenie = nowePomieszczenie.Nazwa;
                         }
 
                         foreach (UsprawnienieWentMech usprawnWent in certyfikat.budynek.Opty.UsprawnieniaWentMech)
                         {
-                            foreach (SciezkaPomieszczenia index in usprawnWent.WentylacjaWpomieszczeniach)
+                            foreach (SciezkaPomieszczenia sciezkaPomieszczenia in usprawnWent.WentylacjaWpomieszczeniach)
                             {
-                                if (index.Lokal == lokalNadrzedny.NazwaLokalu && index.Pomieszczenie == staraNazwaPomieszczenia)
-                                    index.Pomieszczenie = nowePomieszczenie.Nazwa;
+                                if (sciezkaPomieszczenia.Lokal == lokalNadrzedny.NazwaLokalu && sciezkaPomieszczenia.Pomieszczenie == staraNazwaPomieszczenia)
+                                    sciezkaPomieszczenia.Pomieszczenie = nowePomieszczenie.Nazwa;
                             }
                         }
 
@@ -1459,9 +1459,9 @@ namespace ALLARA.Kontroler
                         }
                         foreach (UsprawnienieCO uspraw in certyfikat.budynek.Opty.UsprawnieniaCO)
                         {
-                            foreach (PrzerwaWulepszeniuIstniejaca index in uspraw.IstniejacePrzerwy)
+                            foreach (PrzerwaWulepszeniuIstniejaca przerwa in uspraw.IstniejacePrzerwy)
                             {
-                                foreach (SciezkaPomieszczeniaPrzerwy czesc in index.Pomieszczenia)
+                                foreach (SciezkaPomieszczeniaPrzerwy czesc in przerwa.Pomieszczenia)
                                 {
                                     if (czesc.Lokal == lokalNadrzedny.NazwaLokalu && czesc.Pomieszczenie == staraNazwaPomieszczenia)
                                         czesc.Pomieszczenie = nowePomieszczenie.Nazwa;
@@ -1470,9 +1470,9 @@ namespace ALLARA.Kontroler
                         }
                         foreach (UsprawnienieCO uspraw in certyfikat.budynek.Opty.UsprawnieniaCO)
                         {
-                            foreach (PrzerwaWulepszeniu index in uspraw.NowePrzerwy)
+                            foreach (PrzerwaWulepszeniu przerwa in uspraw.NowePrzerwy)
                             {
-                                foreach (SciezkaPomieszczeniaPrzerwy czesc in index.Pomieszczenia)
+                                foreach (SciezkaPomieszczeniaPrzerwy czesc in przerwa.Pomieszczenia)
                                 {
                                     if (czesc.Lokal == lokalNadrzedny.NazwaLokalu && czesc.Pomieszczenie == staraNazwaPomieszczenia)
                                         czesc.Pomieszczenie = nowePomieszczenie.Nazwa;
@@ -1500,12 +1500,12 @@ namespace ALLARA.Kontroler
                                         czesc.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
-                            foreach (OtworOpt moze in certyfikat.budynek.Opty.OtworyNiezgrupowane)
+                            foreach (OtworOpt otworOpt in certyfikat.budynek.Opty.OtworyNiezgrupowane)
                             {
-                                if (moze.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && moze.Otwor.Pomieszczenie == nowePomieszczenie.Nazwa
-                                    && moze.Otwor.Przegroda == OptySynchro.lista[indeks].staraNazwa)
+                                if (otworOpt.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && otworOpt.Otwor.Pomieszczenie == nowePomieszczenie.Nazwa
+                                    && otworOpt.Otwor.Przegroda == OptySynchro.lista[indeks].staraNazwa)
                                 {
-                                    moze.Otwor.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
+                                    otworOpt.Otwor.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
 
@@ -1518,12 +1518,12 @@ namespace ALLARA.Kontroler
                                         czesc.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
-                            foreach (PrzegrodaOpt moze in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
+                            foreach (PrzegrodaOpt przegrodaOpt in certyfikat.budynek.Opty.PrzegrodyNiezgrupowane)
                             {
-                                if (moze.Przegroda.Lokal == lokalNadrzedny.NazwaLokalu && moze.Przegroda.Pomieszczenie == nowePomieszczenie.Nazwa
-                                    && moze.Przegroda.Przegroda == OptySynchro.lista[indeks].staraNazwa)
+                                if (przegrodaOpt.Przegroda.Lokal == lokalNadrzedny.NazwaLokalu && przegrodaOpt.Przegroda.Pomieszczenie == nowePomieszczenie.Nazwa
+                                    && przegrodaOpt.Przegroda.Przegroda == OptySynchro.lista[indeks].staraNazwa)
                                 {
-                                    moze.Przegroda.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
+                                    przegrodaOpt.Przegroda.Przegroda = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
                             OptySynchro.lista.RemoveAt(indeks);
@@ -1545,12 +1545,12 @@ namespace ALLARA.Kontroler
                                         czesc.Otwor = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
-                            foreach (OtworOpt moze in certyfikat.budynek.Opty.OtworyNiezgrupowane)
+                            foreach (OtworOpt otworOpt in certyfikat.budynek.Opty.OtworyNiezgrupowane)
                             {
-                                if (moze.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && moze.Otwor.Pomieszczenie == nowePomieszczenie.Nazwa
-                                    && moze.Otwor.Przegroda == OptySynchro.lista[indeks].dodatkoweInfo1 && moze.Otwor.Otwor == OptySynchro.lista[indeks].staraNazwa)
+                                if (otworOpt.Otwor.Lokal == lokalNadrzedny.NazwaLokalu && otworOpt.Otwor.Pomieszczenie == nowePomieszczenie.Nazwa
+                                    && otworOpt.Otwor.Przegroda == OptySynchro.lista[indeks].dodatkoweInfo1 && otworOpt.Otwor.Otwor == OptySynchro.lista[indeks].staraNazwa)
                                 {
-                                    moze.Otwor.Otwor = OptySynchro.lista[indeks].nowaNazwa;
+                                    otworOpt.Otwor.Otwor = OptySynchro.lista[indeks].nowaNazwa;
                                 }
                             }
                             OptySynchro.lista.RemoveAt(indeks);
