@@ -117,10 +117,10 @@ namespace ALLARA.Kontroler
         {
             // An empty string from Sprawdz means the data is valid; otherwise it describes the
             // problem and the dialog stays open.
-            string wybrany = urzadzenie.Sprawdz();
-            if(wybrany != string.Empty)
+            string blad = urzadzenie.Sprawdz();
+            if(blad != string.Empty)
             {
-                Loger.LogujEkran(string.Format("Niepoprawne dane: {0}", wybrany), IstotnosciLogow.Blad);
+                Loger.LogujEkran(string.Format("Niepoprawne dane: {0}", blad), IstotnosciLogow.Blad);
             }
             else
             {
