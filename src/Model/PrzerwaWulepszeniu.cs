@@ -116,25 +116,25 @@ namespace ALLARA.Model
 		}
 		
 		public delegate void PomieszczeniaDelegate(object sender, EventArgs e);
-		PomieszczeniaDelegate br;
+		PomieszczeniaDelegate pomieszczeniaChanged;
 		public event PomieszczeniaDelegate PomieszczeniaChanged {
 			// Synchronized accessors lock on this instance, so concurrent adds and removes do not
 			// lose handlers.
 			[MethodImplAttribute(MethodImplOptions.Synchronized) ]
 			add {
-				br = (PomieszczeniaDelegate)Delegate.Combine(br, value);
+				pomieszczeniaChanged = (PomieszczeniaDelegate)Delegate.Combine(pomieszczeniaChanged, value);
 			}
 			[MethodImplAttribute(MethodImplOptions.Synchronized) ]
 			remove {
-				br = (PomieszczeniaDelegate)Delegate.Remove(br, value);
+				pomieszczeniaChanged = (PomieszczeniaDelegate)Delegate.Remove(pomieszczeniaChanged, value);
 			}
 		}
 		
 		void FirePomieszczeniaChangedEvent(EventArgs e)
 		{
 			// Null when no handler is attached.
-			if (br != null) {
-				br(this, e);
+			if (pomieszczeniaChanged != null) {
+				pomieszczeniaChanged(this, e);
 			}
 		}
 	}

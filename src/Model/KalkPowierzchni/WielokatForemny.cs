@@ -77,20 +77,20 @@ namespace ALLARA.Model.KalkPowierzchni
         }
         public delegate void BokADelegate(object sender, EventArgs e);
 
-        private BokADelegate lb;
+        private BokADelegate bokAChanged;
         public event BokADelegate BokAChanged
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { lb += value; }
+            add { bokAChanged += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { lb -= value; }
+            remove { bokAChanged -= value; }
         }
 
         private void FireBokAChangedEvent(EventArgs e)
         {
-            if (lb != null)
+            if (bokAChanged != null)
             {
-                lb(this, e);
+                bokAChanged(this, e);
             }
         }
     }
