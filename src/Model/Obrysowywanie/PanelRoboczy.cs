@@ -349,9 +349,7 @@ namespace ALLARA.Model.Obrysowywanie
                     
                     foreach (EtykietaPrzegrody e in this.L_EtykietyPrzegrod)
                     {
-                        EtykietaPrzegrody eprzeg = e as EtykietaPrzegrody;
-
-                        if (RodzajeEtykietPrzegrod.Dach == eprzeg.RodzajEtykietyPrzegrody())
+                        if (RodzajeEtykietPrzegrod.Dach == e.RodzajEtykietyPrzegrody())
                         {
                             e.CzyEtykietaUkryta = !czyWidoczna;
                         }
@@ -361,9 +359,7 @@ namespace ALLARA.Model.Obrysowywanie
 
                     foreach (EtykietaPrzegrody e in this.L_EtykietyPrzegrod)
                     {
-                        EtykietaPrzegrody eprzeg = e as EtykietaPrzegrody;
-
-                        if (RodzajeEtykietPrzegrod.Podloga == eprzeg.RodzajEtykietyPrzegrody())
+                        if (RodzajeEtykietPrzegrod.Podloga == e.RodzajEtykietyPrzegrody())
                         {
                             e.CzyEtykietaUkryta = !czyWidoczna;
                         }
@@ -373,9 +369,7 @@ namespace ALLARA.Model.Obrysowywanie
 
                     foreach (EtykietaPrzegrody e in this.L_EtykietyPrzegrod)
                     {
-                        EtykietaPrzegrody eprzeg = e as EtykietaPrzegrody;
-
-                        if (RodzajeEtykietPrzegrod.ScianaWewnetrzna == eprzeg.RodzajEtykietyPrzegrody())
+                        if (RodzajeEtykietPrzegrod.ScianaWewnetrzna == e.RodzajEtykietyPrzegrody())
                         {
                             e.CzyEtykietaUkryta = !czyWidoczna;
                         }
@@ -385,9 +379,7 @@ namespace ALLARA.Model.Obrysowywanie
 
                     foreach (EtykietaPrzegrody e in this.L_EtykietyPrzegrod)
                     {
-                        EtykietaPrzegrody eprzeg = e as EtykietaPrzegrody;
-
-                        if (RodzajeEtykietPrzegrod.ScianaZewnetrzna == eprzeg.RodzajEtykietyPrzegrody())
+                        if (RodzajeEtykietPrzegrod.ScianaZewnetrzna == e.RodzajEtykietyPrzegrody())
                         {
                             e.CzyEtykietaUkryta = !czyWidoczna;
                         }
@@ -397,9 +389,7 @@ namespace ALLARA.Model.Obrysowywanie
 
                     foreach (EtykietaPrzegrody e in this.L_EtykietyPrzegrod)
                     {
-                        EtykietaPrzegrody eprzeg = e as EtykietaPrzegrody;
-
-                        if (RodzajeEtykietPrzegrod.Strop == eprzeg.RodzajEtykietyPrzegrody())
+                        if (RodzajeEtykietPrzegrod.Strop == e.RodzajEtykietyPrzegrody())
                         {
                             e.CzyEtykietaUkryta = !czyWidoczna;
                         }
@@ -900,19 +890,15 @@ namespace ALLARA.Model.Obrysowywanie
 
             foreach (EtykietaOtworu eotw in this.EtykietyOtworow)
             {
-                EtykietaOtworu eprzeg = eotw as EtykietaOtworu;
-
-                if (eprzeg.Otwor == otwor)
+                if (eotw.Otwor == otwor)
                 {
-                    doUsuniecia.Add(eprzeg);
+                    doUsuniecia.Add(eotw);
                 }
             }
 
             foreach (EtykietaOtworu o in doUsuniecia)
             {
-                EtykietaOtworu eoprzeg = o as EtykietaOtworu;
-
-                this.EtykietyOtworow.Remove(eoprzeg);
+                this.EtykietyOtworow.Remove(o);
             }
 
             return doUsuniecia.Count;
@@ -951,19 +937,15 @@ namespace ALLARA.Model.Obrysowywanie
 
             foreach (EtykietaPrzegrody eprz in this.EtykietyPrzegrod)
             {
-                EtykietaPrzegrody eprzeg = eprz as EtykietaPrzegrody;
-
-                if (eprzeg.Przegroda == przegroda)
+                if (eprz.Przegroda == przegroda)
                 {
-                    doUsuniecia.Add(eprzeg);
+                    doUsuniecia.Add(eprz);
                 }
             }
 
-            foreach (EtykietaPrzegrody ol in doUsuniecia)
+            foreach (EtykietaPrzegrody eprz in doUsuniecia)
             {
-                EtykietaPrzegrody eprzeg = ol as EtykietaPrzegrody;
-
-                this.EtykietyPrzegrod.Remove(eprzeg);
+                this.EtykietyPrzegrod.Remove(eprz);
             }
 
             liczba = doUsuniecia.Count;
@@ -1007,20 +989,16 @@ namespace ALLARA.Model.Obrysowywanie
                 }
             }
 
-            foreach (EtykietaPomieszczenia e in this.EtykietyPomieszczen)
+            foreach (EtykietaPomieszczenia epom in this.EtykietyPomieszczen)
             {
-                EtykietaPomieszczenia epom = e as EtykietaPomieszczenia;
-
                 if (epom.Pomieszczenie == pomieszczenie)
                 {
                     doUsuniecia.Add(epom);
                 }
             }
 
-            foreach (EtykietaPomieszczenia o in doUsuniecia)
+            foreach (EtykietaPomieszczenia epom in doUsuniecia)
             {
-                EtykietaPomieszczenia epom = o as EtykietaPomieszczenia;
-
                 this.EtykietyPomieszczen.Remove(epom);
             }
 
@@ -1063,20 +1041,16 @@ namespace ALLARA.Model.Obrysowywanie
                 }
             }
 
-            foreach (EtykietaLokalu e in this.EtykietyLokali)
+            foreach (EtykietaLokalu elok in this.EtykietyLokali)
             {
-                EtykietaLokalu elok = e as EtykietaLokalu;
-
                 if (elok.Lokal == lokal)
                 {
                     doUsuniecia.Add(elok);
                 }
             }
 
-            foreach (EtykietaLokalu o in doUsuniecia)
+            foreach (EtykietaLokalu elok in doUsuniecia)
             {
-                EtykietaLokalu elok = o as EtykietaLokalu;
-
                 this.EtykietyLokali.Remove(elok);
             }
 
