@@ -142,13 +142,13 @@ namespace ALLARA.Model
 		{
 			// Efficiency is a percentage, so 5000 / (80 / 100) = 6250. An efficiency of 0 throws
 			// DivideByZeroException.
-			return wyniki.zapotrzebowanieNaEnergieUzytkowa_QWnd / ((decimal)wyniki.sprawnoscZrodla / 100);
+			return wyniki.zapotrzebowanieNaEnergieUzytkowa_QWnd / (wyniki.sprawnoscZrodla / 100);
 		}
 
 		public override decimal QK(decimal sprawnoscCalkowita)
 		{
 			// Same as QK(), but with a total efficiency supplied by the caller, also in percent.
-			return wyniki.zapotrzebowanieNaEnergieUzytkowa_QWnd / ((decimal)sprawnoscCalkowita / 100);
+			return wyniki.zapotrzebowanieNaEnergieUzytkowa_QWnd / (sprawnoscCalkowita / 100);
 		}
 	}
 }
