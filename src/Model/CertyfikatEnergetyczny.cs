@@ -263,8 +263,7 @@ namespace ALLARA.Model
         {
             // Always returns an empty string, which the doc comment reads as no errors found. The
             // certificate's own fields and its child objects are not examined here.
-            String wyjatki = String.Empty;
-            return wyjatki;
+            return String.Empty;
         }
 
         #endregion

@@ -213,8 +213,7 @@ namespace ALLARA.Model
                 try
                 {
                     if (StawkaVAT_NUM == stawkaVAT_NIEPOPRAWNY) return 0;
-                    decimal k = KosztJednostkowyNetto_NUM * (100 + StawkaVAT_NUM) / 100;
-                    return k;
+                    return KosztJednostkowyNetto_NUM * (100 + StawkaVAT_NUM) / 100;
                 }
                 catch
                 {
@@ -234,8 +233,7 @@ namespace ALLARA.Model
                 try
                 {
                     if (StawkaVAT_NUM == stawkaVAT_NIEPOPRAWNY) return 0;
-                    decimal k = KosztJednostkowyNetto_NUM * StawkaVAT_NUM / 100;
-                    return k;
+                    return KosztJednostkowyNetto_NUM * StawkaVAT_NUM / 100;
                 }
                 catch
                 {

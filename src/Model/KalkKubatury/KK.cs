@@ -20,8 +20,7 @@ namespace ALLARA.Model.KalkKubatury
 
         internal string Sprawdz()
         {
-            String wynik = String.Empty;
-            return wynik;
+            return String.Empty;
 
         }
         /// <summary>
