@@ -219,9 +219,9 @@ namespace ALLARA.Model
             if (Okresowosc == OkresyPrzerw.Codziennie)
                 return (Dlugosc_NUM * liczbaDobWmiesiacu) / liczbaGodzinWmiesiacu;
             else if (Okresowosc == OkresyPrzerw.DniRobocze)
-                return (Dlugosc_NUM * 261m * liczbaGodzinWmiesiacu / 8760m) / liczbaGodzinWmiesiacu;
+                return (Dlugosc_NUM * Stale.LiczbaDniRobocze * liczbaGodzinWmiesiacu / Stale.LiczbaGodzinWroku) / liczbaGodzinWmiesiacu;
             else if (Okresowosc == OkresyPrzerw.Weekendy)
-                return (Dlugosc_NUM * 104m * liczbaGodzinWmiesiacu / 8760m) / liczbaGodzinWmiesiacu;
+                return (Dlugosc_NUM * Stale.LiczbaDniWeekendy * liczbaGodzinWmiesiacu / Stale.LiczbaGodzinWroku) / liczbaGodzinWmiesiacu;
             else if (Okresowosc == OkresyPrzerw.Indywidualnie)
                 return (Dlugosc_NUM * IloscOkresow) / liczbaGodzinWmiesiacu;
             else
