@@ -30,7 +30,7 @@ namespace ALLARA.Model.KalkPowierzchni
             string ret = base.Sprawdz();
             if (ret != string.Empty) { return ret; }
 
-            if (PromienR_NUM.Equals(0f)) { return PromienR_NAZWA; }
+            if (PromienR_NUM.Equals(promienR_NIEPOPRAWNY)) { return PromienR_NAZWA; }
 
             return String.Empty;
         }
@@ -53,7 +53,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 // TryParse uses the current culture, so the decimal separator follows the system
                 // settings.
                 if (Single.TryParse(promienR, out tmp)) { return tmp; }
-                return 0;
+                return promienR_NIEPOPRAWNY;
             }
         }
         public string PromienR 

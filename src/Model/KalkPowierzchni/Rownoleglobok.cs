@@ -46,7 +46,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 if (float.TryParse(podstawa, out tmp))
                     return tmp;
                 else
-                    return 0.0f;
+                    return podstawa_NIEPOPRAWNY;
             }
         }
         public string Podstawa
@@ -94,7 +94,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 if (float.TryParse(wysokosc, out tmp))
                     return tmp;
                 else
-                    return 0.0f;
+                    return wysokosc_NIEPOPRAWNY;
             }
         }
         public string Wysokosc

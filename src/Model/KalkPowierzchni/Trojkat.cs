@@ -38,15 +38,15 @@ namespace ALLARA.Model.KalkPowierzchni
             {
                 return wynik;
             }
-            if (BokA_NUM.Equals(0.0f))
+            if (BokA_NUM.Equals(bokA_NIEPOPRAWNY))
             {
                 return BokA_NAZWA;
             }
-            if (BokB_NUM.Equals(0.0f))
+            if (BokB_NUM.Equals(bokB_NIEPOPRAWNY))
             {
                 return BokB_NAZWA;
             }
-            if (BokC_NUM.Equals(0.0f))
+            if (BokC_NUM.Equals(bokC_NIEPOPRAWNY))
             {
                 return BokC_NAZWA;
             }
@@ -97,7 +97,7 @@ namespace ALLARA.Model.KalkPowierzchni
                     return i;
                 }
                 else {
-                    return 0;
+                    return bokA_NIEPOPRAWNY;
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 }
                 else
                 {
-                    return 0;
+                    return bokB_NIEPOPRAWNY;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 }
                 else
                 {
-                    return 0;
+                    return bokC_NIEPOPRAWNY;
                 }
             }
         }

@@ -21,7 +21,7 @@ namespace ALLARA.Model.KalkPowierzchni
             string tmp=base.Sprawdz();
             if (tmp != string.Empty)
                 return tmp;
-            else if (BokA_NUM.Equals(0.0f))
+            else if (BokA_NUM.Equals(bokA_NIEPOPRAWNY))
                 return BokA_NAZWA;
             return string.Empty;
         }
@@ -37,7 +37,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 }
                 else
                 {
-                    return 0.0f;
+                    return bokA_NIEPOPRAWNY;
                 }
             }
         }

@@ -85,7 +85,7 @@ namespace ALLARA.Model.KalkUw
                 if (Decimal.TryParse(wspUf, out val))
                     return val;
                 else
-                    return 0m;
+                    return wspUf_NIEPOPRAWNY;
             }
         }
 
@@ -124,7 +124,7 @@ namespace ALLARA.Model.KalkUw
                 if (Decimal.TryParse(wspUg, out val))
                     return val;
                 else
-                    return 0m;
+                    return wspUg_NIEPOPRAWNY;
             }
         }
 
@@ -174,11 +174,11 @@ namespace ALLARA.Model.KalkUw
         {
             // Uf is checked first, so only the first incomplete coefficient is named. The two enum
             // settings are not checked. An empty string means the data is complete.
-            if (WspUf_NUM.Equals(0m))
+            if (WspUf_NUM.Equals(wspUf_NIEPOPRAWNY))
             {
                 return WspUf_NAZWA;
             }
-            else if (WspUg_NUM.Equals(0m))
+            else if (WspUg_NUM.Equals(wspUg_NIEPOPRAWNY))
             {
                 return WspUg_NAZWA;
             }

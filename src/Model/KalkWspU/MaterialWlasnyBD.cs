@@ -202,7 +202,7 @@ namespace ALLARA.Model.KalkWspU
 				if(float.TryParse(lambdaSredniowilgotne, out zwrot))
 					return zwrot;
 				else
-					return 0;
+					return lambdaSredniowilgotne_NIEPOPRAWNY;
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace ALLARA.Model.KalkWspU
 				if (float.TryParse(lambdaWilgotne, out zwrot))
 					return zwrot;
 				else
-					return 0;
+					return lambdaWilgotne_NIEPOPRAWNY;
 			}
 		}
 		public string LambdaWilgotne
@@ -285,7 +285,7 @@ namespace ALLARA.Model.KalkWspU
 				if (float.TryParse(gestoscObjetosciowa, out zwrot))
 					return zwrot;
 				else
-					return 0;
+					return gestoscObjetosciowa_NIEPOPRAWNY;
 			}
 		}
 		public string GestoscObjetosciowa
@@ -324,7 +324,7 @@ namespace ALLARA.Model.KalkWspU
 				if (float.TryParse(cieploWlasciwe, out zwrot))
 					return zwrot;
 				else
-					return 0;
+					return cieploWlasciwe_NIEPOPRAWNY;
 			}
 		}
 		public string CieploWlasciwe

@@ -77,15 +77,15 @@ namespace ALLARA.Model.KalkWspU {
             // returned even though the type itself is what is unset.
             if (WersjaNormy6946 == Norma6946.ISO2004 && TypLacznika == TypyLacznikowMechanicznych.Brak) {
                 return NazwaTypuLacznika_NAZWA;
-            } else if (WspolczynnikLambdaLacznika_NUM.Equals(0)) {
+            } else if (WspolczynnikLambdaLacznika_NUM.Equals(wspolczynnikLambdaLacznika_NIEPOPRAWNY)) {
                 return WspolczynnikLambdaLacznika_NAZWA;
-            } else if (LiczbaLacznikow_NUM.Equals(0)) {
+            } else if (LiczbaLacznikow_NUM.Equals(liczbaLacznikow_NIEPOPRAWNY)) {
                 return LiczbaLacznikow_NAZWA;
-            } else if (PolePrzekrojuLacznika_NUM.Equals(0)) {
+            } else if (PolePrzekrojuLacznika_NUM.Equals(polePrzekrojuLacznika_NIEPOPRAWNY)) {
                 return PolePrzekrojuLacznika_NAZWA;
-            } else if (WersjaNormy6946 == Norma6946.ISO2008 && CzyLacznikWpuszczony && DlugoscLacznika_NUM.Equals(0)) {
+            } else if (WersjaNormy6946 == Norma6946.ISO2008 && CzyLacznikWpuszczony && DlugoscLacznika_NUM.Equals(dlugoscLacznika_NIEPOPRAWNY)) {
                 return DlugoscLacznika_NAZWA;
-            } else if (WersjaNormy6946 == Norma6946.ISO2008 && LiczbaPorzadkowaIzolacji_NUM.Equals(0)) {
+            } else if (WersjaNormy6946 == Norma6946.ISO2008 && LiczbaPorzadkowaIzolacji_NUM.Equals(liczbaPorzadkowaIzolacji_NIEPOPRAWNY)) {
                 return LiczbaPorzadkowaIzolacji_NAZWA;
             }
             return string.Empty;
