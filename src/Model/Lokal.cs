@@ -3414,61 +3414,61 @@ namespace ALLARA.Model
                     if (NazwaLokalu.Trim() == String.Empty)
                 return Lokal.NazwaLokalu_NAZWA;
             else
-                        if (CzyLokalOgrzewany && KubaturaOgrzewana_Ve_NUM.Equals(0))
+                        if (CzyLokalOgrzewany && KubaturaOgrzewana_Ve_NUM.Equals(kubaturaOgrzewana_Ve_NIEPOPRAWNY))
                 return Lokal.KubaturaOgrzewana_Ve_NAZWA;
             else
                             if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy)
                 return Lokal.TrybWewnetrznychZyskow_NAZWA;
             else
-                                if (TrybWewnetrznychZyskow == TrybyDanych.Indywidualny && MocWewnetrznychZyskow_NUM.Equals(-1))
+                                if (TrybWewnetrznychZyskow == TrybyDanych.Indywidualny && MocWewnetrznychZyskow_NUM.Equals(mocWewnetrznychZyskow_NIEPOPRAWNY))
                 return Lokal.MocWewnetrznychZyskow_NAZWA;
             else
-                                    if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienMieszkancy_NUM.Equals(-1))
+                                    if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienMieszkancy_NUM.Equals(strumienMieszkancy_NIEPOPRAWNY))
                 return Lokal.StrumienMieszkancy_NAZWA;
             else
-                                        if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienCWUnaMieszkanca_NUM.Equals(-1))
+                                        if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienCWUnaMieszkanca_NUM.Equals(strumienCWUnaMieszkanca_NIEPOPRAWNY))
                 return Lokal.StrumienCWUnaMieszkanca_NAZWA;
             else
-                                            if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienCWUnaMieszkanie_NUM.Equals(-1))
+                                            if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienCWUnaMieszkanie_NUM.Equals(strumienCWUnaMieszkanie_NIEPOPRAWNY))
                 return Lokal.StrumienCWUnaMieszkanie_NAZWA;
             else
-                                                if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienGotowanieNaMieszkanie_NUM.Equals(-1))
+                                                if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienGotowanieNaMieszkanie_NUM.Equals(strumienGotowanieNaMieszkanie_NIEPOPRAWNY))
                 return Lokal.StrumienGotowanieNaMieszkanie_NAZWA;
             else
-                                                    if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienOswietlenieNaMieszkanie_NUM.Equals(-1))
+                                                    if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienOswietlenieNaMieszkanie_NUM.Equals(strumienOswietlenieNaMieszkanie_NIEPOPRAWNY))
                 return Lokal.StrumienOswietlenieNaMieszkanie_NAZWA;
             else
-                                                        if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienUrzadzeniaElektrNaMieszkanie_NUM.Equals(-1))
+                                                        if (TrybWewnetrznychZyskow == TrybyDanych.Obliczeniowy && StrumienUrzadzeniaElektrNaMieszkanie_NUM.Equals(strumienUrzadzeniaElektrNaMieszkanie_NIEPOPRAWNY))
                 return Lokal.StrumienUrzadzeniaElektrNaMieszkanie_NAZWA;
             else
                                                             if (CzyLokalOgrzewany && OgrzewanieInneNizWbudynku && SposobOgrzewania.Equals(String.Empty))
                 return Lokal.SposobOgrzewania_NAZWA;
             else
-                                                                if (CzyLokalOgrzewany && ZuzycieCWU_NUM.Equals(-1))
+                                                                if (CzyLokalOgrzewany && ZuzycieCWU_NUM.Equals(zuzycieCWU_NIEPOPRAWNY))
                 return Lokal.ZuzycieCWU_NAZWA;
             else
-                                                                    if (CzyLokalOgrzewany && !PoliczJOzPowUz && LiczbaOsob_NUM.Equals(-1))
+                                                                    if (CzyLokalOgrzewany && !PoliczJOzPowUz && LiczbaOsob_NUM.Equals(liczbaOsob_NIEPOPRAWNY))
                 return Lokal.LiczbaOsob_NAZWA;
             else
-                                                                        if (CzyLokalOgrzewany && PoliczJOzPowUz && UdzialPowUzNaOsobe_NUM.Equals(0))
+                                                                        if (CzyLokalOgrzewany && PoliczJOzPowUz && UdzialPowUzNaOsobe_NUM.Equals(udzialPowUzNaOsobe_NIEPOPRAWNY))
                 return Lokal.UdzialPowUzNaOsobe_NAZWA;
             else
-                                                                            if (CzyLokalOgrzewany && CzasUzytkowania_NUM.Equals(-1))
+                                                                            if (CzyLokalOgrzewany && CzasUzytkowania_NUM.Equals(czasUzytkowania_NIEPOPRAWNY))
                 return Lokal.CzasUzytkowania_NAZWA;
             else
-                                                                                if (CzyLokalOgrzewany && (CzasNagrzewaniaCWU_NUM.Equals(-1) || CzasNagrzewaniaCWU_NUM > 24))
+                                                                                if (CzyLokalOgrzewany && (CzasNagrzewaniaCWU_NUM.Equals(czasNagrzewaniaCWU_NIEPOPRAWNY) || CzasNagrzewaniaCWU_NUM > 24))
                 return Lokal.CzasNagrzewaniaCWU_NAZWA;
             else
-                                                                                    if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && MocOswietlenia_PN_NUM.Equals(-1))
+                                                                                    if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && MocOswietlenia_PN_NUM.Equals(mocOswietlenia_PN_NIEPOPRAWNY))
                 return Lokal.MocOswietlenia_PN_NAZWA;
             else
-                                                                                        if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && CzasUzytkowanaOswietleniaDzien_tD_NUM.Equals(-1))
+                                                                                        if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && CzasUzytkowanaOswietleniaDzien_tD_NUM.Equals(czasUzytkowanaOswietleniaDzien_tD_NIEPOPRAWNY))
                 return Lokal.CzasUzytkowanaOswietleniaDzien_tD_NAZWA;
             else
-                                                                                            if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && CzasUzytkowanaOswietleniaNoc_tN_NUM.Equals(-1))
+                                                                                            if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && CzasUzytkowanaOswietleniaNoc_tN_NUM.Equals(czasUzytkowanaOswietleniaNoc_tN_NIEPOPRAWNY))
                 return Lokal.CzasUzytkowanaOswietleniaNoc_tN_NAZWA;
             else
-                                                                                                if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && czyMocOswietleniaRefProjektowa == false && MocOswietlenia_PNref_NUM.Equals(0))
+                                                                                                if (CzyLokalNiemieszkalny(przeznaczenieBudynku) && czyMocOswietleniaRefProjektowa == false && MocOswietlenia_PNref_NUM.Equals(mocOswietlenia_PNref_NIEPOPRAWNY))
                 return Lokal.MocOswietlenia_PNref_NAZWA;
             else
                 return String.Empty;
