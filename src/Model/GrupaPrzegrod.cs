@@ -119,7 +119,7 @@ namespace ALLARA.Model
                 return Nazwa_NAZWA;
             // An entered coefficient is required only when U is not averaged. Both "" and "0" fail
             // here, because WspU_NUM maps both to 0.
-            if (!CzyUsredniowazone && WspU_NUM.Equals(0))
+            if (!CzyUsredniowazone && WspU_NUM.Equals(wspU_NIEPOPRAWNY))
                 return WspU_NAZWA;
             if (Przegrody.Count == 0)
                 return Przegrody_NAZWA;

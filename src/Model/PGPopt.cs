@@ -231,7 +231,7 @@ namespace ALLARA.Model
             // The temperature value is required only when the temperature mode is Inna; other
             // modes ignore it. -1 is what TempWewnWartosc_NUM returns for empty or unparseable
             // text, and the setter never stores a negative, so -1 here can only mean missing.
-            if (CzyOptymalizowac == Bool3.Tak && TempWewn == TrybyTempWewn.Inna && TempWewnWartosc_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && TempWewn == TrybyTempWewn.Inna && TempWewnWartosc_NUM.Equals(tempWewnWartosc_NIEPOPRAWNY))
                 return TempWewnWartosc_NAZWA;
 
             if (CzyOptymalizowac == Bool3.Tak && MatDociepleniowy == String.Empty)
@@ -240,37 +240,37 @@ namespace ALLARA.Model
             // For the material properties, an entered 0 looks the same as an empty field. The
             // setter accepts 0, and the _NUM getter also returns 0 on a failed parse, so both are
             // reported as missing.
-            if (CzyOptymalizowac == Bool3.Tak && WspLambdaMatDoc_NUM.Equals(0))
+            if (CzyOptymalizowac == Bool3.Tak && WspLambdaMatDoc_NUM.Equals(wspLambdaMatDoc_NIEPOPRAWNY))
                 return WspLambdaMatDoc_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && WspLambdaMatDocWilgotne_NUM.Equals(0))
+            if (CzyOptymalizowac == Bool3.Tak && WspLambdaMatDocWilgotne_NUM.Equals(wspLambdaMatDocWilgotne_NIEPOPRAWNY))
                 return WspLambdaMatDocWilgotne_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && GestoscObjetosciowa_NUM.Equals(0))
+            if (CzyOptymalizowac == Bool3.Tak && GestoscObjetosciowa_NUM.Equals(gestoscObjetosciowa_NIEPOPRAWNY))
                 return GestoscObjetosciowa_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && CieploWlasciwe_NUM.Equals(0))
+            if (CzyOptymalizowac == Bool3.Tak && CieploWlasciwe_NUM.Equals(cieploWlasciwe_NIEPOPRAWNY))
                 return CieploWlasciwe_NAZWA;
 
             // The area follows the same rule: a stored 0 and an empty field are both reported.
-            if (CzyOptymalizowac == Bool3.Tak && PowDocieplenia_NUM.Equals(0))
+            if (CzyOptymalizowac == Bool3.Tak && PowDocieplenia_NUM.Equals(powDocieplenia_NIEPOPRAWNY))
                 return PowDocieplenia_NAZWA;
 
             // For costs and VAT the missing marker is -1, so 0 is a valid entry and only empty or
             // unparseable text is reported.
-            if (CzyOptymalizowac == Bool3.Tak && KosztRobocizna_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && KosztRobocizna_NUM.Equals(kosztRobocizna_NIEPOPRAWNY))
                 return KosztRobocizna_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && KosztSprzet_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && KosztSprzet_NUM.Equals(kosztSprzet_NIEPOPRAWNY))
                 return KosztSprzet_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && KosztMaterialDoc_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && KosztMaterialDoc_NUM.Equals(kosztMaterialDoc_NIEPOPRAWNY))
                 return KosztMaterialDoc_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && KosztMaterialNiezalezny_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && KosztMaterialNiezalezny_NUM.Equals(kosztMaterialNiezalezny_NIEPOPRAWNY))
                 return KosztMaterialNiezalezny_NAZWA;
 
-            if (CzyOptymalizowac == Bool3.Tak && StawkaVAT_NUM.Equals(-1))
+            if (CzyOptymalizowac == Bool3.Tak && StawkaVAT_NUM.Equals(stawkaVAT_NIEPOPRAWNY))
                 return StawkaVAT_NAZWA;
 
             return String.Empty;
@@ -351,7 +351,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(tempWewnWartosc, out d))
                     return d;
                 else
-                    return -1;
+                    return tempWewnWartosc_NIEPOPRAWNY;
             }
         }
 
@@ -400,7 +400,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(powDocieplenia, out d))
                     return d;
                 else
-                    return 0;
+                    return powDocieplenia_NIEPOPRAWNY;
             }
         }
 
@@ -465,7 +465,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(wspLambdaMatDoc, out d))
                     return d;
                 else
-                    return 0;
+                    return wspLambdaMatDoc_NIEPOPRAWNY;
             }
         }
 
@@ -510,7 +510,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(wspLambdaMatDocWilgotne, out d))
                     return d;
                 else
-                    return 0;
+                    return wspLambdaMatDocWilgotne_NIEPOPRAWNY;
             }
         }
 
@@ -553,7 +553,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(gestoscObjetosciowa, out d))
                     return d;
                 else
-                    return 0;
+                    return gestoscObjetosciowa_NIEPOPRAWNY;
             }
         }
 
@@ -596,7 +596,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(cieploWlasciwe, out d))
                     return d;
                 else
-                    return 0;
+                    return cieploWlasciwe_NIEPOPRAWNY;
             }
         }
 
@@ -703,7 +703,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(kosztRobocizna, out d))
                     return d;
                 else
-                    return -1;
+                    return kosztRobocizna_NIEPOPRAWNY;
             }
         }
 
@@ -748,7 +748,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(kosztSprzet, out d))
                     return d;
                 else
-                    return -1;
+                    return kosztSprzet_NIEPOPRAWNY;
             }
         }
         
@@ -791,7 +791,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(kosztMaterialDoc, out d))
                     return d;
                 else
-                    return -1;
+                    return kosztMaterialDoc_NIEPOPRAWNY;
             }
         }
 
@@ -834,7 +834,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(kosztMaterialNiezalezny, out d))
                     return d;
                 else
-                    return -1;
+                    return kosztMaterialNiezalezny_NIEPOPRAWNY;
             }
         }
 
@@ -879,7 +879,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(stawkaVAT, out d))
                     return d;
                 else
-                    return -1;
+                    return stawkaVAT_NIEPOPRAWNY;
             }
         }
 
