@@ -54,7 +54,7 @@ namespace ALLARA.Model
 			if(TempPowierzchniCieczy_NUM.Equals(decimal.MinValue))
 				return TempPowierzchniCieczy_NAZWA;
 
-			if(PowierzchniaCieczy_NUM.Equals(0))
+			if(PowierzchniaCieczy_NUM.Equals(powierzchniaCieczy_NIEPOPRAWNY))
 				return PowierzchniaCieczy_NAZWA;
 
 			return string.Empty;

@@ -71,7 +71,7 @@ namespace ALLARA.Model
                 if (decimal.TryParse(wspJednoczesnosci, out dec))
                     return dec;
                 else
-                    return 0;
+                    return wspJednoczesnosci_NIEPOPRAWNY;
             }
 
         }

@@ -31,7 +31,7 @@ namespace ALLARA.Model
                 if (Decimal.TryParse(moc, out result))
                     return result;
 
-                return 0;
+                return moc_NIEPOPRAWNY;
             }
         }
 
@@ -98,7 +98,7 @@ namespace ALLARA.Model
                 if (Decimal.TryParse(wspJednoczesnosci, out result))
                     return result;
 
-                return 0;
+                return wspJednoczesnosci_NIEPOPRAWNY;
             }
         }
 
@@ -308,9 +308,9 @@ namespace ALLARA.Model
                 return result;
 
             // sprawdz wszystkie zakladki
-            if (Moc_NUM.Equals(0))
+            if (Moc_NUM.Equals(moc_NIEPOPRAWNY))
                 return Moc_NAZWA;
-            if (WspJednoczesnosci_NUM.Equals(0))
+            if (WspJednoczesnosci_NUM.Equals(wspJednoczesnosci_NIEPOPRAWNY))
                 return WspJednoczesnosci_NAZWA;
             if (WspAkumulacji_NUM.Equals(decimal.MinValue))
                 return WspAkumulacji_NAZWA;

@@ -54,7 +54,7 @@ namespace ALLARA.Model
                 {
                     return moc;
                 }
-                else return 0;
+                else return moc_NIEPOPRAWNY;
             }
         }
         /// <summary>
@@ -131,7 +131,7 @@ namespace ALLARA.Model
                 {
                     return wspJednoczesnosci;
                 }
-                else return 0;
+                else return wspJednoczesnosci_NIEPOPRAWNY;
             }
         }
         /// <summary>

@@ -28,7 +28,7 @@ namespace ALLARA.Model
 
 			// An empty, unparsable or zero ratio all read as 0 here, so each is reported as this
 			// field.
-			if(StosunekMocy_NUM.Equals(0))
+			if(StosunekMocy_NUM.Equals(stosunekMocy_NIEPOPRAWNY))
 				return StosunekMocy_NAZWA;
 
 			return string.Empty;

@@ -87,11 +87,11 @@ namespace ALLARA.Model
         {
             String wynik = base.Sprawdz();
             if (wynik != String.Empty) return wynik;
-            if (Moc_NUM.Equals(0)) return Moc_NAZWA;
-            if (WspWykorzystaniaMocy_NUM.Equals(0)) return WspWykorzystaniaMocy_NAZWA;
-            if (WspObciazenia_NUM.Equals(0)) return WspObciazenia_NAZWA;
-            if (WspJednoczesnosci_NUM.Equals(0)) return WspJednoczesnosci_NAZWA; 
-            if (WspPrzyswajaniaCiepla_NUM.Equals(0)) return WspPrzyswajaniaCiepla_NAZWA;
+            if (Moc_NUM.Equals(moc_NIEPOPRAWNY)) return Moc_NAZWA;
+            if (WspWykorzystaniaMocy_NUM.Equals(wspWykorzystaniaMocy_NIEPOPRAWNY)) return WspWykorzystaniaMocy_NAZWA;
+            if (WspObciazenia_NUM.Equals(wspObciazenia_NIEPOPRAWNY)) return WspObciazenia_NAZWA;
+            if (WspJednoczesnosci_NUM.Equals(wspJednoczesnosci_NIEPOPRAWNY)) return WspJednoczesnosci_NAZWA; 
+            if (WspPrzyswajaniaCiepla_NUM.Equals(wspPrzyswajaniaCiepla_NIEPOPRAWNY)) return WspPrzyswajaniaCiepla_NAZWA;
             return String.Empty;
         }
         #region Moc

@@ -81,7 +81,7 @@ namespace ALLARA.Model
                 }
                 else
                 {
-                    return 0;
+                    return ilosc_NIEPOPRAWNY;
                 }
             }
         }
