@@ -52,9 +52,9 @@ namespace ALLARA.Model
         /// </summary>
         internal override string Sprawdz()
         {
-            if (Dlugosc_NUM.Equals(0m))
+            if (Dlugosc_NUM.Equals(dlugosc_NIEPOPRAWNY))
                 return (Dlugosc_NAZWA);
-            else if (StratyCiepla_NUM.Equals(0m))
+            else if (StratyCiepla_NUM.Equals(stratyCiepla_NIEPOPRAWNY))
                 return (StratyCiepla_NAZWA);
             else
                 return string.Empty;

@@ -373,7 +373,7 @@ namespace ALLARA.Model
       // it may stay empty.
       if (Nazwa.Trim()==string.Empty)
         return Nazwa_NAZWA;
-      else if (WspU_NUM.Equals(0m))
+      else if (WspU_NUM.Equals(wspU_NIEPOPRAWNY))
         return WspU_NAZWA;
       else if (Wsp_g_NUM.Equals(decimal.MinValue))
         return Wsp_g_NAZWA;

@@ -63,7 +63,7 @@ namespace ALLARA.Model
                 decimal k;
                 // Empty or unparsable text reads as 0, so an unset cost and a zero cost look the
                 // same to the calculations and to Sprawdz.
-                if (decimal.TryParse(kosztJednostkowyNetto, out k)) return k; else return 0;
+                if (decimal.TryParse(kosztJednostkowyNetto, out k)) return k; else return kosztJednostkowyNetto_NIEPOPRAWNY;
             }
         }
         public string KosztJednostkowyNetto
@@ -105,7 +105,7 @@ namespace ALLARA.Model
             get
             {
                 decimal k;
-                if (decimal.TryParse(ilosc, out k)) return k; else return 0;
+                if (decimal.TryParse(ilosc, out k)) return k; else return ilosc_NIEPOPRAWNY;
             }
         }
         public string Ilosc
@@ -291,11 +291,11 @@ namespace ALLARA.Model
         {
             if (Nazwa.Trim() == string.Empty)
                 return Nazwa_NAZWA;
-            else if (Ilosc_NUM.Equals(0))
+            else if (Ilosc_NUM.Equals(ilosc_NIEPOPRAWNY))
                 return Ilosc_NAZWA;
             else if (JednostkaIlosci.Trim() == string.Empty)
                 return JednostkaIlosci_NAZWA;
-            else if (KosztJednostkowyNetto_NUM.Equals(0))
+            else if (KosztJednostkowyNetto_NUM.Equals(kosztJednostkowyNetto_NIEPOPRAWNY))
                 return KosztJednostkowyNetto_NAZWA;
             else if (StawkaVAT_NUM.Equals(stawkaVAT_NIEPOPRAWNY))
                 return StawkaVAT_NAZWA;

@@ -225,7 +225,7 @@ namespace ALLARA.Model
             {
                 return Zaglebienie_NAZWA;
             }
-            else if (RodzajPrzegrody == RodzajePrzegrod.PodlogaNaGruncie && PowierzchniaPlytyPodlogowej_NUM.Equals(0m))
+            else if (RodzajPrzegrody == RodzajePrzegrod.PodlogaNaGruncie && PowierzchniaPlytyPodlogowej_NUM.Equals(powierzchniaPlytyPodlogowej_NIEPOPRAWNY))
             {
                 return PowierzchniaPlytyPodlogowej_NAZWA;
             }

@@ -1180,51 +1180,51 @@ namespace ALLARA.Model {
             {
                 return UsprawnienieOGO.RodzajWentylacji_NAZWA;
             }
-            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne ) &&  (this.WspU_NUM.Equals(0)))
+            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne ) &&  (this.WspU_NUM.Equals(wspU_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.WspU_NAZWA;
             }
-            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (this.Wsp_g_NUM.Equals(-1)))
+            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (this.Wsp_g_NUM.Equals(wsp_g_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.Wsp_g_NAZWA;
             }
-            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (czyInfiltracjaPo || czyInfiltracjaPrzed) && ( this.WspPrzeplywu_a_NUM.Equals(-1)))
+            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (czyInfiltracjaPo || czyInfiltracjaPrzed) && ( this.WspPrzeplywu_a_NUM.Equals(wspPrzeplywu_a_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.WspPrzeplywu_a_NAZWA;
             }
-            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (czyInfiltracjaPo || czyInfiltracjaPrzed) && (this.DlugoscSzczelin_l_NUM.Equals(-1)))
+            else if ((this.Zamurowanie != RodzajeZamurowanStolarki.Pelne) && (czyInfiltracjaPo || czyInfiltracjaPrzed) && (this.DlugoscSzczelin_l_NUM.Equals(dlugoscSzczelin_l_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.DlugoscSzczelin_l_NAZWA;
             }
-            else if ((!czyInfiltracjaPo && !czyInfiltracjaPrzed) && (this.WspCr_NUM.Equals(-1)))
+            else if ((!czyInfiltracjaPo && !czyInfiltracjaPrzed) && (this.WspCr_NUM.Equals(wspCr_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.WspCr_NAZWA;
             }
-            else if ((!czyInfiltracjaPo && !czyInfiltracjaPrzed) && (this.WspCm_NUM.Equals(-1)))
+            else if ((!czyInfiltracjaPo && !czyInfiltracjaPrzed) && (this.WspCm_NUM.Equals(wspCm_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.WspCm_NAZWA;
             }
-            else if ((this.Zamurowanie == RodzajeZamurowanStolarki.Czesciowe) && (this.Powierzchnia_NUM.Equals(0)))
+            else if ((this.Zamurowanie == RodzajeZamurowanStolarki.Czesciowe) && (this.Powierzchnia_NUM.Equals(powierzchnia_NIEPOPRAWNY)))
             {
                 return UsprawnienieOGO.Powierzchnia_NAZWA;
             }
-            else if (this.KosztTermomodernizacjaStolarki_NUM.Equals(-1))
+            else if (this.KosztTermomodernizacjaStolarki_NUM.Equals(kosztTermomodernizacjaStolarki_NIEPOPRAWNY))
             {
                 return UsprawnienieOGO.KosztTermomodernizacjaStolarki_NAZWA;
             }
-            else if (this.KosztMontazStolarki_NUM.Equals(-1))
+            else if (this.KosztMontazStolarki_NUM.Equals(kosztMontazStolarki_NIEPOPRAWNY))
             {
                 return UsprawnienieOGO.KosztMontazStolarki_NAZWA;
             }
-            else if (this.KosztZamurowanieStolarki_NUM.Equals(-1))
+            else if (this.KosztZamurowanieStolarki_NUM.Equals(kosztZamurowanieStolarki_NIEPOPRAWNY))
             {
                 return UsprawnienieOGO.KosztZamurowanieStolarki_NAZWA;
             }
-            else if (this.KosztModernizacjaWentylacji_NUM.Equals(-1))
+            else if (this.KosztModernizacjaWentylacji_NUM.Equals(kosztModernizacjaWentylacji_NIEPOPRAWNY))
             {
                 return UsprawnienieOGO.KosztModernizacjaWentylacji_NAZWA;
             }
-            else if (this.StawkaVAT_NUM.Equals(-1))
+            else if (this.StawkaVAT_NUM.Equals(stawkaVAT_NIEPOPRAWNY))
             {
                 return UsprawnienieOGO.StawkaVAT_NAZWA;
             }
