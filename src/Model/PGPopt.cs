@@ -26,8 +26,7 @@ namespace ALLARA.Model
         internal const string TempWewnWartosc_NAZWA = "temperatura wewnętrzna - wartość";
         internal const string TempWewnWartosc_DOMYSLNA = "";
         /// <summary>
-        /// Must equal the -1 fallback of TempWewnWartosc_NUM and the literal compared in Sprawdz;
-        /// all three change together.
+        /// The -1 fallback of TempWewnWartosc_NUM, which Sprawdz checks for.
         /// </summary>
         internal static readonly decimal tempWewnWartosc_NIEPOPRAWNY = -1;
 
