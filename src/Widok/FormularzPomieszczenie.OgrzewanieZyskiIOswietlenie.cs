@@ -321,7 +321,7 @@ namespace ALLARA.Widok
 
             // With a subsidy class chosen but no fuel type, no minimum can be checked, so the
             // whole row turns red and no cell gets its own colour.
-            if ((int)klasaBudynku != 0 && zrodlo.RodzajPaliwaWgNfos == RodzajPaliwaNFOS.Nieokreslony)
+            if (klasaBudynku != KlasaBudynkuNFOS.Nieokreslona && zrodlo.RodzajPaliwaWgNfos == RodzajPaliwaNFOS.Nieokreslony)
                 wiersz.ForeColor = Color.Red;
             else
             {
