@@ -341,35 +341,35 @@ namespace ALLARA.Widok
                 {
                     // The sender is now checked, so every other format is set to false. Afterwards
                     // exactly one of PDF, DOC, RTF, XLS and HTML is checked.
-                    if (sender == (object)MI_PDF)
+                    if (sender == MI_PDF)
                     {
                         MI_DOC.Checked = !MI_PDF.Checked;
                         MI_RTF.Checked = !MI_PDF.Checked;
                         MI_XLS.Checked = !MI_PDF.Checked;
                         MI_HTML.Checked = !MI_PDF.Checked;
                     }
-                    else if (sender == (object)MI_DOC)
+                    else if (sender == MI_DOC)
                     {
                         MI_PDF.Checked = !MI_DOC.Checked;
                         MI_RTF.Checked = !MI_DOC.Checked;
                         MI_XLS.Checked = !MI_DOC.Checked;
                         MI_HTML.Checked = !MI_DOC.Checked;
                     }
-                    else if (sender == (object)MI_RTF)
+                    else if (sender == MI_RTF)
                     {
                         MI_PDF.Checked = !MI_RTF.Checked;
                         MI_DOC.Checked = !MI_RTF.Checked;
                         MI_XLS.Checked = !MI_RTF.Checked;
                         MI_HTML.Checked = !MI_RTF.Checked;
                     }
-                    else if (sender == (object)MI_XLS)
+                    else if (sender == MI_XLS)
                     {
                         MI_PDF.Checked = !MI_XLS.Checked;
                         MI_DOC.Checked = !MI_XLS.Checked;
                         MI_RTF.Checked = !MI_XLS.Checked;
                         MI_HTML.Checked = !MI_XLS.Checked;
                     }
-                    else if (sender == (object)MI_HTML)
+                    else if (sender == MI_HTML)
                     {
                         MI_PDF.Checked = !MI_HTML.Checked;
                         MI_DOC.Checked = !MI_HTML.Checked;
@@ -407,17 +407,17 @@ namespace ALLARA.Widok
                 }
                 else
                 {
-                    if (sender == (object)MI_ZapisPodkladowBrak)
+                    if (sender == MI_ZapisPodkladowBrak)
                     {
                         MI_ZapisPodkladowCERTOP.Checked = !MI_ZapisPodkladowBrak.Checked;
                         MI_ZapisPodkladowCERTOH.Checked = !MI_ZapisPodkladowBrak.Checked;
                     }
-                    else if (sender == (object)MI_ZapisPodkladowCERTOP)
+                    else if (sender == MI_ZapisPodkladowCERTOP)
                     {
                         MI_ZapisPodkladowBrak.Checked = !MI_ZapisPodkladowCERTOP.Checked;
                         MI_ZapisPodkladowCERTOH.Checked = !MI_ZapisPodkladowCERTOP.Checked;
                     }
-                    else if (sender == (object)MI_ZapisPodkladowCERTOH)
+                    else if (sender == MI_ZapisPodkladowCERTOH)
                     {
                         MI_ZapisPodkladowBrak.Checked = !MI_ZapisPodkladowCERTOH.Checked;
                         MI_ZapisPodkladowCERTOP.Checked = !MI_ZapisPodkladowCERTOH.Checked;

@@ -326,7 +326,7 @@ namespace ALLARA.Widok
 
         private void budynek_ZdjecieBudynkuChanged(object sender, EventArgs e)
         {
-            PB_ZdjecieBudynku.Image = (System.Drawing.Image)(sender as Model.Budynek).ZdjecieBudynku;
+            PB_ZdjecieBudynku.Image = (sender as Model.Budynek).ZdjecieBudynku;
         }
         private void budynek_WspolczynnikZacienienia_ZChanged(object sender, EventArgs e)
         {

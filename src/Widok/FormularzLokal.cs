@@ -280,7 +280,7 @@ namespace ALLARA.Widok
 		void lokal_ZdjecieLokaluChanged(object sender, EventArgs e)
 		{
 			// A null picture clears the picture box.
-			this.PB_ZdjecieLokalu.Image = (Image)(sender as Lokal).ZdjecieLokalu;
+			this.PB_ZdjecieLokalu.Image = (sender as Lokal).ZdjecieLokalu;
 		}
 
 		void lokal_KubaturaOgrzewana_VeChanged(object sender, EventArgs e)

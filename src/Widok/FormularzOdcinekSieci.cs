@@ -255,7 +255,7 @@ namespace ALLARA.Widok
 				// not be null.
 				if (item.Nazwa.Trim() != string.Empty)
 				{
-					CB_ZrodloCiepla.Items.Add((object)item.Nazwa);
+					CB_ZrodloCiepla.Items.Add(item.Nazwa);
 				}
 			}
 		}
@@ -314,7 +314,7 @@ namespace ALLARA.Widok
 			global::System.Drawing.Rectangle rect = new global::System.Drawing.Rectangle(0, 0, ((global::System.Windows.Forms.Control)(object)(global::System.Windows.Forms.Panel)sender).Width, ((global::System.Windows.Forms.Control)(object)(global::System.Windows.Forms.Panel)sender).Height);
 			// The colours are swapped relative to the status strip below, so the panel runs from
 			// dark at the top to light at the bottom.
-			global::System.Drawing.Brush brush = (global::System.Drawing.Brush)new global::System.Drawing.Drawing2D.LinearGradientBrush(rect, global::System.Drawing.Color.FromArgb(150, 173, 189), global::System.Drawing.Color.FromArgb(223, 230, 235), global::System.Drawing.Drawing2D.LinearGradientMode.Vertical);
+			global::System.Drawing.Brush brush = new global::System.Drawing.Drawing2D.LinearGradientBrush(rect, global::System.Drawing.Color.FromArgb(150, 173, 189), global::System.Drawing.Color.FromArgb(223, 230, 235), global::System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 			e.Graphics.FillRectangle(brush, rect);
 		}
 
@@ -326,7 +326,7 @@ namespace ALLARA.Widok
 		private void SS_PasekStatusu_Paint(object sender, global::System.Windows.Forms.PaintEventArgs e)
 		{
 			global::System.Drawing.Rectangle rect = new global::System.Drawing.Rectangle(0, 0, ((global::System.Windows.Forms.Control)(object)(global::System.Windows.Forms.StatusStrip)sender).Width, ((global::System.Windows.Forms.Control)(object)(global::System.Windows.Forms.StatusStrip)sender).Height);
-			global::System.Drawing.Brush brush = (global::System.Drawing.Brush)new global::System.Drawing.Drawing2D.LinearGradientBrush(rect, global::System.Drawing.Color.FromArgb(223, 230, 235), global::System.Drawing.Color.FromArgb(150, 173, 189), global::System.Drawing.Drawing2D.LinearGradientMode.Vertical);
+			global::System.Drawing.Brush brush = new global::System.Drawing.Drawing2D.LinearGradientBrush(rect, global::System.Drawing.Color.FromArgb(223, 230, 235), global::System.Drawing.Color.FromArgb(150, 173, 189), global::System.Drawing.Drawing2D.LinearGradientMode.Vertical);
 			e.Graphics.FillRectangle(brush, rect);
 		}
 

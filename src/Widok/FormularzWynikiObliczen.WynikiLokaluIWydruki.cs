@@ -23,21 +23,21 @@ namespace ALLARA.Widok
 			// indices used.
 			foreach (ListViewItem lviNext in LV_LokalZyskiStraty.Items)
 				{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 				}
 
 			foreach (ListViewItem lviNext in LV_LokaleEnergia.Items)
 				{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 				}
 
 			foreach (ListViewItem lviNext in LV_LokalMoc.Items)
 			{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 			}
@@ -48,35 +48,35 @@ namespace ALLARA.Widok
 
 			foreach (ListViewItem lviNext in LV_LokalInne.Items)
 				{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 				}
 
 			foreach (ListViewItem lviNext in LV_LokalOkresGrzewczy.Items)
 				{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 				}
 
 			foreach (ListViewItem lviNext in LV_LokalOkresChlodniczy.Items)
 				{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 				}
 
 			foreach (ListViewItem lviNext in LV_LokalZyskiStraty_CHLOD.Items)
 			{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 			}
 
 			foreach (ListViewItem lviNext in LV_LokalInne_CHLOD.Items)
 			{
-				lvi = (ListViewItem)lviNext;
+				lvi = lviNext;
 				for (int i = 1; i < lvi.SubItems.Count; i++)
 					lvi.SubItems[i].Text = string.Empty;
 			}

@@ -155,7 +155,7 @@ namespace ALLARA.Widok
         {
             // The range is 1..100 (designer Minimum 1, default Maximum 100). Efficiency is kept in
             // percent, so 85 means 85 %, not 0.85.
-            this.NUD_SprawnoscSilnika.Value = (Decimal)((Model.ZZurzadzenieZsilnikiem)sender).SprawnoscSilnika;
+            this.NUD_SprawnoscSilnika.Value = ((Model.ZZurzadzenieZsilnikiem)sender).SprawnoscSilnika;
         }
         // <Summary> odsubskrybowanie zmiany właści klady rozszerzającej see:ZrodloZyskow
         // a takze klasy nadrzędnej

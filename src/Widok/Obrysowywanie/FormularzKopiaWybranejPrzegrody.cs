@@ -132,7 +132,7 @@ namespace ALLARA.Widok.Obrysowywanie
             CHB_OpcjaOdwzorujSasiedztwo.Enabled = false;
             CHB_OpcjaOdwrocKolejnoscWarstw.Visible = false;
             CHB_OpcjaOdwrocKolejnoscWarstw.Enabled = false;
-            Przegroda przegroda = (Przegroda)wybranaPrzegroda;
+            Przegroda przegroda = wybranaPrzegroda;
 
             // The partition's own linear bridges, e.g. a count of 2, make that option available.
             if (przegroda.MostkiLiniowe.Count > 0) { CHB_KopiujMLP.Visible = true; CHB_KopiujMLP.Enabled = true; }
