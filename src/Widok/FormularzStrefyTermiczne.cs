@@ -45,8 +45,6 @@ namespace ALLARA.Widok
 
         private void PB_StrefyTermiczne_Paint(object sender, PaintEventArgs e)
         {
-            Graphics g = e.Graphics;
-            Pen p = new Pen(Brushes.Black);
             obszarStrefyI = new Rectangle(new Point(44, 80), new Size(76, 32));
             obszarStrefyII = new Rectangle(new Point(125, 160), new Size(76, 33));
             // These rectangles are set only here, so until the first paint they are empty and no
