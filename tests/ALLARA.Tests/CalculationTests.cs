@@ -98,7 +98,7 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
-        /// The project of the issue; only the wall insulation's thickness [m] is a parameter.
+        /// A sample single-family house in Warszawa, built field by field; only the wall insulation's thickness [m] is a parameter.
         /// </summary>
         internal static CertyfikatEnergetyczny ProjektRecznie(decimal gruboscIzolacjiScian)
         {

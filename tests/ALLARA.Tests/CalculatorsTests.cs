@@ -33,7 +33,7 @@ namespace ALLARA.Tests
     /// </summary>
     public class CalculatorsTests
     {
-        // Wall of the issue: plaster 1.5 cm, brick 25 cm, mineral wool 10 cm; Rsi 0.13, Rse 0.04.
+        // Test wall: plaster 1.5 cm, brick 25 cm, mineral wool 10 cm; Rsi 0.13, Rse 0.04.
         private const float Rsi = 0.13f, Rse = 0.04f;
         private static readonly float RWelny = 0.10f / 0.04f;
         private static readonly float RSciany = Rsi + 0.015f / 0.82f + 0.25f / 0.77f + RWelny + Rse;
@@ -62,7 +62,7 @@ namespace ALLARA.Tests
         }
 
         /// <summary>
-        /// The wall of the issue as a partition model (layers from the inside).
+        /// The test wall as a partition model (layers from the inside).
         /// </summary>
         private static KWPC Sciana()
         {
