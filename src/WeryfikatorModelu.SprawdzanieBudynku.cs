@@ -564,7 +564,7 @@ namespace ALLARA
 
             if (!zprzegrodami)
             {
-                String opis = String.Format("{0} Brak ogrzewanych lokali", zakladki[1]);
+                String opis = String.Format("{0} Brak ogrzewanych lokali", zakladki[(int)Zakladki.Lokale]);
                 Loger.Loguj(opis, IstotnosciLogow.Blad);
                 komunikaty.Add(opis);
                 return false;
@@ -588,7 +588,7 @@ namespace ALLARA
 
             if (!zprzegrodami)
             {
-                String opis = String.Format("{0} Brak ogrzewanych lokali z pomieszczeniami", zakladki[1]);
+                String opis = String.Format("{0} Brak ogrzewanych lokali z pomieszczeniami", zakladki[(int)Zakladki.Lokale]);
                 Loger.Loguj(opis, IstotnosciLogow.Blad);
                 komunikaty.Add(opis);
                 return false;
@@ -697,7 +697,7 @@ namespace ALLARA
             // partition alone is valid.
             if (uwzgledniajacPrzestrzenieNieogrzewane && obliczeniowyZysk)
             {
-                String opis = String.Format("{0} Brak konsekwencji przy określaniu wewnętrznych zysków ciepła z przestrzeni nieogrzewanych", zakladki[1]);
+                String opis = String.Format("{0} Brak konsekwencji przy określaniu wewnętrznych zysków ciepła z przestrzeni nieogrzewanych", zakladki[(int)Zakladki.Lokale]);
                 Loger.Loguj(opis, IstotnosciLogow.Blad);
                 komunikaty.Add(opis);
                 return false;
@@ -713,7 +713,7 @@ namespace ALLARA
                     {
                         if (!CzyLokalMaWyzerowaneOswietlenie(lok))
                         {
-                            String opis = String.Format("{0} Budynek o przeznaczeniu mieszkalnym - parametry oświetlenia wbudowanego z lokalu '{1}' zostaną pominięte w obliczeniach", zakladki[1], lok.NazwaLokalu);
+                            String opis = String.Format("{0} Budynek o przeznaczeniu mieszkalnym - parametry oświetlenia wbudowanego z lokalu '{1}' zostaną pominięte w obliczeniach", zakladki[(int)Zakladki.Lokale], lok.NazwaLokalu);
                             Loger.Loguj(opis, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(opis);
                         }
@@ -726,7 +726,7 @@ namespace ALLARA
                     {
                         if (uPomocnicze.WspomaganySystem == "oświetlenie")
                         {
-                            String opis = String.Format("{0} Budynek o przeznaczeniu mieszkalnym - urządzenia pomocnicze na oświetlenie wbudowane z lokalu '{1}' zostaną pominięte w obliczeniach", zakladki[1], lok.NazwaLokalu);
+                            String opis = String.Format("{0} Budynek o przeznaczeniu mieszkalnym - urządzenia pomocnicze na oświetlenie wbudowane z lokalu '{1}' zostaną pominięte w obliczeniach", zakladki[(int)Zakladki.Lokale], lok.NazwaLokalu);
                             Loger.Loguj(opis, IstotnosciLogow.Ostrzezenie);
                             komunikaty.Add(opis);
                             break;
@@ -754,7 +754,7 @@ namespace ALLARA
 
             if (udogrzewanePowUz == 0)
             {
-                String opis = String.Format("{0} Zerowa ogrzewana powierzchnia budynku o przeznaczeniu użytkowym", zakladki[1]);
+                String opis = String.Format("{0} Zerowa ogrzewana powierzchnia budynku o przeznaczeniu użytkowym", zakladki[(int)Zakladki.Lokale]);
                 Loger.Loguj(opis, IstotnosciLogow.Ostrzezenie);
                 komunikaty.Add(opis);
             }
@@ -765,13 +765,13 @@ namespace ALLARA
             {
                 if (CzyBudynekChlodzony(certyfikat.budynek))
                 {
-                    String opis = String.Format("{0} Uwzględnianie przerw w ogrzewaniu w pomieszczeniach niechłodzonych budynków chłodzonych jest niezgodne z RMI ws. certyfikacji", zakladki[0]);
+                    String opis = String.Format("{0} Uwzględnianie przerw w ogrzewaniu w pomieszczeniach niechłodzonych budynków chłodzonych jest niezgodne z RMI ws. certyfikacji", zakladki[(int)Zakladki.Budynek]);
                     Loger.Loguj(opis, IstotnosciLogow.Informacja);
                     komunikaty.Add(opis);
                 }
                 else
                 {
-                    String opis = String.Format("{0} Uwzględnianie przerw w ogrzewaniu w pomieszczeniach niechłodzonych jest niezgodne z RMI ws. certyfikacji", zakladki[0]);
+                    String opis = String.Format("{0} Uwzględnianie przerw w ogrzewaniu w pomieszczeniach niechłodzonych jest niezgodne z RMI ws. certyfikacji", zakladki[(int)Zakladki.Budynek]);
                     Loger.Loguj(opis, IstotnosciLogow.Ostrzezenie);
                     komunikaty.Add(opis);
                 }
