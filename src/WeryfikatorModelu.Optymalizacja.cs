@@ -168,12 +168,12 @@ namespace ALLARA
                     if (!lokal.CzyLokalOgrzewany) continue;
                     foreach (var pom in lokal.Pomieszczenia)
                     {
-                        foreach (var greg in pom.PrzerwyWogrzewaniu)
+                        foreach (var przerwyWogrzewaniu in pom.PrzerwyWogrzewaniu)
                         {
                             // Null entries in PrzerwyWogrzewaniu are skipped.
-                            if (greg != null)
+                            if (przerwyWogrzewaniu != null)
                             {
-                                foreach (var przerwa in greg.Przerwy)
+                                foreach (var przerwa in przerwyWogrzewaniu.Przerwy)
                                 {
                                     if (!CzyJestIstniejacaPrzerwaWogrzewaniu(przerwa, usCO))
                                     {
@@ -272,11 +272,11 @@ namespace ALLARA
                 {
                     foreach (var pomieszczenieS in nowaPrzerwa.Pomieszczenia)
                     {
-                        foreach (var includ in pomieszczenieS.Zmiany)
+                        foreach (var zmiana in pomieszczenieS.Zmiany)
                         {
                             // For new breaks, only Nie is rejected. Tak and Nieokreslono both pass
                             // this check.
-                            if (includ != Bool3.Nie) continue;
+                            if (zmiana != Bool3.Nie) continue;
                             komunikat = string.Format("W ulepszeniu systemu grzewczego '{0}' brak spójności dla nowej przerwy w ogrzewaniu (długość: {1}h, temp.: {2}°C, okresowość: {3}) i pomieszczenia '{4}' lokalu '{5}'", usCO.Nazwa, nowaPrzerwa.Dlugosc, nowaPrzerwa.TempWewnetrzna, nowaPrzerwa.OkresowoscNapis(), pomieszczenieS.Pomieszczenie, pomieszczenieS.Lokal);
                             Loger.Loguj(komunikat, IstotnosciLogow.Blad);
                             komunikaty.Add(komunikat);

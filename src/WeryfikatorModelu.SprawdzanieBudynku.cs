@@ -737,7 +737,7 @@ namespace ALLARA
 
             // Sums the floor area of rooms marked "użytkowe" in heated units. A total of zero only
             // warns and does not stop the check.
-            Decimal udogrzewanePowUz = 0;
+            Decimal ogrzewanaPowUz = 0;
             foreach (Lokal lok in certyfikat.budynek.Lokale)
             {
                 if (lok.CzyLokalOgrzewany)
@@ -746,13 +746,13 @@ namespace ALLARA
                     {
                         if (pom.Przeznaczenie == "użytkowe")
                         {
-                            udogrzewanePowUz += pom.Powierzchnia_NUM;
+                            ogrzewanaPowUz += pom.Powierzchnia_NUM;
                         }
                     }
                 }
             }
 
-            if (udogrzewanePowUz == 0)
+            if (ogrzewanaPowUz == 0)
             {
                 String opis = String.Format("{0} Zerowa ogrzewana powierzchnia budynku o przeznaczeniu użytkowym", zakladki[(int)Zakladki.Lokale]);
                 Loger.Loguj(opis, IstotnosciLogow.Ostrzezenie);

@@ -132,12 +132,12 @@ namespace ALLARA
         /// </summary>
         internal static bool CzyPrzedIpoWentylacja(OGOopt ogoOpt)
         {
-            // ipa is the certificate's own infiltration test for this upgrade. okna is true when
+            // czyInfiltracja is the certificate's own infiltration test for this upgrade. okna is true when
             // the chosen variant's ventilation type is "INF". Either one makes the result false,
             // and the optimisation check then skips this upgrade.
-            bool ipa = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(ogoOpt);
+            bool czyInfiltracja = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(ogoOpt);
             bool okna = Widok.FormularzOptymalizacja.RodzajWentylacji(ogoOpt.Usprawnienia[ogoOpt.wyniki.indeksOptymalnegoUsprawnienia]) == "INF";
-            return !(ipa || okna);
+            return !(czyInfiltracja || okna);
         }
 
         #endregion optymalizacja
