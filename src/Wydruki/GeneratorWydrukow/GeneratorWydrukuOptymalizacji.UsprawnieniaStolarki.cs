@@ -47,17 +47,17 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
             // When the current opening uses infiltration, every option gets the infiltration rows.
             // Otherwise an option gets them only if its own check says so.
-            bool ctiv_inf = false;
+            bool czyInfiltracjaOtworu = false;
             List<UsprawnienieOGO> lst_usprawnienie = null;
 
             if (otworOpt != null)
             {
-                ctiv_inf = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(otworOpt.Otwor);
+                czyInfiltracjaOtworu = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(otworOpt.Otwor);
                 lst_usprawnienie = otworOpt.Usprawnienia;
             }
             else if (grupaOtworow != null)
             {
-                ctiv_inf = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(grupaOtworow.Otwory[0]);
+                czyInfiltracjaOtworu = Program.k_CertyfikatEnergetyczny.CzyInfiltracja(grupaOtworow.Otwory[0]);
                 lst_usprawnienie = grupaOtworow.Usprawnienia;
             }
 
@@ -355,7 +355,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 // rows (9, 11, 14, 16) or to the ventilation rows (10, 12, 15, 17), and the other
                 // set is dashed. The same two result fields feed both sets, so only this flag
                 // decides their meaning on the printout.
-                if (ctiv_inf || czyInfiltracja)
+                if (czyInfiltracjaOtworu || czyInfiltracja)
                 {
                     // Equals(-1m) tests the same not-applicable marker as the != -1m checks
                     // elsewhere, so either value prints as a dash.
@@ -424,7 +424,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 dt[8].Pole05 = Math.Round(usprawnienie.wyniki.zapNaCieploPrzenikanie, 2).ToString("0.00");
 
-                if (ctiv_inf || czyInfiltracja)
+                if (czyInfiltracjaOtworu || czyInfiltracja)
                 {
                     dt[2].Pole05 = usprawnienie.WspPrzeplywu_a_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.WspPrzeplywu_a_NUM, 2).ToString("0.00");
                     dt[3].Pole05 = usprawnienie.DlugoscSzczelin_l_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.DlugoscSzczelin_l_NUM, 2).ToString("0.00");
@@ -485,7 +485,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 dt[8].Pole06 = Math.Round(usprawnienie.wyniki.zapNaCieploPrzenikanie, 2).ToString("0.00");
 
-                if (ctiv_inf || czyInfiltracja)
+                if (czyInfiltracjaOtworu || czyInfiltracja)
                 {
                     dt[2].Pole06 = usprawnienie.WspPrzeplywu_a_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.WspPrzeplywu_a_NUM, 2).ToString("0.00");
                     dt[3].Pole06 = usprawnienie.DlugoscSzczelin_l_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.DlugoscSzczelin_l_NUM, 2).ToString("0.00");
@@ -546,7 +546,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
 
                 dt[8].Pole07 = Math.Round(usprawnienie.wyniki.zapNaCieploPrzenikanie, 2).ToString("0.00");
 
-                if (ctiv_inf || czyInfiltracja)
+                if (czyInfiltracjaOtworu || czyInfiltracja)
                 {
                     dt[2].Pole07 = usprawnienie.WspPrzeplywu_a_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.WspPrzeplywu_a_NUM, 2).ToString("0.00");
                     dt[3].Pole07 = usprawnienie.DlugoscSzczelin_l_NUM.Equals(-1m) ? "-" : Math.Round(usprawnienie.DlugoscSzczelin_l_NUM, 2).ToString("0.00");

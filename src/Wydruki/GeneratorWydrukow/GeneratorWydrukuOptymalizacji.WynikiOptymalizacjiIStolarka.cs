@@ -24,7 +24,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             List<CRD_LiniaRaportu> l_CRD = new List<CRD_LiniaRaportu>();
 
             string lpCustom = "";
-            int indeksLProlsze = indeksDocieplenia;
+            int indeksWybranegoWariantu = indeksDocieplenia;
             int indUlepszenie1;
             int indUlepszenie2;
             int indUlepszenie3;
@@ -32,12 +32,12 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // Picks a window of four consecutive variants that contains the chosen one. lpCustom
             // is the chosen variant's 1-based column within that window. With index 0 the window
             // is 0..3 and the chosen variant appears as "Ulepszenie 1".
-            if (0 == indeksLProlsze)
+            if (0 == indeksWybranegoWariantu)
             {
-                indUlepszenie1 = indeksLProlsze;
-                indUlepszenie2 = indeksLProlsze + 1;
-                indUlepszenie3 = indeksLProlsze + 2;
-                indUlepszenie4 = indeksLProlsze + 3;
+                indUlepszenie1 = indeksWybranegoWariantu;
+                indUlepszenie2 = indeksWybranegoWariantu + 1;
+                indUlepszenie3 = indeksWybranegoWariantu + 2;
+                indUlepszenie4 = indeksWybranegoWariantu + 3;
                 lpCustom = "1";
             }
             else
@@ -48,29 +48,29 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                 // lpCustom is "2".
                 if (wynikiOptymalizacjiPGP.macierzOptymalizacji.Count > 4)
                 {
-                    if (indeksLProlsze == wynikiOptymalizacjiPGP.macierzOptymalizacji.Count - 1)
+                    if (indeksWybranegoWariantu == wynikiOptymalizacjiPGP.macierzOptymalizacji.Count - 1)
                     {
-                        indUlepszenie1 = indeksLProlsze - 3;
-                        indUlepszenie2 = indeksLProlsze - 2;
-                        indUlepszenie3 = indeksLProlsze - 1;
-                        indUlepszenie4 = indeksLProlsze;
+                        indUlepszenie1 = indeksWybranegoWariantu - 3;
+                        indUlepszenie2 = indeksWybranegoWariantu - 2;
+                        indUlepszenie3 = indeksWybranegoWariantu - 1;
+                        indUlepszenie4 = indeksWybranegoWariantu;
                         lpCustom = "4";
                     }
                     else
-                        if (indeksLProlsze == wynikiOptymalizacjiPGP.macierzOptymalizacji.Count - 2)
+                        if (indeksWybranegoWariantu == wynikiOptymalizacjiPGP.macierzOptymalizacji.Count - 2)
                         {
-                            indUlepszenie1 = indeksLProlsze - 2;
-                            indUlepszenie2 = indeksLProlsze - 1;
-                            indUlepszenie3 = indeksLProlsze;
-                            indUlepszenie4 = indeksLProlsze + 1;
+                            indUlepszenie1 = indeksWybranegoWariantu - 2;
+                            indUlepszenie2 = indeksWybranegoWariantu - 1;
+                            indUlepszenie3 = indeksWybranegoWariantu;
+                            indUlepszenie4 = indeksWybranegoWariantu + 1;
                             lpCustom = "3";
                         }
                         else
                         {
-                            indUlepszenie1 = indeksLProlsze - 1;
-                            indUlepszenie2 = indeksLProlsze;
-                            indUlepszenie3 = indeksLProlsze + 1;
-                            indUlepszenie4 = indeksLProlsze + 2;
+                            indUlepszenie1 = indeksWybranegoWariantu - 1;
+                            indUlepszenie2 = indeksWybranegoWariantu;
+                            indUlepszenie3 = indeksWybranegoWariantu + 1;
+                            indUlepszenie4 = indeksWybranegoWariantu + 2;
                             lpCustom = "2";
                         }
                 }
@@ -80,10 +80,10 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
                     // and may run past the end. For example, with Count 3 and index 2 the window
                     // is 1..4, and indices 3 and 4 are dropped by the Count checks below, leaving
                     // those columns blank.
-                    indUlepszenie1 = indeksLProlsze - 1;
-                    indUlepszenie2 = indeksLProlsze;
-                    indUlepszenie3 = indeksLProlsze + 1;
-                    indUlepszenie4 = indeksLProlsze + 2;
+                    indUlepszenie1 = indeksWybranegoWariantu - 1;
+                    indUlepszenie2 = indeksWybranegoWariantu;
+                    indUlepszenie3 = indeksWybranegoWariantu + 1;
+                    indUlepszenie4 = indeksWybranegoWariantu + 2;
                     lpCustom = "2";
                 }
             }
