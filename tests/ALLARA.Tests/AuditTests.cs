@@ -275,17 +275,17 @@ namespace ALLARA.Tests
                     form.Close();
                     return optymalizacja.wyniki;
                 };
-                WynikiOptymalizacji jw = audyt();
+                WynikiOptymalizacji warszawa = audyt();
 
                 okno.CB_StacjaMeteorologicznaOptymalizacja.SelectedItem = "Wałcz";
                 WynikiOptymalizacji walcz = audyt();
 
-                Assert.Equal("Warszawa", jw.stacjaMeteorologiczna);
+                Assert.Equal("Warszawa", warszawa.stacjaMeteorologiczna);
                 Assert.Equal("Wałcz", walcz.stacjaMeteorologiczna);
                 // Wałcz's heating days are read, not twelve zeros, and they change the ventilation heat demand.
                 Assert.Equal(31u, walcz.liczbyDniOgrzewania[0]);
-                Assert.NotEqual(jw.liczbyDniOgrzewania, walcz.liczbyDniOgrzewania);
-                Assert.NotEqual(jw.zapotrzebowanieNaCieploNaWentBudynku, walcz.zapotrzebowanieNaCieploNaWentBudynku);
+                Assert.NotEqual(warszawa.liczbyDniOgrzewania, walcz.liczbyDniOgrzewania);
+                Assert.NotEqual(warszawa.zapotrzebowanieNaCieploNaWentBudynku, walcz.zapotrzebowanieNaCieploNaWentBudynku);
 
                 string plik = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AuditTests" + Stale.RozszerzeniePliku);
                 Program.k_Menu.ZapiszProjekt(Program.certyfikat, plik);
