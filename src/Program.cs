@@ -105,9 +105,9 @@ namespace ALLARA
 
             Starter starter;
             
-            if (SystemInformation.PrimaryMonitorSize.Width < 1024 || SystemInformation.PrimaryMonitorSize.Height < 768)
+            if (SystemInformation.PrimaryMonitorSize.Width < Stale.MinSzerokoscEkranu || SystemInformation.PrimaryMonitorSize.Height < Stale.MinWysokoscEkranu)
             {
-                MessageBox.Show(string.Format("Minimalna rozdzielczość ekranu dla programu {0} wynosi {1}x{2}.\nKliknij OK, zmień rozdzielczość i uruchom ponownie program.", Stale.NazwaProgramu, 1024u, 768u), Stale.NazwaProgramu, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format("Minimalna rozdzielczość ekranu dla programu {0} wynosi {1}x{2}.\nKliknij OK, zmień rozdzielczość i uruchom ponownie program.", Stale.NazwaProgramu, Stale.MinSzerokoscEkranu, Stale.MinWysokoscEkranu), Stale.NazwaProgramu, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit(0);
             }
             if (System.Windows.Forms.Application.CurrentCulture.NumberFormat.NumberDecimalSeparator != ",")

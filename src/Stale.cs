@@ -55,10 +55,9 @@ namespace ALLARA
         /// </summary>
         public const uint LiczbaDniWeekendy = 2 * 52;
         /// <summary>
-        /// 365 − 104 = 261 working days. The 104 repeats LiczbaDniWeekendy as a literal, so the two
-        /// must change together.
+        /// 365 − 104 = 261 working days.
         /// </summary>
-        public const uint LiczbaDniRobocze = 365 - 104;
+        public const uint LiczbaDniRobocze = 365 - LiczbaDniWeekendy;
 
         /// <summary>
         /// The smallest supported screen is 1024 × 768.
