@@ -504,11 +504,9 @@ namespace Obrysowywanie.Widok
 
                 if ((-1 < L_indeksy[0]) && (-1 < L_indeksy[1]) && (-1 < L_indeksy[2]))
                 {
-                    // The building's KlasaWgNfos is converted to KlasaBudynkuNFOS through its
-                    // numeric value. The two enums must keep matching values. An unheated dwelling
-                    // always gets Nieokreslona (no NFOS class).
+                    // An unheated dwelling always gets Nieokreslona (no NFOS class).
                     ALLARA.KlasaBudynkuNFOS klasaBudynkuBudynku = (certyfikat.budynek.Lokale[L_indeksy[0]].CzyLokalOgrzewany) ?
-                        (ALLARA.KlasaBudynkuNFOS)(int)certyfikat.budynek.KlasaWgNfos :
+                        certyfikat.budynek.KlasaWgNfos :
                         ALLARA.KlasaBudynkuNFOS.Nieokreslona;
                     // otwarcie okna dodawania otworu
                     if (DialogResult.OK == helper.OtworzOknoDodajOtwor(
