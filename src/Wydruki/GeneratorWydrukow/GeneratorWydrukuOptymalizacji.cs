@@ -174,13 +174,12 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             foreach (ZrodlaCiepla zCiepla in optymalizacja.ZrodlaCieplaNaCOiWent)
             {
                 // Szukamy systemu zawierającego źródło o żądanym ID
-                ZrodlaCiepla systemZrodlaCieplaGrzewczego = zCiepla;
                 // Only the first entry of Zrodla is resolved, so a system with several sources is
                 // printed under that one's name and efficiencies, and an empty Zrodla throws. The
                 // lookup goes through Program.k_CertyfikatEnergetyczny rather than the certyfikat
                 // field, and the simplified flag is discarded. The same holds for every loop
                 // below.
-                ZrodloCiepla zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(systemZrodlaCieplaGrzewczego.Zrodla[0], null, out bool simplified);
+                ZrodloCiepla zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zCiepla.Zrodla[0], null, out bool simplified);
 
                 // Dane techniczne do wydruku
                 linia = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_8Kolumn);
@@ -317,11 +316,9 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // order.
             foreach (ZrodlaCiepla zCiepla in optymalizacja.ZrodlaCieplaNaCOiWent)
             {
-                var systemZrodlaCieplaGrzewczego = zCiepla;
-
                 // Dane techniczne do wydruku
                 L_ZrodlaCiepla.AddRange(
-                    WypiszKosztyZrodlaCiepla(lpSekcji, podLp, lp, ++indeks, systemZrodlaCieplaGrzewczego)
+                    WypiszKosztyZrodlaCiepla(lpSekcji, podLp, lp, ++indeks, zCiepla)
                     );
             }
 
@@ -363,8 +360,7 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             foreach (ZrodlaCiepla zCiepla in optymalizacja.ZrodlaCieplaNaCWU)
             {
                 // Szukamy systemu zawierającego źródło o żądanym ID
-                ZrodlaCiepla systemZrodlaCieplaGrzewczego = zCiepla;
-                ZrodloCiepla zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(systemZrodlaCieplaGrzewczego.Zrodla[0], null, out bool simplified);
+                ZrodloCiepla zrodloCiepla = Program.k_CertyfikatEnergetyczny.ZrodloCieplaPoSciezce(zCiepla.Zrodla[0], null, out bool simplified);
 
                 // Dane techniczne do wydruku
                 linia = new CRD_LiniaRaportu(StylLiniRaportu.WierszTabeli_7Kolumn);
@@ -443,11 +439,9 @@ namespace ALLARA.Wydruki.GeneratorWydrukow
             // Same numbering as the heating breakdown: lp is 3 here and indeks restarts at 1.
             foreach (ZrodlaCiepla zCiepla in optymalizacja.ZrodlaCieplaNaCWU)
             {
-                ZrodlaCiepla systemZrodlaCieplaGrzewczego = zCiepla;
-
                 // Dane techniczne do wydruku
                 L_ZrodlaCiepla.AddRange(
-                    WypiszKosztyZrodlaCiepla(lpSekcji, podLp, lp, ++indeks, systemZrodlaCieplaGrzewczego)
+                    WypiszKosztyZrodlaCiepla(lpSekcji, podLp, lp, ++indeks, zCiepla)
                     );
             }
         }
