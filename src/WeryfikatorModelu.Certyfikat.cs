@@ -310,9 +310,7 @@ namespace ALLARA
         /// </summary>
         internal static XmlSerializer UtworzSerializatorProjektu()
         {
-            System.Xml.Serialization.XmlSerializer serializatorProjektu = new System.Xml.Serialization.XmlSerializer(typeof(CertyfikatEnergetyczny), new Type[] { typeof(PrzestrzenDachowa), typeof(WarstwaMaterialowa), typeof(WarstwaPowietrza), typeof(WarstwaNiejednorodna), typeof(WycinekKola), typeof(OdcinekKola), typeof(Kolo), typeof(TrojkatRownoboczny), typeof(Pieciokat), typeof(Szesciokat), typeof(Prostokat), typeof(Trojkat), typeof(Rownoleglobok), typeof(Trapez), typeof(Czworoscian), typeof(Szescian), typeof(GraniastoslupProstyWalec), typeof(OstroslupStozek), typeof(BrylaDach), typeof(ZZludzie), typeof(ZZoswietlenie), typeof(ZZinne), typeof(ZZurzadzenieElektryczne), typeof(ZZurzadzenieTechnologiczne), typeof(ZZurzadzenieZsilnikiem), typeof(ZZciecz) });
-            
-            return serializatorProjektu;
+            return new System.Xml.Serialization.XmlSerializer(typeof(CertyfikatEnergetyczny), new Type[] { typeof(PrzestrzenDachowa), typeof(WarstwaMaterialowa), typeof(WarstwaPowietrza), typeof(WarstwaNiejednorodna), typeof(WycinekKola), typeof(OdcinekKola), typeof(Kolo), typeof(TrojkatRownoboczny), typeof(Pieciokat), typeof(Szesciokat), typeof(Prostokat), typeof(Trojkat), typeof(Rownoleglobok), typeof(Trapez), typeof(Czworoscian), typeof(Szescian), typeof(GraniastoslupProstyWalec), typeof(OstroslupStozek), typeof(BrylaDach), typeof(ZZludzie), typeof(ZZoswietlenie), typeof(ZZinne), typeof(ZZurzadzenieElektryczne), typeof(ZZurzadzenieTechnologiczne), typeof(ZZurzadzenieZsilnikiem), typeof(ZZciecz) });
         }
 
         #region odtwarzanie referencji
