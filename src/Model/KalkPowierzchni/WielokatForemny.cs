@@ -21,7 +21,7 @@ namespace ALLARA.Model.KalkPowierzchni
             string tmp=base.Sprawdz();
             if (tmp != string.Empty)
                 return tmp;
-            else if (BokA_NUM.Equals(0.0f))
+            else if (BokA_NUM.Equals(bokA_NIEPOPRAWNY))
                 return BokA_NAZWA;
             return string.Empty;
         }
@@ -37,7 +37,7 @@ namespace ALLARA.Model.KalkPowierzchni
                 }
                 else
                 {
-                    return 0.0f;
+                    return bokA_NIEPOPRAWNY;
                 }
             }
         }
@@ -77,20 +77,20 @@ namespace ALLARA.Model.KalkPowierzchni
         }
         public delegate void BokADelegate(object sender, EventArgs e);
 
-        private BokADelegate lb;
+        private BokADelegate bokAChanged;
         public event BokADelegate BokAChanged
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { lb += value; }
+            add { bokAChanged += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { lb -= value; }
+            remove { bokAChanged -= value; }
         }
 
         private void FireBokAChangedEvent(EventArgs e)
         {
-            if (lb != null)
+            if (bokAChanged != null)
             {
-                lb(this, e);
+                bokAChanged(this, e);
             }
         }
     }

@@ -66,11 +66,9 @@ namespace ALLARA.Kontroler
                 }
             }
 
-            decimal a = new decimal();
             decimal tau_bp = new decimal();
             decimal aH_bp = new decimal();
 
-            a = 1;
             // tau comes from the zone's heat capacity and its transmission and ventilation
             // coefficients, not from the monthly sums above.
             tau_bp = StalaCzasowa(strefa.wynikiCieplo.pojemnoscCieplna,
@@ -78,20 +76,20 @@ namespace ALLARA.Kontroler
                 strefa.wynikiWentylacja.wspStratCieplaPrzezWentylacje);
 
             // aH,0 = 1 and τH,0 = 15 h. Example: tau 45 h gives 1 + 45/15 = 4.
-            aH_bp = a + tau_bp / 15;
+            aH_bp = wsp_aX0 + tau_bp / wsp_tauX0;
 
 
             for (i = 1; i <= 12; i++)
             {
 
-                decimal Htr = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_bp[i] + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[i];
+                decimal QH_ht = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem_bp[i] + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje_bp[i];
                 decimal QH_gn = strefa.wynikiCieplo.zyskiCieplaRazem_bp[i];
 
                 decimal gammaH;
-                // With zero losses γH becomes 0, which makes ηH,gn 0. The demand Htr − ηH,gn·QH,gn
+                // With zero losses γH becomes 0, which makes ηH,gn 0. The demand QH,ht − ηH,gn·QH,gn
                 // is then 0, not above 0, so nothing is stored for that month.
-                if (Htr != 0)
-                    gammaH = QH_gn / Htr;
+                if (QH_ht != 0)
+                    gammaH = QH_gn / QH_ht;
                 else
                     gammaH = 0;
 
@@ -140,14 +138,14 @@ namespace ALLARA.Kontroler
                 {
                     // Only positive demand is stored and distributed. A month where gains outweigh
                     // losses keeps its existing entry and adds nothing to index 0.
-                    if ((Htr - (etaH_gn * QH_gn)) > 0)
+                    if ((QH_ht - (etaH_gn * QH_gn)) > 0)
                     {
                         // The _bp variant applies no intermittent-heating reduction, so demand
                         // equals losses minus utilised gains.
                         decimal aH_red = 1;
 
                         strefa.wynikiEnergiaOgrzewanieIwentylacja_bp.energiaUzytkowa[i] =
-                            (((Htr - (etaH_gn * QH_gn))) * (aH_red));
+                            (((QH_ht - (etaH_gn * QH_gn))) * (aH_red));
 
                         // Index 0 accumulates the yearly total with +=, so it must be zero before
                         // the loop.
@@ -301,12 +299,10 @@ namespace ALLARA.Kontroler
                 "aH = aH,0 + τ / τH,0")));
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 String.Format("Dane: (1) wsp. aH,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τH,0 = {2} [h]",
-                1.ToString("0.00"),
+                wsp_aX0.ToString("0.00"),
                 tau.ToString("0.00"),
-                15.ToString("0.00"))));
-            // The constants 1 and 15 here must match the values printed just above. The 15 also
-            // appears in the aH,red formula and its report line.
-            aH = 1 + tau / 15;
+                wsp_tauX0.ToString("0.00"))));
+            aH = wsp_aX0 + tau / wsp_tauX0;
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
 
                 String.Format("Wynik: {0}",
@@ -326,9 +322,8 @@ namespace ALLARA.Kontroler
                     this.numerKrokuP1, this.numerKrokuP2, this.numerKrokuP3, this.numerKrokuP4, this.numerKrokuP5, miesiac)));
 
 
-                // Despite the name, Htr is the month's transmission plus ventilation loss, which
-                // the report calls QH,ht.
-                decimal Htr = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[miesiac]
+                // The month's transmission plus ventilation loss, which the report calls QH,ht.
+                decimal QH_ht = strefa.wynikiCieplo.stratyCieplaPrzezPrzenikanieRazem[miesiac]
                         + strefa.wynikiWentylacja.stratyCieplaPrzezWentylacje[miesiac];
                 decimal QH_gn = strefa.wynikiCieplo.zyskiCieplaRazem[miesiac];
 
@@ -338,11 +333,11 @@ namespace ALLARA.Kontroler
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     String.Format("Dane: (1) zyski ciepła (QH,gn) = {0} [kWh/mc]; (2) straty ciepła (QH,ht) = {1} [kWh/mc]",
                     QH_gn.ToString("0.00"),
-                    Htr.ToString("0.00"))));
+                    QH_ht.ToString("0.00"))));
 
                 decimal gammaH;
-                if (Htr != 0)
-                    gammaH = QH_gn / Htr;
+                if (QH_ht != 0)
+                    gammaH = QH_gn / QH_ht;
                 else
                     gammaH = 0;
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
@@ -422,7 +417,7 @@ namespace ALLARA.Kontroler
                 }
                 else
                 {
-                    if ((Htr - (etaH_gn * QH_gn)) <= 0)
+                    if ((QH_ht - (etaH_gn * QH_gn)) <= 0)
                     {
 
                         KolejnyKrok(numerKrokuP5, 5);
@@ -443,8 +438,8 @@ namespace ALLARA.Kontroler
                                 "aH,red = 1 - bH,red * (τH,0/τ) * γH * (1 - fH,hr)")));
                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 String.Format("Dane: (1) empiryczny wsp. korelacyjny (bH,red) = {0}; (2) wsp. τH,0 = {1} [h]; (3) stała czasowa (τ) = {2} [h]; (4) udział potrzeb ogrzewczych (γH) = {3}; (5) ułamek czasu bez przerw (fH,hr) = {4}",
-                                3.ToString("0"),
-                                15.ToString("0"),
+                                wsp_bXred.ToString("0"),
+                                wsp_tauX0.ToString("0"),
                                 tau.ToString("0.00"),
                                 gammaH.ToString("0.00"),
                                 strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1].ToString("0.00"))));
@@ -454,7 +449,7 @@ namespace ALLARA.Kontroler
                             // throws on zero. Example: tau 45 h, γH 0.5 and fH,hr 0.7 give 1 − 3 ·
                             // (15/45) · 0.5 · 0.3 = 0.85. The clamp below then keeps the value
                             // between fH,hr and 1.
-                            aH_red = 1 - 3 * (15 / tau) * gammaH * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1]);
+                            aH_red = 1 - wsp_bXred * (wsp_tauX0 / tau) * gammaH * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWogrzewaniu_fHhr[miesiac - 1]);
 
                             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                                 String.Format("Wynik: {0}",
@@ -470,13 +465,13 @@ namespace ALLARA.Kontroler
                             "\nQH,nd = (QH,ht - ηH,gn * QH,gn) * aH,red")));
                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             String.Format("Dane: (1) straty ciepła przez przenikanie i wentylację (QH,ht) = {0} [kWh/mc]; (2) wsp. efektywności wykorzystania zysków ciepła (ηH,gn) = {1}; (3) zyski ciepła (QH,gn) = {2} [kWh/mc]; (4) wsp. redukcyjny dla ogrzewania przerywanego (aH,red) = {3}",
-                            Htr.ToString("0.00"),
+                            QH_ht.ToString("0.00"),
                             etaH_gn.ToString("0.00"),
                             QH_gn.ToString("0.00"),
                             aH_red.ToString("0.00"))));
 
                         strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaUzytkowa[miesiac] =
-                            (((Htr - (etaH_gn * QH_gn))) * (aH_red));
+                            (((QH_ht - (etaH_gn * QH_gn))) * (aH_red));
                         drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                             String.Format("Wynik: {0} [kWh/mc]",
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaUzytkowa[miesiac].ToString("0.00"))));

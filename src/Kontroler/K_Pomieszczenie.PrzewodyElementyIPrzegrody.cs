@@ -275,7 +275,7 @@ namespace ALLARA.Kontroler
 
                 // rzuty is passed by ref, so the helper may replace the reference this controller
                 // holds.
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).OtworzOknoEdycjiPrzegrody(edycja, pomieszczenie, lokalPomieszczenia, indPrzeg, ref rzuty, this))
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.OtworzOknoEdycjiPrzegrody(edycja, pomieszczenie, lokalPomieszczenia, indPrzeg, ref rzuty, this))
                 {
                     formularz.LV_Przegrody.SelectedIndices.Add(indPrzeg);
                     formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[indPrzeg];
@@ -307,7 +307,7 @@ namespace ALLARA.Kontroler
 
             // On OK the new wall is assumed to be the last list item, which is then selected,
             // focused and scrolled into view.
-            if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).OtworzOknoDodajPrzegrode(lokalPomieszczenia, pomieszczenie, this))
+            if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.OtworzOknoDodajPrzegrode(lokalPomieszczenia, pomieszczenie, this))
             {
                 formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                 formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];
@@ -339,7 +339,7 @@ namespace ALLARA.Kontroler
                 //stwórz klasę helper
                 K_PomieszczenieHelper pomHelpKlasa = new K_PomieszczenieHelper();
 
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
                 {
                     formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                     formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];
@@ -364,11 +364,11 @@ namespace ALLARA.Kontroler
 
                 // Two steps: first ask which parts of the selected wall to copy, then copy it.
                 // Cancelling either step leaves the room unchanged.
-                if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).ZapytajOOpcjeKopiowaniaWybranejPrzegrody(Program.certyfikat, kopiaStara, out zaladowacWarstwy,
+                if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.ZapytajOOpcjeKopiowaniaWybranejPrzegrody(Program.certyfikat, kopiaStara, out zaladowacWarstwy,
                                 out zaladowacOtworyTransparentne, out zaladowacOtworyNieTransparentne, out zaladowacMostkiLiniowe,
                                 out nazwaKopiowanegoPomieszczenia, out oryginalnaNazwaKopiowanegoPomieszczenia, out zaladowacOknaZnaneJakoRamy, false))
                 {
-                    if (System.Windows.Forms.DialogResult.OK == ((K_PomieszczenieHelper)pomHelpKlasa).KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
+                    if (System.Windows.Forms.DialogResult.OK == pomHelpKlasa.KopiujPrzegrodeZDowolnegoLokalu(kopiaStara, pomieszczenie, lokalPomieszczenia, zaladowacWarstwy, zaladowacOtworyTransparentne, zaladowacOtworyNieTransparentne, zaladowacMostkiLiniowe, zaladowacOknaZnaneJakoRamy, nazwaKopiowanegoPomieszczenia, oryginalnaNazwaKopiowanegoPomieszczenia, this))
                     {
                         formularz.LV_Przegrody.SelectedIndices.Add(formularz.LV_Przegrody.Items.Count - 1);
                         formularz.LV_Przegrody.FocusedItem = formularz.LV_Przegrody.Items[formularz.LV_Przegrody.Items.Count - 1];
@@ -508,10 +508,8 @@ namespace ALLARA.Kontroler
 
             // aktualizuj analogiczne
             // w biezacym pomieszczeniu
-            foreach (Przegroda zpomieszczenia in pomieszczenie.Przegrody)
+            foreach (Przegroda p in pomieszczenie.Przegrody)
             {
-                Przegroda p = zpomieszczenia;
-
                 for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                 {
                     // Skips the edited bridge itself by reference. Another bridge with equal
@@ -548,15 +546,15 @@ namespace ALLARA.Kontroler
             }
             Bool3 zaktualizacjaW_INNYCH_pom = Bool3.Nieokreslono;
             // w pozostałych pomieszczeniach bieżącego lokalu
-            foreach (Pomieszczenie pomInnyDelement in lokalPomieszczenia.Pomieszczenia)
+            foreach (Pomieszczenie innePomieszczenie in lokalPomieszczenia.Pomieszczenia)
             {
                 // The current room is recognised by name equal to oryginalnaNazwaPomieszczenia,
                 // not by reference. Any room in this unit with that name is therefore skipped as
                 // well.
-                if (pomInnyDelement.Nazwa == oryginalnaNazwaPomieszczenia) continue; // pomijaj bieżące pomieszczenie
+                if (innePomieszczenie.Nazwa == oryginalnaNazwaPomieszczenia) continue; // pomijaj bieżące pomieszczenie
 
                 // przeglądaj pozostałe pomieszczenia
-                foreach (Przegroda p in pomInnyDelement.Przegrody)
+                foreach (Przegroda p in innePomieszczenie.Przegrody)
                 {
                     for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                     {
@@ -593,15 +591,15 @@ namespace ALLARA.Kontroler
 
             Bool3 zaktualizacjaWpozostalychLokalach = Bool3.Nieokreslono;
             // pozostałe lokale w budynku
-            foreach (Lokal lokInnyDelement in Program.certyfikat.budynek.Lokale)
+            foreach (Lokal innyLokal in Program.certyfikat.budynek.Lokale)
             {
                 // Other units are compared by reference, so only the unit being edited is skipped.
-                if (object.ReferenceEquals(lokInnyDelement, lokalPomieszczenia)) continue; // pomijaj bieżący lokal
+                if (object.ReferenceEquals(innyLokal, lokalPomieszczenia)) continue; // pomijaj bieżący lokal
 
                 // przeglądaj pomieszczenia
-                foreach (Pomieszczenie pomInnyDelement in lokInnyDelement.Pomieszczenia)
+                foreach (Pomieszczenie innePomieszczenie in innyLokal.Pomieszczenia)
                 {
-                    foreach (Przegroda p in pomInnyDelement.Przegrody)
+                    foreach (Przegroda p in innePomieszczenie.Przegrody)
                     {
                         for (int i = 0; i < p.MostkiLiniowe.Count; i++)
                         {

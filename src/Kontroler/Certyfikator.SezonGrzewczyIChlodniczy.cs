@@ -101,8 +101,7 @@ namespace ALLARA.Kontroler
 
                     // Zero losses give 0 rather than a division by zero. Zero is not negative, so
                     // the correction below keeps it.
-                    decimal wynikKoncowyGammaH = (mianownikQH_ht == 0) ? 0 : licznikQH_gn / mianownikQH_ht;
-                    gammaH[miesiac-1] = wynikKoncowyGammaH;
+                    gammaH[miesiac-1] = (mianownikQH_ht == 0) ? 0 : licznikQH_gn / mianownikQH_ht;
             }
             #endregion
 
@@ -239,15 +238,14 @@ namespace ALLARA.Kontroler
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Liczę parametr numeryczny aH ze wzoru: {0}", "aH = aH,0 + τ / τH,0")));
 
-                // The constants 1 and 15 h must match those printed in the report line below.
                 // Example: τ = 30 h gives aH = 1 + 30/15 = 3.
-                lokal.wynikiCertyfikat.parametrNumeryczny_aH = 1M + lokal.wynikiCertyfikat.stalaCzasowa_tau_H / 15M;
+                lokal.wynikiCertyfikat.parametrNumeryczny_aH = wsp_aX0 + lokal.wynikiCertyfikat.stalaCzasowa_tau_H / wsp_tauX0;
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Dane: (1) wsp. aH,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τH,0 = {2} [h]",
-                    1M.ToString("0.00"),
+                    wsp_aX0.ToString("0.00"),
                     lokal.wynikiCertyfikat.stalaCzasowa_tau_H.ToString("0.00"),
-                    15M.ToString("0.00"))));
+                    wsp_tauX0.ToString("0.00"))));
 
                 drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                     string.Format("Wynik: {0}", lokal.wynikiCertyfikat.parametrNumeryczny_aH.ToString("0.00"))));
@@ -467,15 +465,14 @@ namespace ALLARA.Kontroler
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Liczę parametr numeryczny aC ze wzoru: {0}", "aC = aC,0 + τ / τC,0")));
 
-            // The constants 1 and 15 h must match those printed in the report line below. Example:
-            // τ = 30 h gives aC = 3.
-            lokal.wynikiCertyfikat.parametrNumeryczny_aC = 1M + lokal.wynikiCertyfikat.stalaCzasowa_tau_C / 15M;
+            // Example: τ = 30 h gives aC = 3.
+            lokal.wynikiCertyfikat.parametrNumeryczny_aC = wsp_aX0 + lokal.wynikiCertyfikat.stalaCzasowa_tau_C / wsp_tauX0;
 
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Dane: (1) wsp. aC,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τC,0 = {2} [h]",
-                1M.ToString("0.00"),
+                wsp_aX0.ToString("0.00"),
                 lokal.wynikiCertyfikat.stalaCzasowa_tau_C.ToString("0.00"),
-                15M.ToString("0.00"))));
+                wsp_tauX0.ToString("0.00"))));
 
             drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
                 string.Format("Wynik: {0}", lokal.wynikiCertyfikat.parametrNumeryczny_aC.ToString("0.00"))));
@@ -502,12 +499,11 @@ namespace ALLARA.Kontroler
                     // This stores the reciprocal ratio losses / gains, and every gammaC below
                     // means 1/γC. Zero gains give 0.
                     decimal wynikKoncowy1dzielGammaC = (mianownikQC_gn == 0) ? 0 : licznikQC_ht / mianownikQC_gn;
-                    decimal wynikKoncowyGammaC = wynikKoncowy1dzielGammaC;
 
                     drukarzObliczen.DodajLinie(new CRD_LiniaRaportu(StylLiniRaportu.Paragraf,
-                        string.Format("Wynik: {0}", wynikKoncowyGammaC.ToString("0.00"))));
+                        string.Format("Wynik: {0}", wynikKoncowy1dzielGammaC.ToString("0.00"))));
 
-                    gammaC[miesiac-1] = wynikKoncowyGammaC;
+                    gammaC[miesiac-1] = wynikKoncowy1dzielGammaC;
             }
 
             #endregion
@@ -638,8 +634,6 @@ namespace ALLARA.Kontroler
         /// </summary>
         private decimal GammaHdodatniaNajblizszegoMiesiaca(int numerMiesiaca, decimal[] gammaH)
         {
-            decimal doZwróceniaGrHdodatnie;
-
 
             int miesiacPrzed = (numerMiesiaca == 1) ? 12 : numerMiesiaca - 1;
             int miesiacPo = (numerMiesiaca == 12) ? 1 : numerMiesiaca + 1;
@@ -650,14 +644,12 @@ namespace ALLARA.Kontroler
             {
                 if (gammaH[miesiacPrzed - 1] > 0)
                 {
-                    doZwróceniaGrHdodatnie = gammaH[miesiacPrzed - 1];
-                    return doZwróceniaGrHdodatnie;
+                    return gammaH[miesiacPrzed - 1];
                 }
 
                 if (gammaH[miesiacPo - 1] > 0)
                 {
-                    doZwróceniaGrHdodatnie = gammaH[miesiacPo - 1];
-                    return doZwróceniaGrHdodatnie;
+                    return gammaH[miesiacPo - 1];
                 }
 
 

@@ -50,17 +50,15 @@ namespace ALLARA.Kontroler
                     KolejnyKrok(numerKrokuP5, 5);
                     continue;
                 }
-                foreach (var item in lokal.ZrodlaCieplaNaCO)
+                foreach (var zrodlo in lokal.ZrodlaCieplaNaCO)
                 {
-                    var zrodlo = (item as ZrodloCieplaNaCOlubWent);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[0] += zrodlo.QP(strefa.nazwa, m);
                 }
-                foreach (var item in lokal.ZrodlaCieplaNaWent)
+                foreach (var zrodlo in lokal.ZrodlaCieplaNaWent)
                 {
-                    var zrodlo = (item as ZrodloCieplaNaCOlubWent);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                     strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -70,9 +68,8 @@ namespace ALLARA.Kontroler
                 {
                     if (item.IndywidualneZrodlaCieplaNaCO)
                     {
-                        foreach (var item2 in item.ZrodlaCieplaNaCO)
+                        foreach (var zrodlo in item.ZrodlaCieplaNaCO)
                         {
-                            var zrodlo = (item2 as ZrodloCieplaNaCOlubWent);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -81,9 +78,8 @@ namespace ALLARA.Kontroler
                     }
                     if (item.IndywidualneZrodlaCieplaNaWent)
                     {
-                        foreach (var item2 in item.ZrodlaCieplaNaWent)
+                        foreach (var zrodlo in item.ZrodlaCieplaNaWent)
                         {
-                            var zrodlo = (item2 as ZrodloCieplaNaCOlubWent);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                             strefa.wynikiEnergiaOgrzewanieIwentylacja.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -176,9 +172,8 @@ namespace ALLARA.Kontroler
 
                 foreach (var item in strefa.pomieszczenia)
                 {
-                    foreach (var item2 in item.ZrodlaChlodu)
+                    foreach (var zrodlo in item.ZrodlaChlodu)
                     {
-                        var zrodlo = (item2 as ZrodloChlodu);
                         strefa.wynikiEnergiaChlodzenie.energiaKoncowa[m] += zrodlo.QK(strefa.nazwa, m);
                         strefa.wynikiEnergiaChlodzenie.energiaKoncowa[0] += zrodlo.QK(strefa.nazwa, m);
                         strefa.wynikiEnergiaChlodzenie.energiaPierwotna[m] += zrodlo.QP(strefa.nazwa, m);
@@ -306,16 +301,15 @@ namespace ALLARA.Kontroler
                     )));
             #endregion
 
-            // aC,0 = 1 and τC,0 = 15 h are fixed here and printed as literals below, so keep both
-            // places equal. Example: τ = 30 h gives aC = 3.
-            aC = 1 + tau / 15;                                 /// Uproszczone liczenie aC
+            // aC,0 = 1 and τC,0 = 15 h. Example: τ = 30 h gives aC = 3.
+            aC = wsp_aX0 + tau / wsp_tauX0;                                 /// Uproszczone liczenie aC
 
             #region drukarzObliczen
             drukarzObliczen.DodajLinie(
                     new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) wsp. aC,0 = {0}; (2) stała czasowa (τ) = {1} [h]; (3) wsp. τC,0 = {2} [h]",
-                    1.ToString("0.00"),
+                    wsp_aX0.ToString("0.00"),
                     tau.ToString("0.00"),
-                    15.ToString("0.00")
+                    wsp_tauX0.ToString("0.00")
                     )));
             drukarzObliczen.DodajLinie(
                     new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Wynik: {0}",
@@ -479,19 +473,18 @@ namespace ALLARA.Kontroler
                             )));
                     drukarzObliczen.DodajLinie(
                             new CRD_LiniaRaportu(StylLiniRaportu.Paragraf, string.Format("Dane: (1) empiryczny wsp. korelacyjny (bC,red) = {0}; (2) wsp. τC,0 = {1} [h]; (3) stała czasowa (τ) = {2} [h]; (4) udział potrzeb chłodniczych (γC) = {3}; (5) ułamek czasu bez przerw (fC,day) = {4}",
-                            3.ToString("0"),
-                            15.ToString("0"),
+                            wsp_bXred.ToString("0"),
+                            wsp_tauX0.ToString("0"),
                             tau.ToString("0.00"),
                             wsp_gamaC.ToString("0.00"),
                             strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1].ToString("0.00")
                             )));
                     #endregion
 
-                    // The 3 and 15 here are the bC,red and τC,0 printed just above, so change both
-                    // places together. tau must be non-zero, because decimal division by zero
-                    // throws DivideByZeroException. Example: τ = 30, γC = 1.5 and fC,day = 0.6
-                    // give 1 − 3 × 0.5 × 1.5 × 0.4 = 0.1.
-                    wsp_aCred = 1 - 3 * (15 / tau) * wsp_gamaC * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]);
+                    // tau must be non-zero, because decimal division by zero throws
+                    // DivideByZeroException. Example: τ = 30, γC = 1.5 and fC,day = 0.6 give 1 − 3 ×
+                    // 0.5 × 1.5 × 0.4 = 0.1.
+                    wsp_aCred = 1 - wsp_bXred * (wsp_tauX0 / tau) * wsp_gamaC * (1 - strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]);
 
                     #region drukarzObliczen
                     drukarzObliczen.DodajLinie(
@@ -503,7 +496,7 @@ namespace ALLARA.Kontroler
                     // Clamps aC,red into the range [fC,day, 1], so the example value 0.1 becomes
                     // 0.6. The "Wynik" line above prints the value before this clamp, while the
                     // QC,nd data line below prints the clamped one.
-                    wsp_aCred = Math.Min(Math.Max((decimal)wsp_aCred, strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]), (decimal)1);
+                    wsp_aCred = Math.Min(Math.Max(wsp_aCred, strefa.wynikiPrzerwy.ulamekCzasuBezPrzerwWchlodzeniu_fCday[m - 1]), (decimal)1);
                 }
                 else
                 {
@@ -544,9 +537,8 @@ namespace ALLARA.Kontroler
                 {
                     #region Z?des?a ch?odu
                      
-                    foreach (var item2 in item.ZrodlaChlodu)
+                    foreach (var zrodlo in item.ZrodlaChlodu)
                     {
-                        var zrodlo = (item2 as ZrodloChlodu);
 
                         // The zone's monthly need is split among cooling sources by each source's
                         // percentage share and by its room's part of zone gains. zyskiCieplaRazem
