@@ -828,27 +828,18 @@ namespace ALLARA.Kontroler
         /// </summary>
         internal void OtworzProjekt(String sciezka)
         {
-            MemoryStream filestream;
+            CertyfikatEnergetyczny nowyCertyfikat;
+            // A file that cannot be decrypted, compared or deserialized is reported as a file
+            // that is not a project.
             try
             {
-                filestream = Szyfrant.OdszyfrujI_ZdekompresujPlik(sciezka);
-            }
-            catch
-            {
-                Loger.LogujEkran(String.Format("Wskazany plik nie zawiera poprawnego projektu programu {0}", Stale.NazwaProgramu), IstotnosciLogow.Blad);
-                return;
-            }
-
-            // The stream is rewound before the version check and again before deserializing. Each
-            // read leaves the position at the end, and the next one would then see no data.
-            filestream.Position = 0;
-            int porownanie = 0;
-            try
-            {
-                porownanie = WeryfikatorModelu.PorownajWersjeDanych(filestream, Konfiguracja.NazwaAtrybutuWersjaDanych, "1.0");
+                MemoryStream filestream = Szyfrant.OdszyfrujI_ZdekompresujPlik(sciezka);
+                // The stream is rewound before the version check and again before deserializing.
+                // Each read leaves the position at the end, and the next one would then see no data.
+                filestream.Position = 0;
+                int porownanie = WeryfikatorModelu.PorownajWersjeDanych(filestream, Konfiguracja.NazwaAtrybutuWersjaDanych, "1.0");
                 // A newer file version stops the load and keeps the current project. An older one
-                // only warns and still loads. Any exception while comparing versions is reported
-                // as a file that is not a project.
+                // only warns and still loads.
                 if (porownanie > 0)
                 {
                     Loger.LogujEkran("Wskazany plik zawiera projekt utworzony w nowszej wersji programu", IstotnosciLogow.Blad);
@@ -858,17 +849,8 @@ namespace ALLARA.Kontroler
                 {
                     Loger.LogujEkran("Wskazany plik zawiera projekt utworzony w starszej wersji programu - uzupełnij dane i wykonaj ponownie obliczenia", IstotnosciLogow.Ostrzezenie);
                 }
-            }
-            catch
-            {
-                Loger.LogujEkran(String.Format("Wskazany plik nie zawiera poprawnego projektu programu {0}", Stale.NazwaProgramu), IstotnosciLogow.Blad);
-                return;
-            }
-            filestream.Position = 0;
-            XmlSerializer deserializer = WeryfikatorModelu.UtworzSerializatorProjektu();
-            CertyfikatEnergetyczny nowyCertyfikat;
-            try
-            {
+                filestream.Position = 0;
+                XmlSerializer deserializer = WeryfikatorModelu.UtworzSerializatorProjektu();
                 nowyCertyfikat = (CertyfikatEnergetyczny)deserializer.Deserialize(filestream);
             }
             catch
