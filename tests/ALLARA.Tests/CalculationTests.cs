@@ -283,10 +283,7 @@ namespace ALLARA.Tests
                 Tuple<string, string> wyniki = WynikiZOkna(certyfikat, okno =>
                 {
                     okno.LV_Lokale.Items[0].Selected = true;
-                    for (Control k = okno.B_WynikiObliczenLokalu; k != null; k = k.Parent)
-                    {
-                        if (k is TabPage) ((TabControl)k.Parent).SelectedTab = (TabPage)k;
-                    }
+                    PokazNaZakladce(okno.B_WynikiObliczenLokalu);
                     okno.B_WynikiObliczenLokalu.PerformClick();
                 });
 

@@ -31,18 +31,6 @@ namespace ALLARA.Tests
                 .Invoke(lista, new object[] { EventArgs.Empty });
         }
 
-        /// <summary>
-        /// Brings up the tab a control sits on, as a person opens it before using the control.
-        /// </summary>
-        private static void PokazNaZakladce(Control kontrolka)
-        {
-            for (Control c = kontrolka; c != null; c = c.Parent)
-            {
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            }
-            Application.DoEvents();
-        }
-
         private static void Zaznacz(ListView lista, int indeks)
         {
             lista.SelectedIndices.Clear();

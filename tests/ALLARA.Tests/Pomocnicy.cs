@@ -233,12 +233,20 @@ namespace ALLARA.Tests
         internal static void KliknijW(Form okno, string przycisk)
         {
             Button b = Kontrolka<Button>(okno, przycisk);
-            for (Control c = b; c != null; c = c.Parent)
+            PokazNaZakladce(b);
+            b.PerformClick();
+        }
+
+        /// <summary>
+        /// Brings up the tab a control sits on, as a person opens it before using the control.
+        /// </summary>
+        internal static void PokazNaZakladce(Control kontrolka)
+        {
+            for (Control c = kontrolka; c != null; c = c.Parent)
             {
                 if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
             }
             Application.DoEvents();
-            b.PerformClick();
         }
 
         internal static T Kontrolka<T>(Form okno, string nazwa) where T : Control
