@@ -260,9 +260,13 @@ namespace ALLARA.Kontroler
 
         private void CB_Nachylenie_Changed(object sender, EventArgs e)
         {
-            // The slope text must be a non-negative whole number; Convert.ToUInt32 throws
-            // otherwise.
-            otwor.NachylenieDoPoziomu = Convert.ToUInt32((sender as ComboBox).Text);
+            // Text that is not a non-negative whole number, such as a box cleared while typing,
+            // leaves the slope unchanged.
+            uint nachylenie;
+            if (uint.TryParse((sender as ComboBox).Text, out nachylenie))
+            {
+                otwor.NachylenieDoPoziomu = nachylenie;
+            }
         }
 
         private void NUD_Ilosc_ValueChanged(object sender, EventArgs e)
@@ -275,8 +279,8 @@ namespace ALLARA.Kontroler
         /// <summary>
         /// Typical-size text is read as "name (width … height)". The part between the first '(' and
         /// the last ')' is split at its first and last space, so "Okno (90 x 120)" gives width "90"
-        /// and height "120". Non-empty text without parentheses, or without a space inside them,
-        /// makes Substring throw. Empty text leaves the dimensions unchanged.
+        /// and height "120". Text without parentheses, or without a space inside them, such as a
+        /// size typed halfway, leaves the dimensions unchanged.
         /// </summary>
         private void CB_WymiarTypowy_Changed(object sender, EventArgs e)
         {
@@ -286,9 +290,17 @@ namespace ALLARA.Kontroler
             {
                 int pozycja1 = tekst.IndexOf('(');
                 int pozycja2 = tekst.LastIndexOf(')');
+                if (pozycja1 < 0 || pozycja2 <= pozycja1)
+                {
+                    return;
+                }
                 tekst = tekst.Substring(pozycja1 + 1, pozycja2 - pozycja1 - 1);
 
                 pozycja2 = tekst.IndexOf(' ');
+                if (pozycja2 < 0)
+                {
+                    return;
+                }
                 string szerokosc = tekst.Substring(0, pozycja2);
 
                 pozycja1 = tekst.LastIndexOf(' ');

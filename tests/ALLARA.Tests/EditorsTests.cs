@@ -143,6 +143,10 @@ namespace ALLARA.Tests
                 Wpisz(otwor, "TB_Wsp_g", "0,5");
                 Wpisz(otwor, "TB_Szerokosc", "1,5");
                 Wpisz(otwor, "TB_Wysokosc", "1,5");
+                // Typed a key at a time: the half-typed typical size and the cleared slope are passed over.
+                Wpisz(otwor, "CB_WymiarTypowy", "Okno (1");
+                Wpisz(otwor, "CB_Nachylenie", "");
+                Wpisz(otwor, "CB_Nachylenie", "45");
                 KliknijW(otwor, "B_OK");
             });
             KliknijW(pokoj, "B_DodajOtwor");
@@ -198,6 +202,7 @@ namespace ALLARA.Tests
                 Assert.NotNull(scianaZPliku.kalkulatorU);
                 Assert.Equal("O_1", scianaZPliku.Otwory.Single().Nazwa);
                 Assert.Equal(2.25m, scianaZPliku.Otwory[0].Powierzchnia_NUM);
+                Assert.Equal(45u, scianaZPliku.Otwory[0].NachylenieDoPoziomu);
                 Assert.Equal(5m, scianaZPliku.MostkiLiniowe.Single().Dlugosc_NUM);
             });
         }
