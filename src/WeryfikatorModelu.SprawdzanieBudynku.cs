@@ -372,16 +372,13 @@ namespace ALLARA
                                 }
                             }
                         }
+                    }
 
-                        // Unit hot-water sources are reached only through a room, so a heated unit
-                        // with no rooms is not inspected here, and one with several rooms is
-                        // scanned once per room.
-                        foreach (ZrodloCieplaNaCWU zc in lok.ZrodlaCieplaNaCWU)
+                    foreach (ZrodloCieplaNaCWU zc in lok.ZrodlaCieplaNaCWU)
+                    {
+                        if (zc.SprawnosciObliczeniowe)
                         {
-                            if (zc.SprawnosciObliczeniowe)
-                            {
-                                return true;
-                            }
+                            return true;
                         }
                     }
                 }

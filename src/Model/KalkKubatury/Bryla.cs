@@ -20,9 +20,9 @@ namespace ALLARA.Model.KalkKubatury
 		internal const bool Odejmij_DOMYSLNA = false;
 
 		/// <summary>
-		/// Defaults to 0, so a new solid has a total volume of 0 until Krotnosc is set.
+		/// Defaults to 1, so a new solid counts once until Krotnosc is set.
 		/// </summary>
-		private uint krotnosc;
+		private uint krotnosc = 1;
 
 		private bool odejmij = false;
 
